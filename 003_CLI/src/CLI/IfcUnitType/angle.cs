@@ -1,0 +1,10 @@
+namespace CLI.IfcUnitType
+{
+    /// <summary>
+    /// A default value holds UnknownAngleUnit.
+    /// </summary>
+    public struct angle
+    {
+        public enumAngleUnit Angle;
+    }
+}

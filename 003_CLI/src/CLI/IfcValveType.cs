@@ -1,0 +1,55 @@
+using System.Runtime.CompilerServices;
+using CLI;
+
+namespace CLI
+{
+	/// <summary>
+	/// Wraps a native valve type entity; ownership and release of the pointer are left to the base
+	/// class.
+	/// </summary>
+	public class IfcValveType : IfcTypeElementEntity
+	{
+		public unsafe IfcValveType(Native.IfcRootEntity* pEntity)
+			: base(pEntity)
+		{
+		}
+
+		private void DisposeManaged()
+		{
+		}
+
+		private void DisposeNative()
+		{
+		}
+
+		/// <summary>
+		/// Both branches end in the base Dispose, so the base cleanup runs even if the local step
+		/// throws.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DisposeManaged();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+					DisposeNative();
+				}
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

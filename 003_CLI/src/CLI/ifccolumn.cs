@@ -1,0 +1,50 @@
+using System.Runtime.CompilerServices;
+using CLI;
+
+namespace CLI
+{
+	/// <summary>
+	/// Wraps a native column; ownership and release of the pointer are left to the geometry base.
+	/// </summary>
+	public class IfcColumn : IfcGeometryEntity
+	{
+		public unsafe IfcColumn(Native.IfcRootEntity* pColumn)
+			: base(pColumn)
+		{
+		}
+
+		private void DisposeManaged()
+		{
+		}
+
+		private void DisposeNative()
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DisposeManaged();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+					DisposeNative();
+				}
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

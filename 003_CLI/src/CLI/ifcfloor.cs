@@ -1,0 +1,50 @@
+using System.Runtime.CompilerServices;
+using CLI;
+
+namespace CLI
+{
+	/// <summary>
+	/// Wraps a native floor; ownership and release of the pointer are left to the geometry base.
+	/// </summary>
+	public class IfcFloor : IfcGeometryEntity
+	{
+		public unsafe IfcFloor(Native.IfcRootEntity* pFloor)
+			: base(pFloor)
+		{
+		}
+
+		private void DisposeManaged()
+		{
+		}
+
+		private void DisposeNative()
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DisposeManaged();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+					DisposeNative();
+				}
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.Runtime.CompilerServices;
+using CLI;
+
+namespace CLI
+{
+	/// <summary>
+	/// Wraps a native flow segment; ownership and release of the pointer are left to the geometry
+	/// base.
+	/// </summary>
+	public class IfcFlowSegment : IfcGeometryEntity
+	{
+		public unsafe IfcFlowSegment(Native.IfcRootEntity* pFlowSegment)
+			: base(pFlowSegment)
+		{
+		}
+
+		private void DisposeManaged()
+		{
+		}
+
+		private void DisposeNative()
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DisposeManaged();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+					DisposeNative();
+				}
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System.Runtime.CompilerServices;
+using CLI;
+
+namespace CLI
+{
+	/// <summary>
+	/// Wraps a native material layer set usage and is handled through the material select base.
+	/// </summary>
+	public class IfcMaterialLayerSetUsage : IfcMaterialSelect
+	{
+		public unsafe IfcMaterialLayerSetUsage(Native.IfcRootEntity* pMaterialLayerSetUsage)
+			: base(pMaterialLayerSetUsage)
+		{
+		}
+
+		private void DisposeManaged()
+		{
+		}
+
+		private void DisposeNative()
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DisposeManaged();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+					DisposeNative();
+				}
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

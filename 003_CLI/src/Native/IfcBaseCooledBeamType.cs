@@ -1,0 +1,13 @@
+namespace Native
+{
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// 0x100 (256) bytes, opaque; size must equal the native record.
+	/// </summary>
+	[UnsafeValueType, StructLayout(LayoutKind.Sequential, Size=0x100)]
+	internal struct IfcBaseCooledBeamType
+	{
+	}
+}

@@ -1,0 +1,675 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.VisualC;
+
+internal partial class Module1 {
+    /// <summary>
+    /// Comparator with the operands swapped, so sorting with it orders nodes by descending X; equal
+    /// X returns 0.
+    /// </summary>
+    internal unsafe static int CompareNodesXReversed(Node* a, Node* b) {
+        int num;
+        if (Module1.GetPointX((LPoint*)b) > Module1.GetPointX((LPoint*)a)) {
+            num = 1;
+        } else if (Module1.GetPointX((LPoint*)b) == Module1.GetPointX((LPoint*)a)) {
+            num = 0;
+        } else {
+            num = -1;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// Ascending-X counterpart. It reads the same field as GetPointX, the first 8 bytes of the
+    /// point.
+    /// </summary>
+    internal unsafe static int CompareNodesX(Node* a, Node* b) {
+        int num;
+        if (Module1.GetPointX((LPoint*)a) > Module1.GetPointX((LPoint*)b)) {
+            num = 1;
+        } else if (Module1.GetPointX((LPoint*)a) == Module1.GetPointX((LPoint*)b)) {
+            num = 0;
+        } else {
+            num = -1;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// Same shape as CompareNodesXReversed but keyed on the nku value, giving descending order of
+    /// that value.
+    /// </summary>
+    internal unsafe static int CompareNodesYReversed(Node* a, Node* b) {
+        int num;
+        if (Module1.nku((LPoint*)b) > Module1.nku((LPoint*)a)) {
+            num = 1;
+        } else if (Module1.nku((LPoint*)b) == Module1.nku((LPoint*)a)) {
+            num = 0;
+        } else {
+            num = -1;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// Ascending order of the nku value; equal values return 0.
+    /// </summary>
+    internal unsafe static int CompareNodesY(Node* a, Node* b) {
+        int num;
+        if (Module1.nku((LPoint*)a) > Module1.nku((LPoint*)b)) {
+            num = 1;
+        } else if (Module1.nku((LPoint*)a) == Module1.nku((LPoint*)b)) {
+            num = 0;
+        } else {
+            num = -1;
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// Exponentiation by squaring: one multiply per set bit of |_Y|, at most 32 rounds. PowInt(2,
+    /// 5): bits 101 give 2 × 16 = 32. PowInt(2, -2) gives 1 / 4 = 0.25. A _Y of 0 returns 1.0 for
+    /// any _X.
+    /// </summary>
+    internal static double PowInt(double _X, int _Y) {
+        uint num;
+        if (_Y >= 0) {
+            num = (uint)_Y;
+        } else {
+            // Negating in unsigned arithmetic keeps int.MinValue usable: it becomes 2147483648
+            // instead of overflowing.
+            num = (uint)(-(uint)_Y);
+        }
+        double num2 = 1.0;
+        while ((num != 0U)) {
+            if ((num & 1U) != 0U) {
+                num2 *= _X;
+            }
+            _X *= _X;
+            num >>= 1;
+        }
+
+            // The reciprocal is taken once at the end. So an _X of 0 with a negative _Y yields an
+            // infinity rather than an exception.
+            if (_Y < 0) {
+                return 1.0 / num2;
+        }
+        return num2;
+    }
+
+    internal unsafe static void InsertLinkAt(LinkList* a, KBoolLink* n) {
+        Module1.nio((ListBase*)a, n);
+    }
+
+    internal unsafe static ListHandle* AttachList(ListHandle* a, LinkBucket* list) {
+        Module1.ncq((ListBase*)a, list);
+        return a;
+    }
+
+    internal unsafe static void DisposeList(ListHandle* a) {
+        Module1.ncr((ListBase*)a);
+    }
+
+    internal unsafe static void RemoveNode(ListHandle* a, Node* n) {
+        Module1.nfy((ListBase*)a, n);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ContainsNode(ListHandle* a, Node* b) {
+        bool result = Module1.nip((ListBase*)a, b);
+        return result;
+    }
+
+    /// <summary>
+    /// The link's first 8 bytes hold the engine pointer. ComputeLinkStatus reads it back from there
+    /// with *(long*)a, so it must stay valid while the link is in use.
+    /// </summary>
+    internal unsafe static KBoolLink* InitLink(KBoolLink* a, Bool_Engine* GC) {
+        *(long*)a = (long)GC;
+        Module1.nkb(a);
+        return a;
+    }
+
+    internal unsafe static void ReleaseLink(KBoolLink* a) {
+        Module1.nkl(a);
+    }
+
+    internal unsafe static KBoolLink* CreateLinkForNode(KBoolLink* a, Node* b) {
+        return Module1.nlr(b, a);
+    }
+
+    /// <summary>
+    /// After ngx, bit 0 of b decides whether the storage is also freed; with it clear, only the
+    /// cleanup runs. a is returned either way and must not be dereferenced after a free.
+    /// </summary>
+    internal unsafe static void* DestroyLine(KBoolLine* a, uint b) {
+        Module1.ngx(a);
+        if ((b & 1U) != 0U) {
+            delete(a);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Combines the pairwise statuses of a–b, a–c and b–c into one result. All three njw calls use
+    /// the engine stored in a's first field.
+    /// </summary>
+    internal unsafe static LinkStatus ComputeLinkStatus(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
+
+        LinkStatus result;
+        LinkStatus linkStatus = Module1.njw(a, b, Module1.nau(*(long*)a));
+        LinkStatus linkStatus2 = Module1.njw(a, c, Module1.nau(*(long*)a));
+        LinkStatus linkStatus3 = Module1.njw(b, c, Module1.nau(*(long*)a));
+
+        // For the b–c pair only, LS_INPUT and LS_ON are exchanged before the cases below read it;
+        // other values pass through unchanged.
+        if (linkStatus3 == LinkStatus.LS_INPUT) {
+            linkStatus3 = LinkStatus.LS_ON;
+        } else if (linkStatus3 == LinkStatus.LS_ON) {
+            linkStatus3 = LinkStatus.LS_INPUT;
+        }
+
+        switch (linkStatus) {
+            // From LS_OUTPUT, the result is LS_INPUT only if both other statuses are LS_INPUT, and
+            // LS_ON only if both are LS_ON.
+            case LinkStatus.LS_OUTPUT: {
+                if (linkStatus2 == LinkStatus.LS_INPUT && linkStatus3 == LinkStatus.LS_INPUT) {
+                    result = LinkStatus.LS_INPUT;
+                    return result;
+                }
+                if (linkStatus2 == LinkStatus.LS_ON && linkStatus3 == LinkStatus.LS_ON) {
+                    result = LinkStatus.LS_ON;
+                    return result;
+                }
+
+                result = LinkStatus.LS_OUTPUT;
+                return result;
+            }
+
+            case LinkStatus.LS_INPUT: {
+                if (linkStatus2 == LinkStatus.LS_INPUT && linkStatus3 == LinkStatus.LS_INPUT) {
+                    result = LinkStatus.LS_INPUT;
+                    return result;
+                }
+                // Here a single LS_ON in either other status is enough, unlike the LS_OUTPUT case,
+                // which needs both.
+                if (linkStatus2 == LinkStatus.LS_ON || linkStatus3 == LinkStatus.LS_ON) {
+                    result = LinkStatus.LS_ON;
+                    return result;
+                }
+
+                result = LinkStatus.LS_OUTPUT;
+                return result;
+            }
+
+            case LinkStatus.LS_ON: {
+                // A single LS_INPUT in either other status takes precedence over LS_ON.
+                if (linkStatus2 == LinkStatus.LS_INPUT || linkStatus3 == LinkStatus.LS_INPUT) {
+                    result = LinkStatus.LS_INPUT;
+                    return result;
+                }
+                if (linkStatus2 == LinkStatus.LS_ON && linkStatus3 == LinkStatus.LS_ON) {
+                    result = LinkStatus.LS_ON;
+                    return result;
+                }
+
+                result = LinkStatus.LS_OUTPUT;
+                return result;
+            }
+            // Any first status outside these three ends as LS_OUTPUT.
+            default:
+                break;
+        }
+
+        result = LinkStatus.LS_OUTPUT;
+        return result;
+    }
+
+    /// <summary>
+    /// X is the first 8-byte field of LPoint. The node comparators cast Node* to LPoint*, so a Node
+    /// must begin with its point.
+    /// </summary>
+    internal unsafe static long GetPointX(LPoint* a) {
+        long result = *(long*)a;
+        return result;
+    }
+
+    internal unsafe static void SetPointX(LPoint* a, long b) {
+        *(long*)a = b;
+    }
+
+    /// <summary>
+    /// Orients both links against node a before comparing their two flags for the operation. prev
+    /// is read as meeting a at its niw end and link at its niv end; otherwise njm and njn are read
+    /// in swapped order. Returns true only when both flags match.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool CheckLinkOperation(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
+        bool first;
+        bool second;
+        if ((long)Module1.niw(prev) == (long)a) {
+            first = Module1.njm(prev, operation);
+            second = Module1.njn(prev, operation);
+        } else {
+            first = Module1.njn(prev, operation);
+            second = Module1.njm(prev, operation);
+        }
+        if ((long)Module1.niv(link) == (long)a) {
+            return first == Module1.njm(link, operation) && second == Module1.njn(link, operation);
+        }
+        return first == Module1.njn(link, operation) && second == Module1.njm(link, operation);
+    }
+
+    internal unsafe static void CopyIterator(LinkList* a, LinkList* otheriter) {
+        Module1.nfz((ListBase*)a, (ListBase*)otheriter);
+    }
+
+    internal unsafe static void* DestroyRecord(Record* a, uint b) {
+        Module1.nmg(a);
+        if ((b & 1U) != 0U) {
+            delete((void*)a);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Sorts by nmm first. Ties are broken by the nku value of the link end chosen by direction:
+    /// the niv end for RT_IN, the niw end otherwise.
+    /// </summary>
+    internal unsafe static int recordsorter_ysp_angle(Record* rec1, Record* rec2) {
+        if (Module1.nmm(rec1) > Module1.nmm(rec2)) {
+            return 1;
+        }
+        if (Module1.nmm(rec1) < Module1.nmm(rec2)) {
+            return -1;
+        }
+        long num;
+        if (Module1.nmo(rec1) == DIRECTION.RT_IN) {
+            num = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec1)));
+        } else {
+            num = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec1)));
+        }
+        long num2;
+        if (Module1.nmo(rec2) == DIRECTION.RT_IN) {
+            num2 = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec2)));
+        } else {
+            num2 = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec2)));
+        }
+        if (num > num2) {
+            return 1;
+        }
+        // Reached only when num is not greater, so this test amounts to equality.
+        if (num >= num2) {
+            return 0;
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Mirror of recordsorter_ysp_angle; here RT_OUT is the direction that picks the niv end.
+    /// </summary>
+    internal unsafe static int recordsorter_ysp_angle_back(Record* rec1, Record* rec2) {
+        if (Module1.nmm(rec1) > Module1.nmm(rec2)) {
+            return 1;
+        }
+        if (Module1.nmm(rec1) < Module1.nmm(rec2)) {
+            return -1;
+        }
+        long num;
+        if (Module1.nmo(rec1) == DIRECTION.RT_OUT) {
+            num = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec1)));
+        } else {
+            num = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec1)));
+        }
+        long num2;
+        if (Module1.nmo(rec2) == DIRECTION.RT_OUT) {
+            num2 = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec2)));
+        } else {
+            num2 = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec2)));
+        }
+        if (num > num2) {
+            return 1;
+        }
+        if (num >= num2) {
+            return 0;
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Returns false without calling nhj when nmq reports true. A true result means nhj ran on the
+    /// two nmr values.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool swap_crossing_normal(Record* a, Record* b) {
+        if (Module1.nmq(a, b)) {
+            return false;
+        }
+        Module1.nhj(Module1.nmr(a), Module1.nmr(b));
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ShouldProcessBeam(ScanBeam* a) {
+        return true;
+    }
+
+    internal unsafe static Node* GetFirstNode(ListHandle* a) {
+        Node* result = (Node*)Module1.ngb((ListBase*)a);
+        return result;
+    }
+
+    /// <summary>
+    /// FreeCursor does nothing, so the only effect is freeing the cursor when bit 0 of b is set.
+    /// </summary>
+    internal unsafe static void* DestroyCursor(ListCursor* a, uint b) {
+        Module1.FreeCursor(a);
+        if ((b & 1U) != 0U) {
+            delete((void*)a);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// The cursor's first 8 bytes hold the current Record pointer; ResetCursor stores null there.
+    /// </summary>
+    internal unsafe static ListCursor* SetCursorRecord(ListCursor* a, Record* n) {
+        *(long*)a = (long)n;
+        return a;
+    }
+
+    internal unsafe static ListCursor* ResetCursor(ListCursor* a) {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    internal unsafe static void FreeCursor(ListCursor* a) {
+    }
+
+    /// <summary>
+    /// Calls the ANSI entry point, so the path is read in the active code page; a nonzero result
+    /// means success.
+    /// </summary>
+    internal unsafe static int CreateDirectory(sbyte* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes) {
+        int result = Module1.CreateDirectoryA(lpPathName, lpSecurityAttributes);
+        return result;
+    }
+
+    /// <summary>
+    /// _Count limits bytes, not characters.
+    /// </summary>
+    internal unsafe static sbyte* _tcsncpy(sbyte* _Dst, sbyte* _Source, ulong _Count) {
+        sbyte* result = (sbyte*)Module1._mbsnbcpy((byte*)_Dst, (byte*)_Source, _Count);
+        return result;
+    }
+
+    internal unsafe static sbyte* _tcsstr(sbyte* _s1, sbyte* _s2) {
+        sbyte* result = (sbyte*)Module1._mbsstr((byte*)_s1, (byte*)_s2);
+        return result;
+    }
+
+    /// <summary>
+    /// Decrypts first, then feeds the recovered plaintext into the key update. zencode also updates
+    /// with plaintext, which keeps both key states in step; reordering either side corrupts every
+    /// following byte.
+    /// </summary>
+    internal unsafe static sbyte zdecode(uint* keys, sbyte c) {
+        c = (sbyte)(c ^ Module1.Udecrypt_byte(keys));
+        Module1.Uupdate_keys(keys, c);
+        return c;
+    }
+
+    /// <summary>
+    /// calloc zero-fills the block and returns null on failure. opaque never affects the size
+    /// requested.
+    /// </summary>
+    internal unsafe static void* zcalloc(void* opaque, uint items, uint size) {
+        if (opaque != null) {
+            items += size - size;
+        }
+        void* result = Module1.calloc(items, size);
+        return result;
+    }
+
+    /// <summary>
+    /// opaque is ignored, and free on a null ptr does nothing.
+    /// </summary>
+    internal unsafe static void FreeZipMemory(void* opaque, void* ptr) {
+        Module1.free(ptr);
+    }
+
+    /// <summary>
+    /// Only a value of exactly 1 gives a case-sensitive compare; 0, 2 or any other value compares
+    /// without case.
+    /// </summary>
+    internal unsafe static int unzStringFileNameCompare(sbyte* fileName1, sbyte* fileName2, int iCaseSensitivity) {
+        if (iCaseSensitivity == 1) {
+            return Module1.strcmp(fileName1, fileName2);
+        }
+        return Module1.strcmpcasenosensitive_internal(fileName1, fileName2);
+    }
+
+    /// <summary>
+    /// Passes null for the internal info, so only the public record and the supplied buffers are
+    /// filled.
+    /// </summary>
+    internal unsafe static int unzGetCurrentFileInfo(ZipArchiveState* @file, unz_file_info_s* pfile_info, sbyte* szFileName, uint fileNameBufferSize, void* extraField, uint extraFieldBufferSize, sbyte* szComment, uint commentBufferSize) {
+        int result = Module1.unzlocal_GetCurrentFileInfoInternal(@file, pfile_info, null, szFileName, fileNameBufferSize, extraField, extraFieldBufferSize, szComment, commentBufferSize);
+        return result;
+    }
+
+    internal unsafe static void* DestroyUnzip(TUnzip* a, uint b) {
+        Module1.non(a);
+        if ((b & 1U) != 0U) {
+            delete((void*)a);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// The open, unzip, create and add wrappers share one pattern. The length is used only with
+    /// memory blocks and is 0 otherwise. The kind flag is 1 with a handle, 2 with a file name and 3
+    /// with a memory block.
+    /// </summary>
+    internal unsafe static ZipHandle* OpenZipHandle(void* h, sbyte* password) {
+        ZipHandle* result = Module1.OpenZipInternal(h, 0U, 1U, password);
+        return result;
+    }
+
+    internal unsafe static ZipHandle* OpenZip(sbyte* fn, sbyte* password) {
+        ZipHandle* result = Module1.OpenZipInternal(fn, 0U, 2U, password);
+        return result;
+    }
+
+    internal unsafe static ZipHandle* OpenZip(void* z, uint len, sbyte* password) {
+        ZipHandle* result = Module1.OpenZipInternal(z, len, 3U, password);
+        return result;
+    }
+
+    internal unsafe static uint UnzipItemHandle(ZipHandle* hz, int index, void* h) {
+        uint result = Module1.UnzipItemInternal(hz, index, h, 0U, 1U);
+        return result;
+    }
+
+    internal unsafe static uint UnzipItem(ZipHandle* hz, int index, sbyte* fn) {
+        uint result = Module1.UnzipItemInternal(hz, index, fn, 0U, 2U);
+        return result;
+    }
+
+    internal unsafe static uint UnzipItem(ZipHandle* hz, int index, void* z, uint len) {
+        uint result = Module1.UnzipItemInternal(hz, index, z, len, 3U);
+        return result;
+    }
+
+    /// <summary>
+    /// The first int of a ZipHandle tags its kind. This accepts only tag 1, and null is rejected
+    /// before that read.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool IsZipHandleU(ZipHandle* hz) {
+        return hz != null && *(int*)((void*)hz) == 1;
+    }
+
+    internal unsafe static int _tcsicmp(sbyte* _String1, sbyte* _String2) {
+        int result = Module1._mbsicmp((byte*)_String1, (byte*)_String2);
+        return result;
+    }
+
+    /// <summary>
+    /// Reverses the low len bits of code. Example: code 3 (0011) with len 4 gives 12 (1100). The
+    /// loop runs at least once, so len 0 or below acts as 1. len must be at most 31, or the extra
+    /// shift pushes the first bit out of 32 bits.
+    /// </summary>
+    internal static uint bi_reverse(uint code, int len) {
+        uint num = 0U;
+        do {
+            num |= (code & 1U);
+            code >>= 1;
+            num <<= 1;
+        } while ((--len > 0));
+        // Each step shifts once after taking its bit, one shift more than needed, so the result is
+        // shifted back.
+        return num >> 1;
+    }
+
+    /// <summary>
+    /// The keystream byte is taken before the keys absorb plaintext c; swapping these two calls
+    /// gives a different ciphertext.
+    /// </summary>
+    internal unsafe static sbyte zencode(uint* keys, sbyte c) {
+        int r = Module1.decrypt_byte(keys);
+        Module1.update_keys(keys, c);
+        return (sbyte) (r ^ c);
+    }
+
+    /// <summary>
+    /// A zero *size returns 0 without calling npd. A nonzero result from npd clears *size.
+    /// </summary>
+    internal unsafe static uint ReadZipSized(void* param, sbyte* buf, uint* size) {
+        if (*(int*)size == 0) {
+            return 0U;
+        }
+        uint result = Module1.npd((TZip*)param, buf, (uint)(*(int*)size));
+        if (result != 0U) {
+            *(int*)size = 0;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// A size of zero returns 0 without reaching npd.
+    /// </summary>
+    internal unsafe static uint ReadZipBuffer(void* param, sbyte* buf, uint size) {
+        if (size == 0U) {
+            return 0U;
+        }
+        return Module1.npd((TZip*)param, buf, size);
+    }
+
+    /// <summary>
+    /// The first field of TState holds its TZip pointer.
+    /// </summary>
+    internal unsafe static uint ReadZipState(TState* s, sbyte* buf, uint size) {
+        TZip* zip = (TZip*)(*(long*)s);
+        uint result = Module1.npm(zip, buf, size);
+        return result;
+    }
+
+    /// <summary>
+    /// Same rule as DestroyLine, after noz: bit 0 of b frees the storage.
+    /// </summary>
+    internal unsafe static void* DestroyZip(TZip* a, uint b) {
+        Module1.noz(a);
+        if ((b & 1U) != 0U) {
+            delete((void*)a);
+        }
+        return a;
+    }
+
+    internal unsafe static ZipHandle* CreateZipHandle(void* h, sbyte* password) {
+        ZipHandle* result = Module1.CreateZipInternal(h, 0U, 1U, password);
+        return result;
+    }
+
+    internal unsafe static ZipHandle* CreateZip(sbyte* fn, sbyte* password) {
+        ZipHandle* result = Module1.CreateZipInternal(fn, 0U, 2U, password);
+        return result;
+    }
+
+    internal unsafe static ZipHandle* CreateZip(void* z, uint len, sbyte* password) {
+        ZipHandle* result = Module1.CreateZipInternal(z, len, 3U, password);
+        return result;
+    }
+
+    internal unsafe static uint ZipAdd(ZipHandle* hz, sbyte* dstzn, sbyte* fn) {
+        uint result = Module1.ZipAddInternal(hz, dstzn, fn, 0U, 2U);
+        return result;
+    }
+
+    internal unsafe static uint ZipAdd(ZipHandle* hz, sbyte* dstzn, void* src, uint len) {
+        uint result = Module1.ZipAddInternal(hz, dstzn, src, len, 3U);
+        return result;
+    }
+
+    internal unsafe static uint ZipAddHandle(ZipHandle* hz, sbyte* dstzn, void* h) {
+        uint result = Module1.ZipAddInternal(hz, dstzn, h, 0U, 1U);
+        return result;
+    }
+
+    internal unsafe static uint ZipAddHandle(ZipHandle* hz, sbyte* dstzn, void* h, uint len) {
+        // This handle form also forwards len, while the shorter handle form passes 0.
+        uint result = Module1.ZipAddInternal(hz, dstzn, h, len, 1U);
+        return result;
+    }
+
+    /// <summary>
+    /// Kind 4 adds a folder entry; with no source, null and 0 are passed.
+    /// </summary>
+    internal unsafe static uint ZipAddFolder(ZipHandle* hz, sbyte* dstzn) {
+        uint result = Module1.ZipAddInternal(hz, dstzn, null, 0U, 4U);
+        return result;
+    }
+
+    /// <summary>
+    /// Accepts only tag 2; a handle tagged 1 fails here.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool IsZipHandleZ(ZipHandle* hz) {
+        return hz != null && *(int*)((void*)hz) == 2;
+    }
+}
+
+namespace std {
+    /// <summary>
+    /// The layout is 40 bytes although only one field is declared; here only npz and nqa touch the
+    /// contents.
+    /// </summary>
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    [MiscellaneousBits(64)]
+    [DebugInfoInPDB]
+    [UnsafeValueType]
+    internal struct CppValueBlock {
+        private long storage;
+
+        [SpecialName]
+        public unsafe static void CopyFrom(CppValueBlock* a, CppValueBlock* b) {
+            Module1.npz(a, b);
+        }
+
+        [SpecialName]
+        public unsafe static void Release(CppValueBlock* a) {
+            Module1.nqa(a);
+        }
+    }
+
+    [NativeCppClass]
+    [DebugInfoInPDB]
+    [MiscellaneousBits(64)]
+    internal struct CppValueRef {
+        [SpecialName]
+        public unsafe static void Assign(CppValueRef* a, CppValueRef* b) {
+            Module1.kwr(a, b);
+        }
+    }
+}

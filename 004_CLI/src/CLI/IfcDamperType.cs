@@ -1,0 +1,29 @@
+namespace CLI {
+	using System.Runtime.InteropServices;
+	using System.Runtime.ExceptionServices;
+
+	public partial class IfcDamperType : IfcTypeElementEntity {
+		private void __DestroyIfcDamperType() {
+		}
+		private void __ClearIfcDamperType() {
+		}
+
+		/// <summary>
+		/// No own resources; base disposal is placed in finally so it always runs.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions()]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing) {
+			if (bDisposing) {
+				try {
+				} finally {
+					base.Dispose(true);
+				}
+			} else {
+				try {
+				} finally {
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,29 @@
+namespace CLI {
+	using System.Runtime.InteropServices;
+	using System.Runtime.ExceptionServices;
+
+	public partial class IfcDoor : IfcFilling {
+		private void __DestroyIfcDoor() {
+		}
+		private void __ClearIfcDoor() {
+		}
+
+		/// <summary>
+		/// No own resources; base disposal in finally always runs.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions()]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing) {
+			if (bDisposing) {
+				try {
+				} finally {
+					base.Dispose(true);
+				}
+			} else {
+				try {
+				} finally {
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

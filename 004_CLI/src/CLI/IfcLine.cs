@@ -1,0 +1,34 @@
+namespace CLI {
+	using System.Runtime.InteropServices;
+	using System.Runtime.ExceptionServices;
+
+	public class IfcLine : IfcRootEntity {
+		/// <summary>
+		/// The pointer passed in is borrowed and goes straight to the base wrapper.
+		/// </summary>
+		public unsafe IfcLine(Native.IfcRootEntity *dir) : base(dir) {
+		}
+		private void __DestroyIfcLine() {
+		}
+		private void __ClearIfcLine() {
+		}
+
+		/// <summary>
+		/// Empty cleanup; base disposal in finally always runs.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions()]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing) {
+			if (bDisposing) {
+				try {
+				} finally {
+					base.Dispose(true);
+				}
+			} else {
+				try {
+				} finally {
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,1284 @@
+using System;
+
+internal partial class Module1
+{
+
+	/// <summary>
+	/// Intentionally does nothing with either pointer.
+	/// </summary>
+	internal static unsafe void delete(void* A_0, void* A_1)
+	{
+	}
+
+	internal static unsafe void lgm()
+	{
+		afi = afp;
+	}
+
+	internal static unsafe std.bv* lgn(std.bv* a)
+	{
+		return a;
+	}
+
+	internal static unsafe uint* lgo(std.Bearing* a)
+	{
+		return *(uint**)a;
+	}
+
+	internal static unsafe Native.ElCircuit.enumConductorFunction* lgr(std.Bushing* a)
+	{
+		return *(Native.ElCircuit.enumConductorFunction**)a;
+	}
+
+	/// <summary>
+	/// Returns true when the two stored pointers differ, which is the inverse of the lmi-style
+	/// comparisons below.
+	/// </summary>
+	internal static unsafe bool lgp(std.Bearing* a, std.Bearing* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe bool lgs(std.Bushing* a, std.Bushing* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// Advances the stored pointer by one 4-byte element.
+	/// </summary>
+	internal static unsafe std.Bearing* lgt(std.Bearing* a)
+	{
+		*(long*)a = *(long*)a + (long)4;
+		return a;
+	}
+
+	internal static unsafe std.Bushing* lgu(std.Bushing* a)
+	{
+		*(long*)a = *(long*)a + (long)4;
+		return a;
+	}
+
+	internal static unsafe sbyte* TCSINC(sbyte* _s1)
+	{
+		// Steps by a whole multibyte character, not by one byte.
+		return unchecked((sbyte*)_mbsinc((byte*)_s1));
+	}
+
+	internal static unsafe ulong TCLEN(sbyte* _s1)
+	{
+		return _mbclen((byte*)_s1);
+	}
+
+	internal static unsafe sbyte* TCSSTR(sbyte* _s1, sbyte* _s2)
+	{
+		return unchecked((sbyte*)_mbsstr((byte*)_s1, (byte*)_s2));
+	}
+
+	internal static unsafe int LSTRLEN(sbyte* _s1)
+	{
+		int result;
+		// A null pointer counts as length 0 instead of being passed to strlen.
+		if (_s1 != null)
+		{
+			result = (int)strlen(_s1);
+		}
+		else
+		{
+			result = 0;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Removes the run of ch at the end of pszData, or only its final character when firstOneOnly
+	/// is set. For example, "ab  " becomes "ab", or "ab " with firstOneOnly. An empty string is
+	/// left untouched, and pszData must not be null.
+	/// </summary>
+	internal static unsafe void removeTrailingChar(sbyte ch, sbyte* pszData, bool firstOneOnly)
+	{
+		sbyte* ptr2 = null;
+		sbyte* ptr = pszData;
+		sbyte c = *pszData;
+		if (c != 0)
+		{
+			do
+			{
+				if (c == ch)
+				{
+					// Without firstOneOnly, ptr2 stays at the first character of the current run.
+					// With it, ptr2 moves to each new match, so it ends on the last one.
+					if (ptr2 == null || firstOneOnly)
+					{
+						ptr2 = ptr;
+					}
+				}
+				else
+				{
+					// Any other character means the run was not trailing, so the candidate cut
+					// point is dropped.
+					ptr2 = null;
+				}
+				// _mbsinc steps over a whole multibyte character, so a trail byte is never
+				// compared with ch.
+				ptr = (sbyte*)_mbsinc((byte*)ptr);
+				c = *ptr;
+			}
+			while (c != 0);
+			if (ptr2 != null)
+			{
+				*ptr2 = 0;
+			}
+		}
+	}
+
+	/// <summary>
+	/// Shifts the text left past the leading ch characters, one of them if firstOneOnly is set. For
+	/// example, "  ab" becomes "ab". The buffer is edited in place.
+	/// </summary>
+	internal static unsafe void removeLeadingChar(sbyte ch, sbyte* pszData, bool firstOneOnly)
+	{
+		sbyte* ptr = pszData;
+		if (*pszData == ch)
+		{
+			do
+			{
+				ptr = (sbyte*)_mbsinc((byte*)ptr);
+			}
+			while (!firstOneOnly && *ptr == ch);
+			if (ptr != pszData)
+			{
+				// The source and destination overlap, so memmove is needed rather than memcpy.
+				// Adding 1 carries the terminating zero along.
+				memmove(pszData, ptr, strlen(ptr) + (ulong)((long)1));
+			}
+		}
+	}
+
+	/// <summary>
+	/// Order does not matter for the result. Each call handles one end only, and both calls scan
+	/// the whole string.
+	/// </summary>
+	internal static unsafe void removeSpaces(sbyte* pszData)
+	{
+		Module1.removeLeadingChar((sbyte)32, pszData, false);
+		Module1.removeTrailingChar((sbyte)32, pszData, false);
+	}
+
+	internal static unsafe sbyte* strchr(sbyte* _Str, int _Ch)
+	{
+		return olp(_Str, _Ch);
+	}
+
+	internal static unsafe sbyte* strstr(sbyte* _Str, sbyte* _SubStr)
+	{
+		return olq(_Str, _SubStr);
+	}
+
+	/// <summary>
+	/// Keeps only the low 8 bits of the value.
+	/// </summary>
+	internal static unsafe sbyte lgw(int* _Meta)
+	{
+		return unchecked((sbyte)(*_Meta));
+	}
+
+	/// <summary>
+	/// Goes through byte, so characters above 127 come back as 128 to 255, not negative.
+	/// </summary>
+	internal static unsafe int lgx(sbyte* _Ch)
+	{
+		return unchecked((int)((byte)(*_Ch)));
+	}
+
+	internal static unsafe bool lgy(int* _Left, int* _Right)
+	{
+		return (byte)((*_Left == *_Right) ? 1 : 0) != 0;
+	}
+
+	internal static unsafe int lgz(int* _Meta)
+	{
+		int num = *_Meta;
+		int result;
+		// The value -1 is mapped to 0, and every other value is returned unchanged.
+		if (num == -1)
+		{
+			result = 0;
+		}
+		else
+		{
+			result = num;
+		}
+		return result;
+	}
+
+	internal static int lha()
+	{
+		// This is the -1 value that lgz maps to 0.
+		return -1;
+	}
+
+	internal static unsafe int DeleteFile(sbyte* lpFileName)
+	{
+		return DeleteFileA(lpFileName);
+	}
+
+	internal static unsafe tm* lhf(long* _Time)
+	{
+		return _localtime64(_Time);
+	}
+
+	internal static unsafe long lhg(long* _Time)
+	{
+		return _time64(_Time);
+	}
+
+	internal static unsafe void lhh()
+	{
+		awh = bgy;
+	}
+
+	internal static unsafe std.bu* lhj(std.bu* a, std.bu* _Right)
+	{
+		// Guards against self-assignment. Without it, clearing a would also wipe _Right before the
+		// copy.
+		if (a != _Right)
+		{
+			lni(a, true, 0UL);
+			lne(a, _Right);
+		}
+		return a;
+	}
+
+	internal static unsafe void lhk(std.bu* a)
+	{
+		lni(a, true, 0UL);
+	}
+
+	internal static unsafe std.bu* lhl(std.bu* a, std.bu* _Right)
+	{
+		return lnf(a, _Right, 0UL, ulong.MaxValue);
+	}
+
+	internal static unsafe std.bu* lhl(std.bu* a, sbyte* _Ptr)
+	{
+		// _Ptr is dereferenced, so it must not be null. An empty string skips strlen and passes a
+		// length of 0.
+		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
+		return lnf(a, _Ptr, num);
+	}
+
+	internal static unsafe ulong lht(std.bu* a, sbyte* _Ptr, ulong _Off)
+	{
+		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
+		return lht(a, _Ptr, _Off, num);
+	}
+
+	internal static unsafe ulong lhu(std.bu* a, sbyte* _Ptr, ulong _Off)
+	{
+		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
+		return lhu(a, _Ptr, _Off, num);
+	}
+
+	internal static unsafe ulong lhv(std.bu* a, sbyte* _Ptr, ulong _Off)
+	{
+		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
+		return lhv(a, _Ptr, _Off, num);
+	}
+
+	internal static unsafe std.fk* lhy(std.fk* a, std.fk* _Right)
+	{
+		// Self-assignment guard. The target is cleared and then filled from _Right, which must
+		// differ from it.
+		if (a != _Right)
+		{
+			lnl(a, true, 0UL);
+			lnj(a, _Right);
+		}
+		return a;
+	}
+
+	internal static unsafe void lhz(std.fk* a)
+	{
+		lnl(a, true, 0UL);
+	}
+
+	internal static unsafe std.fk* lia(std.fk* a, char* _Ptr)
+	{
+		// The check reads the first UTF-16 unit, so _Ptr must not be null. An empty string gives a
+		// length of 0.
+		ulong num = (*(ushort*)_Ptr == 0) ? 0UL : wcslen(_Ptr);
+		return lqf(a, _Ptr, num);
+	}
+
+	internal static unsafe ulong lig(std.fk* a, char* _Ptr, ulong _Off)
+	{
+		ulong num = (*(ushort*)_Ptr == 0) ? 0UL : wcslen(_Ptr);
+		return lig(a, _Ptr, _Off, num);
+	}
+
+	internal static unsafe ulong lih(std.fk* a, char* _Ptr, ulong _Off)
+	{
+		ulong num = (*(ushort*)_Ptr == 0) ? 0UL : wcslen(_Ptr);
+		return lih(a, _Ptr, _Off, num);
+	}
+
+	internal unsafe static void liq(std.fl* a, std.Valve* _Pnode)
+	{
+		delete(_Pnode);
+	}
+
+	internal static unsafe std.ga* lir(std.ga* a)
+	{
+		return a;
+	}
+
+	internal static unsafe void lis(std.fu* a)
+	{
+		liw(a);
+	}
+
+	/// <summary>
+	/// Copies only the first 8 bytes, the stored pointer, from a into b.
+	/// </summary>
+	internal static unsafe std.Grommet* lit(std.fu* a, std.Grommet* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.gf* lix(std.gf* a)
+	{
+		return a;
+	}
+
+	internal static unsafe void lja(std.fs* a)
+	{
+		ljh(a);
+	}
+
+	internal static unsafe std.Tongue* ljb(std.fs* a, std.Tongue* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.gg* lji(std.gg* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gi* ljj(std.gi* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gj* ljk(std.gj* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gk* ljl(std.gk* a)
+	{
+		return a;
+	}
+
+	internal static unsafe void ljn(std.fr* a)
+	{
+		ljr(a);
+	}
+
+	internal static unsafe std.Lug* ljo(std.fr* a, std.Lug* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.gm* ljs(std.gm* a)
+	{
+		return a;
+	}
+
+	internal static unsafe void lju(std.fq* a)
+	{
+		lke(a);
+	}
+
+	internal static unsafe std.Cowl* ljv(std.fq* a, std.Cowl* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Spring* ljv(std.fq* a, std.Spring* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.go* lkf(std.go* a)
+	{
+		return a;
+	}
+
+	internal static unsafe void lkh(std.gr* a)
+	{
+		lkm(a);
+	}
+
+	internal static unsafe std.Spigot* lki(std.gr* a, std.Spigot* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.gs* lkn(std.gs* a)
+	{
+		return a;
+	}
+
+	internal static unsafe void lkp(std.gu* a)
+	{
+		lkt(a);
+	}
+
+	internal static unsafe std.Rail* lkq(std.gu* a, std.Rail* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.gv* lku(std.gv* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gw* lkv(std.gw* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gx* lkw(std.gx* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gy* lkx(std.gy* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.gz* lky(std.gz* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.ha* lkz(std.ha* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.hb* lla(std.hb* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.hc* llb(std.hc* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.hd* llc(std.hd* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.he* lld(std.he* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.hg* lle(std.hg* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.hh* llf(std.hh* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.hi* llg(std.hi* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.Fuse* llh(std.Chunk* a, std.Fuse* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Anchor* llj(std.Record* a, std.Anchor* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Beacon* lll(std.Sample* a, std.Beacon* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Crate* lln(std.Frame* a, std.Crate* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Gauge* llp(std.Segment* a, std.Gauge* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Handle* llr(std.Batch* a, std.Handle* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Index* llt(std.Block* a, std.Index* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Dial* llv(std.Packet* a, std.Dial* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe std.Emitter* llx(std.Signal* a, std.Emitter* b)
+	{
+		*(long*)b = *(long*)a;
+		return b;
+	}
+
+	internal static unsafe Native.IfcRootInstance** llz(std.Grommet* a)
+	{
+		return *(Native.IfcRootInstance***)a;
+	}
+
+	/// <summary>
+	/// Advances the stored pointer by one 8-byte pointer element.
+	/// </summary>
+	internal static unsafe std.Grommet* lma(std.Grommet* a)
+	{
+		*(long*)a = *(long*)a + (long)8;
+		return a;
+	}
+
+	internal static unsafe Native.IfcRootInstance** lmb(std.Washer* a)
+	{
+		return *(Native.IfcRootInstance***)a;
+	}
+
+	internal static unsafe std.Washer* lmc(std.Washer* a)
+	{
+		*(long*)a = *(long*)a + (long)8;
+		return a;
+	}
+
+	internal static unsafe bool lmd(std.Washer* a, std.Washer* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcRootEntity** lme(std.Tongue* a)
+	{
+		return *(Native.IfcRootEntity***)a;
+	}
+
+	internal static unsafe std.Tongue* lmf(std.Tongue* a)
+	{
+		*(long*)a = *(long*)a + (long)8;
+		return a;
+	}
+
+	internal static unsafe bool lmg(std.Tube* a, std.Tube* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseGeometricItem** lmh(std.Fuse* a)
+	{
+		// Returns the address of the value at byte offset 32 inside the node the iterator holds.
+		// The iterator must not hold null.
+		return (Native.IfcBaseGeometricItem**)(*(long*)a + (long)32);
+	}
+
+	/// <summary>
+	/// Returns true when the two stored pointers are equal.
+	/// </summary>
+	internal static unsafe bool lmi(std.Fuse* a, std.Fuse* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseOpenShell** lmj(std.Gauge* a)
+	{
+		return (Native.IfcBaseOpenShell**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmk(std.Gauge* a, std.Gauge* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseAxis2Placement** lml(std.Anchor* a)
+	{
+		return (Native.IfcBaseAxis2Placement**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmm(std.Anchor* a, std.Anchor* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBasePolyline** lmn(std.Handle* a)
+	{
+		return (Native.IfcBasePolyline**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmo(std.Handle* a, std.Handle* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseFace** lmp(std.Dial* a)
+	{
+		return (Native.IfcBaseFace**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmq(std.Dial* a, std.Dial* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseFaceOuterBound** lmr(std.Emitter* a)
+	{
+		return (Native.IfcBaseFaceOuterBound**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lms(std.Emitter* a, std.Emitter* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBasePolyloop** lmt(std.Index* a)
+	{
+		return (Native.IfcBasePolyloop**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmu(std.Index* a, std.Index* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseCartesianTransformationOperator3D** lmv(std.Beacon* a)
+	{
+		return (Native.IfcBaseCartesianTransformationOperator3D**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmw(std.Beacon* a, std.Beacon* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseCartesianTransformationOperator3DnonUniform** lmx(std.Crate* a)
+	{
+		return (Native.IfcBaseCartesianTransformationOperator3DnonUniform**)(*(long*)a + (long)32);
+	}
+
+	internal static unsafe bool lmy(std.Crate* a, std.Crate* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// Returns the address at byte offset 28 inside the pointed-to node.
+	/// </summary>
+	internal static unsafe std.gb* lmz(std.Knob* a)
+	{
+		return (std.gb*)(*(long*)a + (long)28);
+	}
+
+	internal static unsafe bool lna(std.Jack* a, std.Jack* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// Clears the stored pointer to null.
+	/// </summary>
+	internal static unsafe std.Flange* lnb(std.Flange* a)
+	{
+		*(long*)a = 0L;
+		return a;
+	}
+
+	internal static unsafe Native.IFC_PartInstType* lnc(std.Flange* a)
+	{
+		return *(Native.IFC_PartInstType**)a;
+	}
+
+	internal static unsafe bool lnd(std.Cotter* a, std.Cotter* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe std.Valve* lnm(std.ge* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// The bound is the largest count whose product with 40 still fits in 64 bits, so the
+			// multiplication below cannot wrap. A count above it, or a null result from new, goes
+			// to myl() and then returns null. A count of zero returns null without allocating.
+			if (461168601842738790UL >= _Count)
+			{
+				result = @new(_Count * 40UL);
+				if (result != null)
+				{
+					return (std.Valve*)result;
+				}
+			}
+			myl();
+			return (std.Valve*)((UIntPtr)0);
+		}
+		return (std.Valve*)result;
+	}
+
+	internal static unsafe Native.IfcRootEntity** lnn(std.gh* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// The bound keeps _Count * 8 within 64 bits. Exceeding it, or new returning null,
+			// calls myl() and yields null. A zero count yields null with no allocation.
+			if (2305843009213693951UL >= _Count)
+			{
+				result = @new(_Count * 8UL);
+				if (result != null)
+				{
+					return (Native.IfcRootEntity**)result;
+				}
+			}
+			myl();
+			return (Native.IfcRootEntity**)((UIntPtr)0);
+		}
+		return (Native.IfcRootEntity**)result;
+	}
+
+	internal static unsafe sbyte** lno(std.gn* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// Same rule as the other allocators, with 8-byte elements. Too large a count or a
+			// failed new calls myl(); zero returns null.
+			if (2305843009213693951UL >= _Count)
+			{
+				result = @new(_Count * 8UL);
+				if (result != null)
+				{
+					return (sbyte**)result;
+				}
+			}
+			myl();
+			return (sbyte**)((UIntPtr)0);
+		}
+		return (sbyte**)result;
+	}
+
+	internal static unsafe Native.Point* lnp(std.gq* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			if (461168601842738790UL >= _Count)
+			{
+				result = @new(_Count * 40UL);
+				if (result != null)
+				{
+					return (Native.Point*)result;
+				}
+			}
+			myl();
+			return (Native.Point*)((UIntPtr)0);
+		}
+		return (Native.Point*)result;
+	}
+
+	internal static unsafe std.fq* lnq(std.gt* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// The bound is the largest count for which _Count * 24 cannot overflow. Failure calls
+			// myl() and returns null; zero returns null without allocating.
+			if (768614336404564650UL >= _Count)
+			{
+				result = @new(_Count * 24UL);
+				if (result != null)
+				{
+					return (std.fq*)result;
+				}
+			}
+			myl();
+			return (std.fq*)((UIntPtr)0);
+		}
+		return (std.fq*)result;
+	}
+
+	internal static unsafe std.iv* lns(std.Ring* a, std.iv* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.iv* lnt(std.iv* a, std.iv* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.iz* lnv(std.Node* a, std.iz* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.iz* lnw(std.iz* a, std.iz* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jd* lny(std.Joint* a, std.jd* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jd* lnz(std.jd* a, std.jd* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jh* lob(std.Lane* a, std.jh* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jh* loc(std.jh* a, std.jh* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jl* loe(std.Stripe* a, std.jl* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jl* lof(std.jl* a, std.jl* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jp* loh(std.Probe* a, std.jp* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jp* loi(std.jp* a, std.jp* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jt* lok(std.Spool* a, std.jt* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jt* lol(std.jt* a, std.jt* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jx* lon(std.Vertex* a, std.jx* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.jx* loo(std.jx* a, std.jx* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.kb* loq(std.Edge* a, std.kb* b)
+	{
+		return b;
+	}
+
+	internal static unsafe std.kb* lor(std.kb* a, std.kb* b)
+	{
+		return b;
+	}
+
+	internal static unsafe Native.IfcRootEntity** lot(std.Tube* a)
+	{
+		return *(Native.IfcRootEntity***)a;
+	}
+
+	internal static unsafe std.Tube* lou(std.Tube* a)
+	{
+		*(long*)a = *(long*)a + (long)8;
+		return a;
+	}
+
+	internal static unsafe bool lov(std.Cotter* a, std.Cotter* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe sbyte* loz(std.Bucket* a)
+	{
+		return *(sbyte**)a;
+	}
+
+	internal static unsafe int* lpe(std.Pin* a)
+	{
+		return *(int**)a;
+	}
+
+	internal static unsafe bool lpf(std.Pin* a, std.Pin* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe sbyte** lpg(std.Shim* a)
+	{
+		return *(sbyte***)a;
+	}
+
+	internal static unsafe bool lph(std.Shim* a, std.Shim* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.Point* lpi(std.Spring* a)
+	{
+		return *(Native.Point**)a;
+	}
+
+	/// <summary>
+	/// lpj tests for equality and lpk for inequality over the same type, so check which one a loop
+	/// condition needs.
+	/// </summary>
+	internal static unsafe bool lpj(std.Spring* a, std.Spring* _Right)
+	{
+		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+	}
+
+	internal static unsafe bool lpk(std.Spring* a, std.Spring* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.Point* lpl(std.Cowl* a)
+	{
+		return *(Native.Point**)a;
+	}
+
+	internal static unsafe std.fq* lpo(std.Sleeve* a)
+	{
+		return *(std.fq**)a;
+	}
+
+	internal static unsafe bool lpp(std.Sleeve* a, std.Sleeve* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe std.fq* lpq(std.Spigot* a)
+	{
+		return *(std.fq**)a;
+	}
+
+	internal static unsafe Native.SimplifiedSpaceBoundary* lpr(std.Trigger* a)
+	{
+		return *(Native.SimplifiedSpaceBoundary**)a;
+	}
+
+	internal static unsafe bool lps(std.Trigger* a, std.Trigger* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.SimplifiedSpaceBoundary* lpt(std.Rail* a)
+	{
+		return *(Native.SimplifiedSpaceBoundary**)a;
+	}
+
+	internal static unsafe Native.Clipping** lpv(std.Rivet* a)
+	{
+		return *(Native.Clipping***)a;
+	}
+
+	internal static unsafe bool lpw(std.Rivet* a, std.Rivet* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.Clipping** lpx(std.Splice* a)
+	{
+		return *(Native.Clipping***)a;
+	}
+
+	internal static unsafe sbyte** lpy(std.Throttle* a)
+	{
+		return *(sbyte***)a;
+	}
+
+	internal static unsafe bool lpz(std.Throttle* a, std.Throttle* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe sbyte** lqa(std.Seal* a)
+	{
+		return *(sbyte***)a;
+	}
+
+	internal static unsafe Native.IfcBaseGeometricRepresentationSubContext** lqb(std.Screw* a)
+	{
+		return *(Native.IfcBaseGeometricRepresentationSubContext***)a;
+	}
+
+	internal static unsafe bool lqc(std.Screw* a, std.Screw* _Right)
+	{
+		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+	}
+
+	internal static unsafe Native.IfcBaseGeometricItem** lqj(std.Chunk* a, Native.IfcBaseGeometricItem** _Val)
+	{
+		return Module1.mzf(_Val);
+	}
+
+	internal static unsafe Native.IfcBaseAxis2Placement** lql(std.Record* a, Native.IfcBaseAxis2Placement** _Val)
+	{
+		return Module1.mzg(_Val);
+	}
+
+	internal static unsafe Native.IfcBaseCartesianTransformationOperator3D** lqn(std.Sample* a, Native.IfcBaseCartesianTransformationOperator3D** _Val)
+	{
+		return Module1.mzh(_Val);
+	}
+
+	internal static unsafe Native.IfcBaseCartesianTransformationOperator3DnonUniform** lqp(std.Frame* a, Native.IfcBaseCartesianTransformationOperator3DnonUniform** _Val)
+	{
+		return Module1.mzi(_Val);
+	}
+
+	internal static unsafe Native.IfcBaseOpenShell** lqr(std.Segment* a, Native.IfcBaseOpenShell** _Val)
+	{
+		return Module1.mzj(_Val);
+	}
+
+	internal static unsafe Native.IfcBasePolyline** lqt(std.Batch* a, Native.IfcBasePolyline** _Val)
+	{
+		return Module1.mzk(_Val);
+	}
+
+	internal static unsafe Native.IfcBasePolyloop** lqv(std.Block* a, Native.IfcBasePolyloop** _Val)
+	{
+		return Module1.mzl(_Val);
+	}
+
+	internal static unsafe Native.IfcBaseFace** lqx(std.Packet* a, Native.IfcBaseFace** _Val)
+	{
+		return Module1.mzm(_Val);
+	}
+
+	internal static unsafe Native.IfcBaseFaceOuterBound** lqz(std.Signal* a, Native.IfcBaseFaceOuterBound** _Val)
+	{
+		return Module1.mzn(_Val);
+	}
+
+	/// <summary>
+	/// Only _Pnode is stored. _Plist is accepted but never read.
+	/// </summary>
+	internal static unsafe std.Clamp* lra(std.Clamp* a, std.Quota* _Pnode, std.Nib* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Dowel* lrb(std.Dowel* a, std.Rotor* _Pnode, std.Outlet* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Wedge* lrc(std.Wedge* a, std.Latch* _Pnode, std.Inlet* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Ferrule* lrd(std.Ferrule* a, std.Spindle* _Pnode, std.Piston* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Axle* lre(std.Axle* a, std.Orbit* _Pnode, std.Lever* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Bolt* lrf(std.Bolt* a, std.Pivot* _Pnode, std.Manifold* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Gasket* lrg(std.Gasket* a, std.Tether* _Pnode, std.Quill* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Yoke* lrh(std.Yoke* a, std.Mover* _Pnode, std.Jumper* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal static unsafe std.Zipper* lri(std.Zipper* a, std.Nozzle* _Pnode, std.Keel* _Plist)
+	{
+		*(long*)a = (long)_Pnode;
+		return a;
+	}
+
+	internal unsafe static sbyte* lrm(std.Cursor* a)
+	{
+		return *(sbyte**)a;
+	}
+
+	internal static unsafe std.kz* lrr(std.kz* a)
+	{
+		return a;
+	}
+
+	internal static unsafe std.bu* lrs(std.kn* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// The bound stops _Count * 32 from wrapping. Failure calls myl() and returns null;
+			// zero returns null.
+			if (576460752303423487UL >= _Count)
+			{
+				result = @new(_Count * 32UL);
+				if (result != null)
+				{
+					return (std.bu*)result;
+				}
+			}
+			myl();
+			return (std.bu*)((UIntPtr)0);
+		}
+		return (std.bu*)result;
+	}
+
+	internal static unsafe char* lrt(std.ir* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// A 2-byte element allows counts up to half the 64-bit range before _Count * 2
+			// overflows. Failure calls myl() and returns null.
+			if (9223372036854775807UL >= _Count)
+			{
+				result = @new(_Count * 2UL);
+				if (result != null)
+				{
+					return (char*)result;
+				}
+			}
+			myl();
+			return (char*)((UIntPtr)0);
+		}
+		return (char*)result;
+	}
+
+	internal static unsafe std.Quota* lsv(std.iv* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			// The 40-byte element has the same bound as the other 40-byte allocators. Zero gives
+			// null, and overflow or a failed new calls myl().
+			if (461168601842738790UL >= _Count)
+			{
+				result = @new(_Count * 40UL);
+				if (result != null)
+				{
+					return (std.Quota*)result;
+				}
+			}
+			myl();
+			return (std.Quota*)((UIntPtr)0);
+		}
+		return (std.Quota*)result;
+	}
+
+	internal static unsafe std.Latch* lsw(std.iz* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			if (461168601842738790UL >= _Count)
+			{
+				result = @new(_Count * 40UL);
+				if (result != null)
+				{
+					return (std.Latch*)result;
+				}
+			}
+			myl();
+			return (std.Latch*)((UIntPtr)0);
+		}
+		return (std.Latch*)result;
+	}
+
+	internal static unsafe std.Mover* lsx(std.jd* a, ulong _Count)
+	{
+		void* result = (void*)((UIntPtr)0);
+		if (_Count != 0UL)
+		{
+			if (461168601842738790UL >= _Count)
+			{
+				result = @new(_Count * 40UL);
+				if (result != null)
+				{
+					return (std.Mover*)result;
+				}
+			}
+			myl();
+			return (std.Mover*)((UIntPtr)0);
+		}
+		return (std.Mover*)result;
+	}
+}
