@@ -1,4 +1,4 @@
-using ElmeTroSrv;
+using MagiQpdSrv;
 
 namespace QProductBrowse
 {
@@ -77,7 +77,7 @@ namespace QProductBrowse
 
         #region variables ------------------------
 
-        private ElmeTroSrv.CProductSearchItem m_Psi;
+        private MagiQpdSrv.CProductSearchItem m_Psi;
         private QProductBrowse.Common.CProductProcessInfo m_processInfo;
         private QProductBrowse.Interfaces.IProductItem m_pOwnerProdItem = null;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ElmeTroSrv;
+using MagiQpdSrv;
 using QProductBrowse.Common;
 using QProductBrowse.Interfaces;
 using QProductBrowse.QProductBrowserForm.QProductBrowseThreading;
@@ -18,7 +18,7 @@ namespace QProductBrowse
         /// Registers the shared searcher before the dialog opens and unregisters it after the
         /// dialog closes, so settings changes are applied only while the dialog is shown.
         /// </summary>
-        public static bool show(CBrowseSettings settings)
+        public static bool show(CBrowseSettings settings, out string product, out bool familySelected)
         {            
             m_settings = settings;
             CProductSearchManager.instance.activeFilter = null;
@@ -29,18 +29,18 @@ namespace QProductBrowse
             var bd = CBrowserDialogFactory.createBrowserDialog();                       
             bd.settingsUpdated += onSettingsChange;
             bool result = bd.showDialog(settings);
+            product = bd.selectedProductId ?? "";
+            familySelected = bd.familySelected;
             unRegisterProductSearcher(CProductSearchManager.instance.productSearcher);
             return result;
         }
         
-        /// <summary>
-        /// The out values are always "" and false. Only the return value comes from the dialog.
-        /// </summary>
-        public static bool show(CBrowseSettings settings, out string product, out bool familySelected)
+        //! Shows the dialog; the accepted product id and whether it is a family are not handed back
+        public static bool show(CBrowseSettings settings)
         {
-            product = "";
-            familySelected = false;
-            return show(settings);
+            string product;
+            bool familySelected;
+            return show(settings, out product, out familySelected);
         }
 
         public static void setVentilationPresentationUnits(unitId qvUnit, unitId dpUnit, unitId veUnit)

@@ -1,5 +1,5 @@
 using QProductBrowse.Common;
-using ElmeTroSrv;
+using MagiQpdSrv;
 
 namespace QProductBrowse.Common
 {

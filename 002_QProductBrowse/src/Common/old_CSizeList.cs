@@ -1,5 +1,5 @@
 using QProductBrowse.Interfaces;
-using ElmeTroSrv;
+using MagiQpdSrv;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-using ElmeTroSrv;
+using MagiQpdSrv;
 using QProductBrowse.Interfaces;
 using QProductBrowse.Common;
 using System;
@@ -127,6 +127,7 @@ namespace QProductBrowse.QProductBrowserForm
                 {
                     // try to store the family in the buffer, so returning to caller CProductSearch can access and return it
                     ok = CProductSearchManager.instance.productSearcher.saveFamilyToSelectionBuffer(ref si);
+                    familySelected = true;
                 }
             }
             else
@@ -134,8 +135,9 @@ namespace QProductBrowse.QProductBrowserForm
                 // simply get the result item
                 si = m_currentItem.productItem;
                 // if sensible store in buffer, so caller CProductSearch can access and return it
-                if (si != null && (m_currentItem.productItem.isProductFamily() ||
-                                   m_currentItem.productItem.isProductSubFamily()))
+                familySelected = si != null && (m_currentItem.productItem.isProductFamily() ||
+                                   m_currentItem.productItem.isProductSubFamily());
+                if (familySelected)
                     ok = CProductSearchManager.instance.productSearcher.saveFamilyToSelectionBuffer(ref si);
                 else if (si != null)
                     ok = CProductSearchManager.instance.productSearcher.saveSizeToSelectionBuffer(ref si);
@@ -155,7 +157,7 @@ namespace QProductBrowse.QProductBrowserForm
 
             // store the item in the initial selection
             if (si != null && m_frmBrowser.productListControl.selectedItem != null)
-                m_lastSelection[si.pcId()] = m_frmBrowser.productListControl.selectedItem.productItem;
+                m_lastSelection[(partClassId)m_settings.partClassIds[0]] = m_frmBrowser.productListControl.selectedItem.productItem;
         } //< handleAccept()
 
         //! Handles form closing
@@ -403,7 +405,7 @@ namespace QProductBrowse.QProductBrowserForm
             }
             // This requires at least one part class in the settings. The first one decides the
             // initial selection and scroll position.
-            m_frmBrowser.partClassControl.SelectedItem = m_settings.partClassIds[0];
+            m_frmBrowser.partClassControl.SelectedItem = (partClassId)m_settings.partClassIds[0];
             m_frmBrowser.partClassControl.TopIndex = m_frmBrowser.partClassControl.SelectedIndex;
 
             // populates the market areas control
@@ -556,6 +558,7 @@ namespace QProductBrowse.QProductBrowserForm
         {
             if (m_frmBrowser.mainForm.InvokeRequired) {
                 m_frmBrowser.mainForm.Invoke(new stringHandler(showStatus), new object[] { msgStr });
+                return;
             }
             m_frmBrowser.setStatusText(msgStr);
         }
@@ -565,6 +568,7 @@ namespace QProductBrowse.QProductBrowserForm
         {
             if (m_frmBrowser.mainForm.InvokeRequired) {
                 m_frmBrowser.mainForm.Invoke(new stringHandler(showError), new object[] { errStr });
+                return;
             }
             m_frmBrowser.setStatusText(errStr);
         }
@@ -682,10 +686,10 @@ namespace QProductBrowse.QProductBrowserForm
         private FolderBrowserDialog                 m_openfolder = new FolderBrowserDialog();
                                                                                         #endregion
                                                                                         #region// properties
-        private string              selectedProductId
-                                    { get; set; }
-        private bool                familySelected
-                                    { get; set; }
+        public string               selectedProductId
+                                    { get; private set; }
+        public bool                 familySelected
+                                    { get; private set; }
         
         
         #endregion

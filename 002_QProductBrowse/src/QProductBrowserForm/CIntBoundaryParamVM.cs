@@ -77,9 +77,8 @@ namespace QProductBrowse.QProductBrowserForm
         /// </summary>
         public bool Value2Visible
         {
-            // Compared against 4, while ComparisonItems holds four entries indexed 0 to 3 by
-            // default.
-            get { return this.SelectedComboIndex == 4; }
+            // Only the "is between" entry needs the second value; lists without it never show it.
+            get { return this.SelectedComboIndex == ComparisonItems.IndexOf(Resources.BoundarySearchProperty_IsBetween); }
         }
 
         /// <summary>

@@ -23,8 +23,8 @@ namespace QProductBrowse.QProductBrowserForm
         #region public properties
 
         /// <summary>
-        /// Order matters: SelectedIndex indexes this list, and the view model compares the index
-        /// against a fixed number to decide whether the second value is visible.
+        /// Order matters: SelectedIndex indexes this list, and the view model shows the second
+        /// value only for the "is between" entry.
         /// </summary>
         public List<String> ComparisonItems = new List<String> { Resources.BoundarySearchProperty_IsExactly, Resources.BoundarySearchProperty_IsSmaller, Resources.BoundarySearchProperty_IsBigger, Resources.BoundarySearchProperty_IsBetween };
         

@@ -118,69 +118,69 @@ namespace QProductBrowse.QProductBrowserForm
         /// SEARCH_THNWIDTH and SEARCH_VELOCITY, fall to the default and return "", so applyTo never
         /// sends them.
         /// </summary>
-        public string this[ElmeTroSrv.searchCriteriaId criteria]
+        public string this[MagiQpdSrv.searchCriteriaId criteria]
         {
             get
             {
                 switch (criteria)
                 {
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_CODE:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_CODE:
                         {
                             return code;                         
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_DESC:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_DESC:
                         {
                             return description;                            
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_QUICKSEARCH:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_QUICKSEARCH:
                         {
                             return quickText;                            
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_MANUFACTURER:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_MANUFACTURER:
                         {
                             return manufacturer;                            
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_QFLOW:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_QFLOW:
                         {
                             return flowCriteriaAsString(true);
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_DP:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_DP:
                         {
                             return dpCriteriaAsString(true);
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_QFLOW_LIQ:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_QFLOW_LIQ:
                         {
                             return flowCriteriaAsString(false);
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_DP_LIQ:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_DP_LIQ:
                         {
                             return dpCriteriaAsString(false);
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_LPA:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_LPA:
                         {
                             return airLpACriteriaAsString();
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_INSTALLATION:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_INSTALLATION:
                         {
                             return installationCriteriaAsString();
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_CONADHESIVEABLE:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_CONADHESIVEABLE:
                         {
                             return isAdjustableCriteriaAsString();
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_CONSIZE:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_CONSIZE:
                         {
                              return connectionSizeCriteriaAsString();                            
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_THNLENGTH:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_THNLENGTH:
                         {
                             return lengthCriteriaAsString();
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_THNHEIGHT:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_THNHEIGHT:
                         {
                             return heightCriteriaAsString();
                         }
-                    case ElmeTroSrv.searchCriteriaId.SEARCH_IP:
+                    case MagiQpdSrv.searchCriteriaId.SEARCH_IP:
                         {
                             return ipCriteriaAsString();                            
                         }
@@ -192,40 +192,40 @@ namespace QProductBrowse.QProductBrowserForm
             }
         }
         
-        public void applyTo(ElmeTroSrv.CProductSearch ps)
+        public void applyTo(MagiQpdSrv.CProductSearch ps)
         {
             if (ps == null)
                 throw new ArgumentNullException("ps");
             
 
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_MANUFACTURER);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_MANUFACTURER);
             // Quick search takes the place of code and description. Those two are only sent when
             // quickText is empty.
-            if (addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_QUICKSEARCH) == false)
+            if (addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_QUICKSEARCH) == false)
             {
-                addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_CODE);
-                addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_DESC);
+                addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_CODE);
+                addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_DESC);
             }
 
             // Attributes are sent as one SEARCH_ATTRIBUTE filter per attribute id, not through the
             // indexer.
             addCriteria(ps, attributeFilter);
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_INSTALLATION);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_IP);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_CONSIZE);
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_THNLENGTH);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_THNWIDTH);
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_THNHEIGHT);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_CONADHESIVEABLE);
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_QFLOW);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_QFLOW_LIQ);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_INSTALLATION);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_IP);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_CONSIZE);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_THNLENGTH);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_THNWIDTH);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_THNHEIGHT);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_CONADHESIVEABLE);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_QFLOW);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_QFLOW_LIQ);
             // SEARCH_IP has already been added above, so when ipNumber is set this call adds the
             // same IP filter a second time.
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_IP);
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_DP);
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_DP_LIQ);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_LPA);            
-            addCriteria(ps, ElmeTroSrv.searchCriteriaId.SEARCH_VELOCITY);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_IP);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_DP);
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_DP_LIQ);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_LPA);            
+            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_VELOCITY);
             
             return;
   
@@ -235,7 +235,7 @@ namespace QProductBrowse.QProductBrowserForm
         /// Adds a filter only when the encoded value is non-empty. The return value reports whether
         /// a filter was added, and applyTo relies on it for the quick-search rule.
         /// </summary>
-        private bool addCriteria(ElmeTroSrv.CProductSearch ps, ElmeTroSrv.searchCriteriaId criteriaId)
+        private bool addCriteria(MagiQpdSrv.CProductSearch ps, MagiQpdSrv.searchCriteriaId criteriaId)
         {
             string criteria = this[criteriaId];
             if (string.IsNullOrEmpty(criteria) == false)
@@ -246,7 +246,7 @@ namespace QProductBrowse.QProductBrowserForm
             return false;
         }
         
-        private bool addCriteria(ElmeTroSrv.CProductSearch ps, CAttributeFilter attrFilter)
+        private bool addCriteria(MagiQpdSrv.CProductSearch ps, CAttributeFilter attrFilter)
         {
             if (ps == null)
                 throw new ArgumentNullException("ps");
@@ -263,7 +263,7 @@ namespace QProductBrowse.QProductBrowserForm
                 string criteria = attrId.ToString() + "|" + attrFilter[attrId];                
                 if (string.IsNullOrEmpty(criteria) == false)
                 {
-                    ps.addFilter(ElmeTroSrv.searchCriteriaId.SEARCH_ATTRIBUTE, criteria);
+                    ps.addFilter(MagiQpdSrv.searchCriteriaId.SEARCH_ATTRIBUTE, criteria);
                     count++;
                 }
             }

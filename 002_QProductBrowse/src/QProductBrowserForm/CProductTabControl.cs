@@ -5,6 +5,7 @@ using QProductProperties;
 using System.Threading;
 using QProductBrowse.Interfaces;
 using QProductBrowse.QProductBrowserForm.QProductBrowseThreading;
+using QProductBrowse.Common;
 
 namespace QProductBrowse.QProductBrowserForm
 {

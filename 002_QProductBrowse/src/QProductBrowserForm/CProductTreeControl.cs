@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using ElmeTroSrv;
+using MagiQpdSrv;
 using QProductBrowse.Interfaces;
 
 namespace QProductBrowse.QProductBrowserForm

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ElmeTroSrv;
+using MagiQpdSrv;
 using QProductBrowse.Interfaces;
 
 namespace QProductBrowse.QProductBrowserForm
@@ -11,7 +11,7 @@ namespace QProductBrowse.QProductBrowserForm
     /// </summary>
     class CProductTreeNode : TreeNode, QProductBrowse.Interfaces.IProductBrowseItem, QProductBrowse.Interfaces.IProductItem
     {
-        ElmeTroSrv.CProductSearchItem m_psItem;
+        MagiQpdSrv.CProductSearchItem m_psItem;
         QProductBrowse.Interfaces.IProductItem m_ownerIf;
         QProductBrowse.Common.CProductProcessInfo m_processInfo;
         
@@ -39,7 +39,7 @@ namespace QProductBrowse.QProductBrowserForm
             }
         }
 
-        public ElmeTroSrv.CProductSearchItem productItem
+        public MagiQpdSrv.CProductSearchItem productItem
         {
             get
             {

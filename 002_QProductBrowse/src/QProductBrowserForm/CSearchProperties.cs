@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ElmeTroSrv;
+using MagiQpdSrv;
 using QProductBrowse.QProductBrowserForm.QProductBrowseThreading;
 
 namespace QProductBrowse.QProductBrowserForm
@@ -511,17 +511,17 @@ namespace QProductBrowse.QProductBrowserForm
                 pPropertyType == ePropertyTypes.AirDpRange)
             {
                 if (pPropertyType == ePropertyTypes.AirFlow)
-                    ElmeTroSrv.CUnits.getUnitLabel(
+                    MagiQpdSrv.CUnits.getUnitLabel(
                         Common.CUnits.current.airQvUnitId,
                         ref result);
                 else
-                    ElmeTroSrv.CUnits.getUnitLabel(
+                    MagiQpdSrv.CUnits.getUnitLabel(
                         Common.CUnits.current.airDpUnitId,
                         ref result);
             }
             else if (pPropertyType == ePropertyTypes.AirMaxSoundLevel)
             {
-                ElmeTroSrv.CUnits.getUnitLabel(
+                MagiQpdSrv.CUnits.getUnitLabel(
                     Common.CUnits.current.lpUnitId,
                     ref result);
             }
@@ -529,11 +529,11 @@ namespace QProductBrowse.QProductBrowserForm
                       pPropertyType == ePropertyTypes.LiquidDpRange)
             {
                 if (pPropertyType == ePropertyTypes.LiquidFlow)
-                    ElmeTroSrv.CUnits.getUnitLabel(
+                    MagiQpdSrv.CUnits.getUnitLabel(
                         Common.CUnits.current.liqQvUnitId,
                         ref result);
                 else
-                    ElmeTroSrv.CUnits.getUnitLabel(
+                    MagiQpdSrv.CUnits.getUnitLabel(
                         Common.CUnits.current.liqDpUnitId,
                         ref result);
 
