@@ -1,12 +1,5 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Empty by design: the two-argument form pairs with a construction into storage the caller
-    /// already owns, so there is nothing to free here.
-    /// </summary>
-    internal static unsafe void delete(void* pointer, void* place)
-    {
-    }
 
     internal static unsafe void InitializeFirstGlobal()
     {
@@ -58,11 +51,6 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe sbyte* TCSINC(sbyte* _s1)
-    {
-        return (sbyte*)_mbsinc((byte*)_s1);
-    }
-
     /// <summary>
     /// Returns the byte length of the single character at _s1, 1 or 2 for a multibyte lead byte,
     /// not the length of the string.
@@ -70,47 +58,6 @@ internal partial class Module1
     internal static unsafe ulong TCLEN(sbyte* _s1)
     {
         return _mbclen((byte*)_s1);
-    }
-
-    internal static unsafe sbyte* TCSSTR(sbyte* _s1, sbyte* _s2)
-    {
-        return (sbyte*)_mbsstr((byte*)_s1, (byte*)_s2);
-    }
-
-    /// <summary>
-    /// Cuts off a run of ch only at the very end of pszData, in place. A ch followed by any other
-    /// character does not count, because the else branch forgets it. Example with ch '/': "abc//"
-    /// becomes "abc", or "abc/" when firstOneOnly is true. An empty string is left unchanged.
-    /// </summary>
-    internal static unsafe void removeTrailingChar(sbyte ch, sbyte* pszData, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool firstOneOnly)
-    {
-        sbyte* trailStart = null;
-        // Steps with _mbsinc so a two-byte multibyte character is skipped whole. Only the first
-        // byte of each character is compared with ch, so a trailing byte that happens to equal ch
-        // is never matched.
-        for (sbyte* current = pszData; *current != 0; current = (sbyte*)_mbsinc((byte*)current))
-        {
-            if (*current == ch)
-            {
-                // With firstOneOnly the mark moves to every ch in the final run, so it ends on the
-                // last one and only that one character is cut. Without it the mark stays on the
-                // first ch of the run and the whole run is cut.
-                if (trailStart == null || firstOneOnly)
-                {
-                    trailStart = current;
-                }
-            }
-            else
-            {
-                trailStart = null;
-            }
-        }
-
-        // A null mark means the text does not end in ch, so nothing is written.
-        if (trailStart != null)
-        {
-            *trailStart = 0;
-        }
     }
 
     /// <summary>
@@ -139,26 +86,6 @@ internal partial class Module1
         {
             *trailStart = 0;
         }
-    }
-
-    /// <summary>
-    /// Both steps work in place on the same buffer, so the caller's pointer stays valid and points
-    /// at the trimmed text.
-    /// </summary>
-    internal static unsafe void removeSpaces(sbyte* pszData)
-    {
-        removeLeadingSpaces(pszData);
-        removeTrailingSpaces(pszData);
-    }
-
-    internal static unsafe sbyte* strchr(sbyte* _Str, int _Ch)
-    {
-        return nqs(_Str, _Ch);
-    }
-
-    internal static unsafe sbyte* strstr(sbyte* _Str, sbyte* _SubStr)
-    {
-        return nqt(_Str, _SubStr);
     }
 
     /// <summary>

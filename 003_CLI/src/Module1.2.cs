@@ -32,82 +32,9 @@ internal partial class Module1
         return result;
     }
 
-    /// <summary>
-    /// Trims a run of ch from the end of a NUL-terminated string in place by writing a terminator
-    /// at the run's start. ch_pos marks the start of the current run of ch and is cleared by any
-    /// other character, so only a run reaching the terminator survives the loop. With firstOneOnly,
-    /// ch_pos moves to every ch in the run, so just the last one is cut. For "ab  " that gives
-    /// "ab", or "ab " with firstOneOnly. An empty string or one not ending in ch is left unchanged.
-    /// </summary>
-    internal static unsafe void removeTrailingChar(sbyte ch, sbyte* pszData, [MarshalAs(UnmanagedType.U1)] bool firstOneOnly)
-    {
-        sbyte* ch_pos;
-        var s = pszData;
-        ch_pos = null;
-        while (*s != 0)
-        {
-            if (*s == ch)
-            {
-                if (ch_pos == null || firstOneOnly)
-                {
-                    ch_pos = s;
-                }
-            }
-            else
-            {
-                ch_pos = null;
-            }
-            s = TCSINC(s);
-        }
-        if (ch_pos != null)
-        {
-            *ch_pos = unchecked((sbyte)0);
-        }
-    }
-
-    internal static unsafe void removeTrailingSpaces(sbyte* pszData)
-    {
-        removeTrailingChar(unchecked((sbyte)32), pszData, false);
-    }
-
-    /// <summary>
-    /// Strips leading ch in place by shifting the rest of the string left. With firstOneOnly, at
-    /// most one character is removed. For "  ab", data stops at index 2 and "ab" plus its
-    /// terminator moves to index 0.
-    /// </summary>
-    internal static unsafe void removeLeadingChar(sbyte ch, sbyte* pszData, [MarshalAs(UnmanagedType.U1)] bool firstOneOnly)
-    {
-        var data = pszData;
-        while (*data == ch)
-        {
-            data = TCSINC(data);
-            if (firstOneOnly)
-            {
-                break;
-            }
-        }
-        // When nothing was skipped, no copy is made.
-        if ((long)data != (long)pszData)
-        {
-            // Source and destination overlap, so memmove is needed rather than memcpy. The +1
-            // carries the terminator along.
-            memmove(pszData, data, strlen(data) + 1uL);
-        }
-    }
-
     internal static unsafe void removeLeadingSpaces(sbyte* pszData)
     {
         removeLeadingChar(unchecked((sbyte)32), pszData, false);
-    }
-
-    /// <summary>
-    /// Leading spaces go first. An all-space string then ends up empty, and the trailing pass finds
-    /// nothing to do.
-    /// </summary>
-    internal static unsafe void removeSpaces(sbyte* pszData)
-    {
-        removeLeadingSpaces(pszData);
-        removeTrailingSpaces(pszData);
     }
 
     internal static unsafe void AssignSlot01()
@@ -1253,7 +1180,7 @@ internal partial class Module1
     /// _localtime64 returns a shared static structure, so copy it before calling again. It returns
     /// null on a negative or unrepresentable time.
     /// </summary>
-    internal static unsafe CalendarTime* GetLocalTime64(long* _Time)
+    internal static unsafe tm* GetLocalTime64(long* _Time)
     {
         var result = _localtime64(_Time);
         return result;

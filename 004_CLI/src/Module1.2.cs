@@ -3,13 +3,6 @@ using System;
 internal partial class Module1
 {
 
-	/// <summary>
-	/// Intentionally does nothing with either pointer.
-	/// </summary>
-	internal static unsafe void delete(void* A_0, void* A_1)
-	{
-	}
-
 	internal static unsafe void lgm()
 	{
 		afi = afp;
@@ -65,29 +58,9 @@ internal partial class Module1
 		return unchecked((sbyte*)_mbsinc((byte*)_s1));
 	}
 
-	internal static unsafe ulong TCLEN(sbyte* _s1)
-	{
-		return _mbclen((byte*)_s1);
-	}
-
 	internal static unsafe sbyte* TCSSTR(sbyte* _s1, sbyte* _s2)
 	{
 		return unchecked((sbyte*)_mbsstr((byte*)_s1, (byte*)_s2));
-	}
-
-	internal static unsafe int LSTRLEN(sbyte* _s1)
-	{
-		int result;
-		// A null pointer counts as length 0 instead of being passed to strlen.
-		if (_s1 != null)
-		{
-			result = (int)strlen(_s1);
-		}
-		else
-		{
-			result = 0;
-		}
-		return result;
 	}
 
 	/// <summary>
@@ -216,11 +189,6 @@ internal partial class Module1
 	{
 		// This is the -1 value that lgz maps to 0.
 		return -1;
-	}
-
-	internal static unsafe int DeleteFile(sbyte* lpFileName)
-	{
-		return DeleteFileA(lpFileName);
 	}
 
 	internal static unsafe tm* lhf(long* _Time)

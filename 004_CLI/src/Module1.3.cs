@@ -334,29 +334,6 @@ internal partial class Module1 {
         cwf = dwa;
     }
     /// <summary>
-    /// A null or empty string is replaced by "-", so the result is never a zero-length string. The
-    /// memory comes from Marshal.StringToHGlobalAnsi, so whoever receives the pointer must release
-    /// it with Marshal.FreeHGlobal.
-    /// </summary>
-    internal static unsafe sbyte* StringToLPCTSTR(string strString) {
-        if (string.IsNullOrEmpty(strString)) {
-            strString = "-";
-        }
-        IntPtr _Ptr = Marshal.StringToHGlobalAnsi(strString);
-        return (sbyte*)(_Ptr.ToPointer());
-    }
-    /// <summary>
-    /// This has the same "-" substitution as StringToLPCTSTR but produces UTF-16 text through
-    /// StringToHGlobalUni. It also needs Marshal.FreeHGlobal.
-    /// </summary>
-    internal static unsafe char* StringToLPCTWSTR(string strString) {
-        if (string.IsNullOrEmpty(strString)) {
-            strString = "-";
-        }
-        IntPtr _Ptr = Marshal.StringToHGlobalUni(strString);
-        return (char*)(_Ptr.ToPointer());
-    }
-    /// <summary>
     /// lju always runs. The block itself is deleted only when bit 0 of flags is set, and the same
     /// pointer is returned either way, so after a deleting call the returned value must not be
     /// dereferenced.
@@ -375,33 +352,6 @@ internal partial class Module1 {
             delete((void*)(self));
         }
         return (void*)(self);
-    }
-    /// <summary>
-    /// Each output direction is either the normalized copy of the supplied axis, or, when that axis
-    /// is null, the normalized cross product of the other two in cyclic order: Y x Z gives X, Z x X
-    /// gives Y, and X x Y gives Z. This keeps the set right-handed.
-    /// </summary>
-    internal static unsafe void gm_cs_check_axis(double* vXax, double* vYax, double* vZax, double* vXdir, double* vYdir, double* vZdir) {
-        if (vXax == null) {
-            // The order of the cross-product operands fixes the sign of the result. Swapping them
-            // would flip the computed axis.
-            l_crossproduct_normalized(vYax,vZax,vXdir);
-        } 
-        else {
-            gm_vector_normalcopy(vXdir,vXax);
-        }
-        if (vYax == null) {
-            l_crossproduct_normalized(vZax,vXax,vYdir);
-        }
-        else {
-            gm_vector_normalcopy(vYdir,vYax);
-        }
-        if (vZax == null) {
-            l_crossproduct_normalized(vXax,vYax,vZdir);
-        } 
-        else {
-            gm_vector_normalcopy(vZdir,vZax);
-        }
     }
     internal static unsafe void ResetStateC() { 
         fcb = fck;
@@ -792,9 +742,6 @@ internal partial class Module1 {
     internal static unsafe void SyncStateCT() { 
         jap = jax;
     }
-    internal static unsafe long GetCurrentTime64(long* _Time) {
-        return _time64(_Time);
-    }
     internal static unsafe void SyncStateCU() { 
         jbo = jbt;
     }
@@ -975,7 +922,7 @@ internal partial class Module1 {
         kkc = kkh;
     }
     internal static unsafe void SyncStateEY() { 
-        kks = klj;
+        kks_ = klj;
     }
     internal static unsafe void SyncStateEZ() { 
         klx = kmc;
@@ -1054,86 +1001,5 @@ internal partial class Module1 {
         mlx((sh*)(self));
     }
     internal static unsafe void NoOpB(sg* self) {
-    }
-    /// <summary>
-    /// Links are ordered by msa of their mqh point in descending order, so a larger msa comes
-    /// first. Ties are broken by msb of the same point in ascending order. Equal points return 0.
-    /// </summary>
-    internal static unsafe int linkXYsorter(KBoolLink* a, KBoolLink* b) {
-        if (msa((LPoint*)(mqh(a))) < msa((LPoint*)(mqh(b)))) {
-            return 1;
-        }
-        if (msa((LPoint*)(mqh(a))) > msa((LPoint*)(mqh(b)))) {
-            return -1;
-        }
-        if (msb((LPoint*)(mqh(a))) < msb((LPoint*)(mqh(b)))) {
-            return -1;
-        }
-        return msb((LPoint*)(mqh(a))) > msb((LPoint*)(mqh(b))) ? 1 : 0;
-    }
-    /// <summary>
-    /// Links are ordered by msb of their mqh point in ascending order. Ties are broken by msa in
-    /// descending order, which is the mirror of linkXYsorter.
-    /// </summary>
-    internal static unsafe int linkYXsorter(KBoolLink* a, KBoolLink* b) {
-        if (msb((LPoint*)(mqh(a))) > msb((LPoint*)(mqh(b)))) {
-            return 1;
-        }
-        if (msb((LPoint*)(mqh(a))) < msb((LPoint*)(mqh(b)))) {
-            return -1;
-        }
-        if (msa((LPoint*)(mqh(a))) > msa((LPoint*)(mqh(b)))) {
-            return -1;
-        }
-        return msa((LPoint*)(mqh(a))) < msa((LPoint*)(mqh(b))) ? 1 : 0;
-    }
-    /// <summary>
-    /// This compares squared lengths (from mqh to mqi) instead of lengths. Squaring keeps the same
-    /// order and avoids a square root, and the longer link sorts first. Example: deltas (3,4) give
-    /// 25, which sorts before deltas (1,1), which give 2.
-    /// </summary>
-    internal static unsafe int linkLsorter(KBoolLink* _l1, KBoolLink* _l2) { long _Xd;
-        long _Xl1;
-        long _Yd;
-        long _Yl1;
-        _Xd = msa((LPoint*)(mqi(_l1))) - (msa((LPoint*)(mqh(_l1))));
-        _Yd = msb((LPoint*)(mqi(_l1))) - (msb((LPoint*)(mqh(_l1))));
-        _Xl1 = msa((LPoint*)(mqi(_l2))) - (msa((LPoint*)(mqh(_l2))));
-        _Yl1 = msb((LPoint*)(mqi(_l2))) - (msb((LPoint*)(mqh(_l2))));
-        // From here on _Xd and _Xl1 are reused to hold the squared lengths, so they no longer hold
-        // x deltas.
-        _Xd = (_Yd * _Yd) + (_Xd * _Xd);
-        _Xl1 = (_Yl1 * _Yl1) + (_Xl1 * _Xl1);
-        if (_Xd > _Xl1) {
-            return -1;
-        }
-        return _Xd < _Xl1 ? 1 : 0;
-    }
-    /// <summary>
-    /// The primary key is the larger msb of the two endpoints, in ascending order. The secondary
-    /// key is the smaller msa of the two endpoints, also ascending. Example: a link with endpoints
-    /// (5,2) and (1,7) has keys 7 and 1.
-    /// </summary>
-    internal static unsafe int linkYXtopsorter(KBoolLink* a, KBoolLink* b) {
-        if (MaxOfTwo((msb((LPoint*)(mqh(a)))),(msb((LPoint*)(mqi(a))))) < MaxOfTwo((msb((LPoint*)(mqh(b)))),(msb((LPoint*)(mqi(b)))))) {
-            return -1;
-        }
-        if (MaxOfTwo((msb((LPoint*)(mqh(a)))),(msb((LPoint*)(mqi(a))))) > MaxOfTwo((msb((LPoint*)(mqh(b)))),(msb((LPoint*)(mqi(b)))))) {
-            return 1;
-        }
-        if (MinOfTwo((msa((LPoint*)(mqh(a)))),(msa((LPoint*)(mqi(a))))) < MinOfTwo((msa((LPoint*)(mqh(b)))),(msa((LPoint*)(mqi(b)))))) {
-            return -1;
-        }
-        return MinOfTwo((msa((LPoint*)(mqh(a)))),(msa((LPoint*)(mqi(a))))) > MinOfTwo((msa((LPoint*)(mqh(b)))),(msa((LPoint*)(mqi(b))))) ? 1 : 0;
-    }
-    /// <summary>
-    /// Links are ordered by mql in descending order, so a higher number sorts first. Equal numbers
-    /// return 0, which leaves their relative order to the sort.
-    /// </summary>
-    internal static unsafe int linkGraphNumsorter(KBoolLink* _l1, KBoolLink* _l2) {
-        if (mql(_l1) > mql(_l2)) {
-            return -1;
-        }
-        return mql(_l1) < mql(_l2) ? 1 : 0;
     }
 }

@@ -13,7 +13,7 @@ using System.Diagnostics.CodeAnalysis;
 /// that the managed code calls. Every extern here binds to a native body by signature, so a
 /// parameter or return type must not change unless the native side changes with it.
 /// </summary>
-class Module1
+partial class Module1
 {
     /// <summary>
     /// FixedAddressValueType keeps this static at one address for the life of the application
@@ -21,19 +21,19 @@ class Module1
     /// and leaves such pointers pointing at the wrong place.
     /// </summary>
     [FixedAddressValueType]
-    internal static h.Progress.State ProgressState;
+    internal static NativeSupport.Progress.State ProgressState;
     [FixedAddressValueType]
     internal static bool IsProgressActive;
     [FixedAddressValueType]
-    internal static h.Progress.State PreviousProgressState;
+    internal static NativeSupport.Progress.State PreviousProgressState;
     [FixedAddressValueType]
-    internal static h.Progress.State TargetProgressState;
+    internal static NativeSupport.Progress.State TargetProgressState;
     [FixedAddressValueType]
     internal static int ProgressCount;
     [FixedAddressValueType]
     internal static int ProgressIndex;
     [FixedAddressValueType]
-    internal static h.Progress.State FinalProgressState;
+    internal static NativeSupport.Progress.State FinalProgressState;
     /// <summary>
     /// The next three fields describe the per-domain list of exit callbacks. The size and the two
     /// pointers must be updated together, or the list is read with a count that does not match its
@@ -83,16 +83,16 @@ class Module1
     public unsafe extern static void* EncodePointer(void* Ptr);
 
     /// <summary>
-    /// An empty DllImport library name together with MethodCodeType.Native binds the call to a
-    /// native function linked into this same image, not to a separate DLL loaded at run time.
+    /// The DllImport names the runtime library (C runtime, C++ library or Windows API) that the
+    /// function is imported from.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void myh(std._Container_base0* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void myi(std._Container_base0* p0, std._Container_base0* p1);
 
@@ -101,7 +101,7 @@ class Module1
     /// negative value into a huge request, not a zero-sized one.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* @new(ulong p0);
 
@@ -112,32 +112,32 @@ class Module1
     /// an inconsistent state.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static int __CxxQueryExceptionSize();
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int __CxxDetectRethrow(void* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void __CxxUnregisterExceptionObject(void* p0, int p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void delete(void* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
@@ -146,7 +146,7 @@ class Module1
     /// on every exit path from the handler.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int __CxxRegisterExceptionObject(void* p0, void* p1);
 
@@ -155,22 +155,22 @@ class Module1
     /// valid when the ranges are known not to overlap.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* memmove(void* p0, void* p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void myj(sbyte* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void myk(sbyte* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void myl();
 
@@ -179,17 +179,17 @@ class Module1
     /// are never split. Advancing by one byte instead can land in the middle of a character.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static byte* _mbsinc(byte* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static ulong _mbclen(byte* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* olp(sbyte* p0, int p1);
 
@@ -198,7 +198,7 @@ class Module1
     /// not found.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static byte* _mbsstr(byte* p0, byte* p1);
 
@@ -207,17 +207,17 @@ class Module1
     /// from a smaller value wraps around instead of going negative.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static ulong strlen(sbyte* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.locale.id* mym(std.locale.id* p0, ulong p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static ulong myn(std.locale.id* p0);
 
@@ -316,7 +316,7 @@ class Module1
     internal unsafe extern static bool mzd(FaceOuterBoundLess* p0, Native.IfcBaseFaceOuterBound* p1, Native.IfcBaseFaceOuterBound* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void mze(std.fi* p0);
 
@@ -361,7 +361,7 @@ class Module1
     /// must point to writable storage.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static ulong mzo(std.locale.facet** p0, std.locale* p1);
 
@@ -370,7 +370,7 @@ class Module1
     /// be expressed, and a zero return means failure, with details in the saved last-error value.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int DeleteFileA(sbyte* p0);
 
@@ -378,7 +378,7 @@ class Module1
     /// _time64 writes to the pointer when it is not null and also returns the same value. Passing
     /// null is allowed.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static long _time64(long* p0);
@@ -388,12 +388,12 @@ class Module1
     /// so the fields must be copied out before calling it again.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static tm* _localtime64(long* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void mzp(void* p0);
 
@@ -402,7 +402,7 @@ class Module1
     /// 0x01.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* memset(void* p0, int p1, ulong p2);
 
@@ -414,7 +414,7 @@ class Module1
     /// wcslen counts 16-bit UTF-16 units, not characters, so a surrogate pair counts as 2.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static ulong wcslen(char* p0);
 
@@ -423,12 +423,12 @@ class Module1
     /// if the count is too large.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* memchr(void* p0, int p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* olq(sbyte* p0, sbyte* p1);
 
@@ -437,42 +437,42 @@ class Module1
     /// size.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int memcmp(void* p0, void* p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.locale._Locimp* mzr();
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void mzs(int p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void mzt(int p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.exception* mzu(std.exception* p0, std.exception* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* mzv(int p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.bad_cast* mzw(std.bad_cast* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* mzx(int p0);
 
@@ -481,7 +481,7 @@ class Module1
     /// above must be used.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* memcpy(void* p0, void* p1, ulong p2);
 
@@ -513,14 +513,6 @@ class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static Native.IfcUnitType.power* nae(Native.IfcUnitType.power* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Native.IfcRootEntity* naf(Native.IfcRootEntity* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static uint nag(Native.IfcRootEntity* p0);
-
     /// <summary>
     /// The U1 return marshaling is kept on every bool-returning native member for the same reason
     /// as the comparison functions.
@@ -528,16 +520,7 @@ class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nah(Native.IfcRootEntity* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe extern static bool nai(Native.IfcRootEntity* p0, Native.IFC_PartInstType p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Native.IFC_PartInstType naj(Native.IfcRootEntity* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -639,15 +622,6 @@ class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nbg(Native.IfcBaseDoorStyle* p0, Native.DoorStyle.enumConstructionType p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nbh(Native.IfcRootInstance* p0, Native.IFC_PartInstType p1);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static sbyte* nbi(Native.IfcRootInstance* p0);
 
     /// <summary>
     /// Four int outputs follow the site pointer. Each must point to writable storage, since the
@@ -819,11 +793,6 @@ class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool ncv(Native.IfcGeometryEntity* p0, Native.IfcBaseAxis2Placement3D* p1, Native.IfcBaseLocalPlacement* p2);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nba(Native.IfcGeometryEntity* p0, std.fs* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -865,10 +834,6 @@ class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static Native.IfcElementEntity* ndf(Native.IfcGeometryEntity* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int ndg(Native.IfcGeometryEntity* p0, std.gu* p1, Native.SpaceBoundary.enumNaming p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -1081,10 +1046,6 @@ class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int nfe(Native.IfcBaseSpace* p0, std.gu* p1, [MarshalAs(UnmanagedType.U1)] bool p2, Native.SpaceBoundary.enumNaming p3);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int nff(Native.IfcBaseSpace* p0, std.fs* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -1130,11 +1091,6 @@ class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nfq(Native.P21Space* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe extern static bool nfr(Native.IfcBaseFilling* p0, Native.IfcGeometryEntity* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
@@ -1145,10 +1101,6 @@ class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nft(Native.IfcBaseSwitchingDeviceType* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Native.P21Building* nfu(Native.P21Site* p0, int p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -1540,10 +1492,6 @@ class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static sbyte* nje(Native.IfcRootEntity* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe extern static bool njf(Native.IfcBaseProject* p0, Native.IfcBaseSite* p1);
 
@@ -1661,7 +1609,7 @@ class Module1
     /// it is used.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
@@ -1673,7 +1621,7 @@ class Module1
     /// fabs and sqrt follow C semantics. sqrt of a negative number returns NaN; it does not throw.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double fabs(double p0);
 
@@ -1681,13 +1629,13 @@ class Module1
     /// acos is defined only for inputs from -1 to 1. A rounding error such as 1.0000000001 gives
     /// NaN, so computed cosines are usually clamped before the call.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double acos(double p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double sqrt(double p0);
 
@@ -1695,13 +1643,13 @@ class Module1
     /// This returns a one-byte C++ bool, so U1 marshaling is required here too.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe extern static bool nkd(std.ios_base* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int nke(std.ios_base* p0);
 
@@ -1710,147 +1658,147 @@ class Module1
     /// separate native entry point, not a default-argument form of the other.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static long nkf(std.ios_base* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static long nkf(std.ios_base* p0, long p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nkg(std.fx* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nkh(std.fy* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nki(std.fy* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.fx* nkj(std.fy* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.fj* nkk(std.fj* p0, std.fx* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nkl(std.fj* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nkm(std.fj* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.fj* nkn(std.fj* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int nko(std.fx* p0, sbyte p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nkp(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nkq(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nkr(std.fx* p0, int p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nks(std.fx* p0, int p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.fy* nkt(std.fy* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nku(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.fj* nkv(std.fy* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nkw(std.fj* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nkx(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nky(std.fx* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nkz(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nla(std.fx* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* nlb(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nlc(std.fx* p0, sbyte* p1, sbyte* p2);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void nlc(std.fx* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte nld(std.fy* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static std.fx* nle(std.fx* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static long nlf(std.fx* p0, sbyte* p1, long p2);
 
@@ -1858,12 +1806,12 @@ class Module1
     /// The character is passed as uint, so a double-byte character is encoded in one value, not as
     /// two separate bytes.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static byte* _mbschr(byte* p0, uint p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1878,7 +1826,7 @@ class Module1
     /// full result plus the terminating zero.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* strcat(sbyte* p0, sbyte* p1);
 
@@ -1887,25 +1835,25 @@ class Module1
     /// not be passed to it.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int fclose(_iobuf* p0);
 
     /// <summary>
     /// fopen returns null on failure. Both the path and the mode are ANSI strings.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static _iobuf* fopen(sbyte* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* strcpy(sbyte* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static _iobuf* __iob_func();
 
@@ -1914,21 +1862,21 @@ class Module1
     /// times it cannot represent.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* _ctime64(long* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double sin(double p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double ceil(double p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double cos(double p0);
@@ -1937,13 +1885,13 @@ class Module1
     /// atan2 takes y first and x second, and returns an angle between -pi and pi. For example,
     /// atan2(1, 0) is pi/2.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double atan2(double p0, double p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static double floor(double p0);
 
@@ -1951,7 +1899,7 @@ class Module1
     /// The _FILETIME values count 100-nanosecond intervals since 1601 in UTC. Conversion is needed
     /// before mixing them with local time.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int LocalFileTimeToFileTime(_FILETIME* p0, _FILETIME* p1);
@@ -1961,7 +1909,7 @@ class Module1
     /// CloseHandle. A failed CreateFileA returns INVALID_HANDLE_VALUE, not null, and that value
     /// must not be closed.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int CloseHandle(void* p0);
@@ -1970,13 +1918,13 @@ class Module1
     /// CreateDirectoryA fails if the directory already exists. The last error then tells that case
     /// apart from a real failure.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int CreateDirectoryA(sbyte* p0, _SECURITY_ATTRIBUTES* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int strcmp(sbyte* p0, sbyte* p1);
 
@@ -1984,7 +1932,7 @@ class Module1
     /// A zero return means failure. The bytes-read count can be less than requested at end of file
     /// without the call failing.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int ReadFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
@@ -1993,17 +1941,17 @@ class Module1
     /// GetFileAttributesA returns INVALID_FILE_ATTRIBUTES (all bits set) when the path does not
     /// exist, so the result must be checked against that before any bit is tested.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static uint GetFileAttributesA(sbyte* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int WriteFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int SetFileTime(void* p0, _FILETIME* p1, _FILETIME* p2, _FILETIME* p3);
@@ -2012,7 +1960,7 @@ class Module1
     /// malloc returns null on failure, and the memory is not zeroed. It must be released with free,
     /// not with delete.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* malloc(ulong p0);
@@ -2021,7 +1969,7 @@ class Module1
     /// calloc zeroes the memory and returns null when count times size would overflow.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* calloc(ulong p0, ulong p1);
 
@@ -2029,11 +1977,11 @@ class Module1
     /// free(null) is a no-op. Freeing the same pointer twice corrupts the heap.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void free(void* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int SystemTimeToFileTime(_SYSTEMTIME* p0, _FILETIME* p1);
@@ -2042,7 +1990,7 @@ class Module1
     /// A return of INVALID_SET_FILE_POINTER is only an error if the last error is also non-zero,
     /// because it is a valid low 32-bit offset when a high-part pointer is supplied.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static uint SetFilePointer(void* p0, int p1, int* p2, uint p3);
@@ -2052,12 +2000,12 @@ class Module1
     /// INVALID_HANDLE_VALUE on failure.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* CreateFileA(sbyte* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES* p3, uint p4, uint p5, void* p6);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int GetFileInformationByHandle(void* p0, _BY_HANDLE_FILE_INFORMATION* p1);
 
@@ -2065,13 +2013,13 @@ class Module1
     /// CreateFileMappingA returns null on failure, unlike CreateFileA, which returns
     /// INVALID_HANDLE_VALUE.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* CreateFileMappingA(void* p0, _SECURITY_ATTRIBUTES* p1, uint p2, uint p3, uint p4, sbyte* p5);
 
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void GetLocalTime(_SYSTEMTIME* p0);
 
@@ -2079,7 +2027,7 @@ class Module1
     /// srand seeds rand for the calling thread. Seeding with the same value reproduces the same
     /// sequence.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void srand(uint p0);
@@ -2088,12 +2036,12 @@ class Module1
     /// rand returns values from 0 to RAND_MAX, which is 32767 in the Microsoft C runtime. It is not
     /// suitable where unpredictability matters.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static int rand();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int FileTimeToSystemTime(_FILETIME* p0, _SYSTEMTIME* p1);
@@ -2102,12 +2050,12 @@ class Module1
     /// strncpy does not write a terminating zero if the source is at least as long as the count.
     /// When it is shorter, it pads the rest of the destination with zeros.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static sbyte* strncpy(sbyte* p0, sbyte* p1, ulong p2);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("USER32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static HWND__* GetDesktopWindow();
@@ -2117,7 +2065,7 @@ class Module1
     /// subtraction, which stays correct across one wrap.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static uint GetTickCount();
 
@@ -2126,7 +2074,7 @@ class Module1
     /// mapping handle is closed.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int UnmapViewOfFile(void* p0);
 
@@ -2134,7 +2082,7 @@ class Module1
     /// MapViewOfFile returns null on failure. The offset must be a multiple of the system
     /// allocation granularity.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* MapViewOfFile(void* p0, uint p1, uint p2, uint p3, ulong p4);
@@ -2143,7 +2091,7 @@ class Module1
     /// The return value is only the low 32 bits of the size, and the high part goes through the
     /// pointer. For example, a 5 GiB file returns 1 GiB with a high part of 1.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static uint GetFileSize(void* p0, uint* p1);
@@ -2153,7 +2101,7 @@ class Module1
     /// _NLSCMPERROR on invalid input.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int _mbsicmp(byte* p0, byte* p1);
 
@@ -2161,7 +2109,7 @@ class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* _getFiberPtrId();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void _amsg_exit(int p0);
@@ -2174,7 +2122,7 @@ class Module1
     [SuppressUnmanagedCodeSecurity]
     internal extern static void __security_init_cookie();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void Sleep(uint p0);
@@ -2182,12 +2130,12 @@ class Module1
     /// <summary>
     /// _cexit runs the C runtime's exit processing but does not end the process.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void _cexit();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -2196,7 +2144,7 @@ class Module1
     /// terminate ends the process immediately. No managed finally blocks run after it.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal extern static void terminate();
 }

@@ -42,6 +42,14 @@ namespace CLI
 			return getBuilding(0);
 		}
 
+		/// <summary>
+		/// Past the last building the wrapper holds a null pointer, which isNull reports.
+		/// </summary>
+		public unsafe IfcBuilding getBuilding(int index)
+		{
+			return new IfcBuilding((Native.IfcBaseBuilding*)Module1.nfu((Native.P21Site*)m_pRootEntity, index));
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

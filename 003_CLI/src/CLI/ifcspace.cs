@@ -39,6 +39,42 @@ namespace CLI
 		}
 
 		/// <summary>
+		/// Adds one IfcRelSpaceBoundary per simplified boundary (the faces of one plane taken
+		/// together) and returns their number. The wrappers borrow boundaries the native space owns.
+		/// </summary>
+		public unsafe int getSimplifiedSpaceBoundaries(ArrayList spaceboundaries, CLI.SpaceBoundary.enumNaming enNaming)
+		{
+			long* boundaries = stackalloc long[3];
+			int result = Module1.ndg((Native.IfcGeometryEntity*)m_pRootEntity, (std.gu*)boundaries, (Native.SpaceBoundary.enumNaming)enNaming);
+			addSpaceBoundaries(spaceboundaries, (std.gu*)boundaries);
+			return result;
+		}
+
+		/// <summary>
+		/// One boundary per face, or with merge one per plane and building element.
+		/// </summary>
+		public unsafe int get2ndLevelSpaceboundaries(ArrayList spaceboundaries, bool merge, CLI.SpaceBoundary.enumNaming enNaming)
+		{
+			long* boundaries = stackalloc long[3];
+			int result = Module1.nfe((Native.IfcBaseSpace*)m_pRootEntity, (std.gu*)boundaries, merge, (Native.SpaceBoundary.enumNaming)enNaming);
+			addSpaceBoundaries(spaceboundaries, (std.gu*)boundaries);
+			return result;
+		}
+
+		/// <summary>
+		/// Walks the native vector of 240-byte simplified boundaries, wraps each one's entity and
+		/// destroys the vector.
+		/// </summary>
+		private unsafe void addSpaceBoundaries(ArrayList spaceboundaries, std.gu* boundaries)
+		{
+			for (byte* boundary = *(byte**)boundaries; boundary != *(byte**)((byte*)boundaries + 8); boundary += 240)
+			{
+				spaceboundaries.Add(new IfcRelSpaceBoundary(*(Native.IfcRootEntity**)boundary));
+			}
+			Module1.lkp(boundaries);
+		}
+
+		/// <summary>
 		/// Overloads below fill in defaults of no merge and Net naming.
 		/// </summary>
 		public int get2ndLevelSpaceboundaries(ArrayList spaceboundaries, CLI.SpaceBoundary.enumNaming enNaming)
@@ -62,6 +98,11 @@ namespace CLI
 		public double calcSpaceBoundaryVolume()
 		{
 			return calcSpaceBoundaryVolume(CLI.SpaceBoundary.enumNaming.Net);
+		}
+
+		public unsafe double calcSpaceBoundaryVolume(CLI.SpaceBoundary.enumNaming enNaming)
+		{
+			return NativeFunctions.IfcSpace_calcSpaceBoundaryVolume((Native.IfcBaseSpace*)m_pRootEntity, (Native.SpaceBoundary.enumNaming)enNaming);
 		}
 
 		/// <summary>

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcActuatorType : IfcTypeElementEntity {
+		public unsafe IfcActuatorType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcActuatorType() {
 		}
 		private void __ClearIfcActuatorType() {

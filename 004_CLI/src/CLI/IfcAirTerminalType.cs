@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcAirTerminalType : IfcTypeElementEntity {
+		public unsafe IfcAirTerminalType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcAirTerminalType() {
 		}
 		private void __ClearIfcAirTerminalType() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcAlarmType : IfcTypeElementEntity {
+		public unsafe IfcAlarmType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcAlarmType() {
 		}
 		private void __ClearIfcAlarmType() {

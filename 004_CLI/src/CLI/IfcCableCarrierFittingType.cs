@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcCableCarrierFittingType : IfcTypeElementEntity {
+		public unsafe IfcCableCarrierFittingType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcCableCarrierFittingType() {
 		}
 		private void __ClearIfcCableCarrierFittingType() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcCableCarrierSegmentType : IfcTypeElementEntity {
+		public unsafe IfcCableCarrierSegmentType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcCableCarrierSegmentType() {
 		}
 		private void __ClearIfcCableCarrierSegmentType() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcCableSegmentType : IfcTypeElementEntity {
+		public unsafe IfcCableSegmentType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcCableSegmentType() {
 		}
 		private void __ClearIfcCableSegmentType() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcCoilType : IfcTypeElementEntity {
+		public unsafe IfcCoilType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcCoilType() {
 		}
 		private void __ClearIfcCoilType() {

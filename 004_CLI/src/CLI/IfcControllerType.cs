@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcControllerType : IfcTypeElementEntity {
+		public unsafe IfcControllerType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcControllerType() {
 		}
 		private void __ClearIfcControllerType() {

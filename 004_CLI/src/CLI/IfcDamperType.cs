@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDamperType : IfcTypeElementEntity {
+		public unsafe IfcDamperType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDamperType() {
 		}
 		private void __ClearIfcDamperType() {

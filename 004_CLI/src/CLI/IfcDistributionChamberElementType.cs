@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDistributionChamberElementType : IfcTypeElementEntity {
+		public unsafe IfcDistributionChamberElementType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDistributionChamberElementType() {
 		}
 		private void __ClearIfcDistributionChamberElementType() {

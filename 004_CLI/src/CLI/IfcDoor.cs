@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDoor : IfcFilling {
+		public unsafe IfcDoor(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDoor() {
 		}
 		private void __ClearIfcDoor() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDoorStyle : IfcTypeElementEntity {
+		public unsafe IfcDoorStyle(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDoorStyle() {
 		}
 		private void __ClearIfcDoorStyle() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDuctFittingType : IfcTypeElementEntity {
+		public unsafe IfcDuctFittingType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDuctFittingType() {
 		}
 		private void __ClearIfcDuctFittingType() {

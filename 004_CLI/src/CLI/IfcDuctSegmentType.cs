@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDuctSegmentType : IfcTypeElementEntity {
+		public unsafe IfcDuctSegmentType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDuctSegmentType() {
 		}
 		private void __ClearIfcDuctSegmentType() {

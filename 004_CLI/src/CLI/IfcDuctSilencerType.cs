@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcDuctSilencerType : IfcTypeElementEntity {
+		public unsafe IfcDuctSilencerType(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcDuctSilencerType() {
 		}
 		private void __ClearIfcDuctSilencerType() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcElementQuantity : IfcElementEntity {
+		public unsafe IfcElementQuantity(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcElementQuantity() {
 		}
 		private void __ClearIfcElementQuantity() {

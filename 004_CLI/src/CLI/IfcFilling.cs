@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcFilling : IfcGeometryEntity {
+		public unsafe IfcFilling(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcFilling() {
 		}
 		private void __ClearIfcFilling() {

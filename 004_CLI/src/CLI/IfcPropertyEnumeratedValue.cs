@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcPropertyEnumeratedValue : IfcRootPropertyValue {
+		public unsafe IfcPropertyEnumeratedValue(Native.IfcRootEntity* p) : base(p) {
+		}
 		private void __DestroyIfcPropertyEnumeratedValue() {
 		}
 		private void __ClearIfcPropertyEnumeratedValue() {

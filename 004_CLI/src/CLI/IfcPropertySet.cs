@@ -6,6 +6,8 @@ namespace CLI {
 	/// A class which manages a property set object.
 	/// </summary>
 	public partial class IfcPropertySet : IfcElementEntity {
+		public unsafe IfcPropertySet(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcPropertySet() {
 		}
 		private void __ClearIfcPropertySet() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcPropertySingleValue : IfcRootPropertyValue {
+		public unsafe IfcPropertySingleValue(Native.IfcRootEntity* p) : base(p) {
+		}
 		private void __DestroyIfcPropertySingleValue() {
 		}
 		private void __ClearIfcPropertySingleValue() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityArea : IfcBaseQuantity {
+		public unsafe IfcQuantityArea(Native.IfcRootEntity* a) : base(a) {
+		}
 		private void __DestroyIfcQuantityArea() {
 		}
 		private void __ClearIfcQuantityArea() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityCount : IfcBaseQuantity {
+		public unsafe IfcQuantityCount(Native.IfcRootEntity* a) : base(a) {
+		}
 		private void __DestroyIfcQuantityCount() {
 		}
 		private void __ClearIfcQuantityCount() {

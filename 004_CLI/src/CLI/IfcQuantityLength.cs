@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityLength : IfcBaseQuantity {
+		public unsafe IfcQuantityLength(Native.IfcRootEntity* a) : base(a) {
+		}
 		private void __DestroyIfcQuantityLength() {
 		}
 		private void __ClearIfcQuantityLength() {

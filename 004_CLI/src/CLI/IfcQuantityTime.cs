@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityTime : IfcBaseQuantity {
+		public unsafe IfcQuantityTime(Native.IfcRootEntity* a) : base(a) {
+		}
 		private void __DestroyIfcQuantityTime() {
 		}
 		private void __ClearIfcQuantityTime() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityVolume : IfcBaseQuantity {
+		public unsafe IfcQuantityVolume(Native.IfcRootEntity* a) : base(a) {
+		}
 		private void __DestroyIfcQuantityVolume() {
 		}
 		private void __ClearIfcQuantityVolume() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityWeight : IfcBaseQuantity {
+		public unsafe IfcQuantityWeight(Native.IfcRootEntity* a) : base(a) {
+		}
 		private void __DestroyIfcQuantityWeight() {
 		}
 		private void __ClearIfcQuantityWeight() {

@@ -16,6 +16,15 @@ namespace CLI {
 		protected bool m_bMasterInstance;
 
 		/// <summary>
+		/// Looks only at the pointer, not at whether the native entity is usable.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool isNull() {
+			bool result = this.m_pRootEntity == null;
+			return result;
+		}
+
+		/// <summary>
 		/// Checks the validity of the object.
 		/// </summary>
 		/// <returns><see langword="true"/> if the object is valid, <see langword="false"/> if not.</returns>
@@ -78,6 +87,18 @@ namespace CLI {
 
 		private void __DestroyIfcRootEntity() {
 			IfcRootEntity_Destroy();
+		}
+
+		/// <summary>
+		/// Frees the native object only when this wrapper is its master instance, that is when the
+		/// default constructor allocated it; a borrowed pointer stays with its owner.
+		/// </summary>
+		private unsafe void IfcRootEntity_Destroy() {
+			if (m_bMasterInstance && m_pRootEntity != null) {
+				NativeFunctions.IfcRootEntity_Destruct(m_pRootEntity);
+				NativeFunctions.delete(m_pRootEntity);
+				m_pRootEntity = null;
+			}
 		}
 
 		/// <summary>

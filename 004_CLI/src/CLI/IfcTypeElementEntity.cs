@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcTypeElementEntity : IfcElementEntity {
+		public unsafe IfcTypeElementEntity(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcTypeElementEntity() {
 		}
 		private void __ClearIfcTypeElementEntity() {

@@ -3,6 +3,8 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcWindow : IfcFilling {
+		public unsafe IfcWindow(Native.IfcRootEntity* pEntity) : base(pEntity) {
+		}
 		private void __DestroyIfcWindow() {
 		}
 		private void __ClearIfcWindow() {

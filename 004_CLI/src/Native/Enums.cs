@@ -1,11 +1,8 @@
-namespace CLI
+// Native twins of the CLI enums. The code casts between the two, so each has the values of its CLI
+// twin (CLI.enumElementComposition for ElementComposition, otherwise the same name under CLI).
+namespace Native
 {
-    /// <summary>
-    /// Values are implicit and sequential from zero, so the order is part of the numeric contract:
-    /// inserting or reordering a member shifts every later value and breaks the explicit subtype
-    /// numbers in the enums below.
-    /// </summary>
-    public enum IFC_PartInstType : int
+    internal enum IFC_PartInstType : int
     {
         DATA = 0,
         END_ISO_10303_21,
@@ -15,10 +12,6 @@ namespace CLI
         FILE_SCHEMA,
         HEADER,
         IFC_2dCompositeCurve,
-        /// <summary>
-        /// Error and unknown kinds sit among the ordinary entity kinds, so they have small fixed
-        /// values (8 and 9) rather than trailing sentinels.
-        /// </summary>
         IFC__Error,
         IFC__Unknown,
         IFC_Actuator,
@@ -285,17 +278,24 @@ namespace CLI
         IFC_WindowPanelProperties,
         IFC_WindowStyle,
         IFC_Zone,
-        /// <summary>
-        /// Last member; its value is one less than the member count.
-        /// </summary>
         ISO_10303_21
     }
 
-    /// <summary>
-    /// The user-defined, not-defined and erroneous members come last, so new covering kinds must go
-    /// before them to keep those values stable.
-    /// </summary>
-    public enum enumCoveringType : int
+    internal enum ElementComposition : int
+    {
+        enComplex = 0,
+        enElement,
+        enPartial
+    }
+
+    internal enum logical : int
+    {
+        No = 0,
+        Yes,
+        Unknown
+    }
+
+    internal enum enumCoveringType : int
     {
         enCeiling = 0,
         enFlooring,
@@ -310,18 +310,7 @@ namespace CLI
         enErroneousCoveringType
     }
 
-    public enum enumElementComposition : int
-    {
-        enComplex = 0,
-        enElement,
-        enPartial
-    }
-
-    /// <summary>
-    /// Each value equals the position of the matching member in IFC_PartInstType, so a subtype
-    /// converts to the entity kind by casting; 9 is IFC__Unknown.
-    /// </summary>
-    public enum enumIfcFlowControllerSubType : int
+    internal enum enumIfcFlowControllerSubType : int
     {
         IfcUnknownFlowController = 9,
         IfcAirTerminalBox = 13,
@@ -334,10 +323,7 @@ namespace CLI
         IfcValve = 260
     }
 
-    /// <summary>
-    /// Values mirror IFC_PartInstType positions, with 9 meaning IFC__Unknown.
-    /// </summary>
-    public enum enumIfcFlowFittingSubType : int
+    internal enum enumIfcFlowFittingSubType : int
     {
         IfcUnknownFlowFitting = 9,
         IfcCableCarrierFitting = 35,
@@ -347,10 +333,7 @@ namespace CLI
         IfcPipeFitting = 168
     }
 
-    /// <summary>
-    /// Values mirror IFC_PartInstType positions, with 9 meaning IFC__Unknown.
-    /// </summary>
-    public enum enumIfcFlowMovingDeviceSubType : int
+    internal enum enumIfcFlowMovingDeviceSubType : int
     {
         IfcUnknownMovingDevice = 9,
         IfcCompressor = 59,
@@ -358,10 +341,7 @@ namespace CLI
         IfcPump = 195
     }
 
-    /// <summary>
-    /// Values mirror IFC_PartInstType positions, with 9 meaning IFC__Unknown.
-    /// </summary>
-    public enum enumIfcFlowSegmentSubType : int
+    internal enum enumIfcFlowSegmentSubType : int
     {
         IfcUnknownFlowSegment = 9,
         IfcCableCarrierSegment = 37,
@@ -370,11 +350,7 @@ namespace CLI
         IfcPipeSegment = 170
     }
 
-    /// <summary>
-    /// Values mirror IFC_PartInstType positions, with 9 meaning IFC__Unknown; any change to the
-    /// order of IFC_PartInstType must be repeated here.
-    /// </summary>
-    public enum enumIfcFlowTerminalSubType : int
+    internal enum enumIfcFlowTerminalSubType : int
     {
         IfcUnknownFlowTerminal = 9,
         IfcAirTerminal = 12,
@@ -389,30 +365,17 @@ namespace CLI
         IfcWasteTerminal = 267
     }
 
-    public enum enumIfcRelDecomposes : int
+    internal enum enumIfcRelDecomposes : int
     {
         enNoDecomposition = 0,
         enRelatingObject,
         enRelatedObject
     }
-
-    /// <summary>
-    /// Three-valued logic: Unknown is a separate state, not an alias for No.
-    /// </summary>
-    public enum logical : int
-    {
-        No = 0,
-        Yes,
-        Unknown
-    }
 }
 
-namespace CLI.BsFittingType
+namespace Native.BsFittingType
 {
-    /// <summary>
-    /// Erroneous member is last and marks an invalid value, not a real fitting kind.
-    /// </summary>
-    public enum Classification : int
+    internal enum Classification : int
     {
         enNotDefined = 0,
         enDuctFitting,
@@ -422,10 +385,7 @@ namespace CLI.BsFittingType
         ErroneousFittingType
     }
 
-    /// <summary>
-    /// Erroneous member is last; add new primary kinds before the user-defined entry.
-    /// </summary>
-    public enum PrimaryClassification : int
+    internal enum PrimaryClassification : int
     {
         enNotDefinedPrimary = 0,
         enEntry,
@@ -440,12 +400,9 @@ namespace CLI.BsFittingType
     }
 }
 
-namespace CLI.BsSegmentType
+namespace Native.BsSegmentType
 {
-    /// <summary>
-    /// Erroneous member is last and marks an invalid segment kind.
-    /// </summary>
-    public enum Classification : int
+    internal enum Classification : int
     {
         enNotDefined = 0,
         enCableSegment,
@@ -458,12 +415,9 @@ namespace CLI.BsSegmentType
     }
 }
 
-namespace CLI.BsTreatment
+namespace Native.BsTreatment
 {
-    /// <summary>
-    /// Erroneous member is last; add new chamber kinds before the user-defined entry.
-    /// </summary>
-    public enum enumIfcDistributionChamberElementType : int
+    internal enum enumIfcDistributionChamberElementType : int
     {
         enNotDefinedChamberType = 0,
         enFormedDuct,
@@ -479,13 +433,9 @@ namespace CLI.BsTreatment
     }
 }
 
-namespace CLI.DoorStyle
+namespace Native.DoorStyle
 {
-    /// <summary>
-    /// Numbering matches the window construction enum up to index 6; at index 7 this enum has a
-    /// user-defined member where the window enum has an "other" member.
-    /// </summary>
-    public enum enumConstructionType : int
+    internal enum enumConstructionType : int
     {
         enAluminium = 0,
         enHighGradeSteel,
@@ -499,10 +449,7 @@ namespace CLI.DoorStyle
         enErroneousConstructionType
     }
 
-    /// <summary>
-    /// Erroneous member is last; add new operation kinds before the user-defined entry.
-    /// </summary>
-    public enum enumOperationType : int
+    internal enum enumOperationType : int
     {
         enSingleSwingLeft = 0,
         enSingleSwingRight,
@@ -526,12 +473,9 @@ namespace CLI.DoorStyle
     }
 }
 
-namespace CLI.IfcFile
+namespace Native.IfcFile
 {
-    /// <summary>
-    /// enUnknown is last and stands for an unrecognised mode.
-    /// </summary>
-    public enum mode : int
+    internal enum mode : int
     {
         enRead = 0,
         enWrite,
@@ -539,15 +483,17 @@ namespace CLI.IfcFile
         enRemove,
         enUnknown
     }
+
+    namespace optimized
+    {
+        /// <summary>No CLI twin; only the native document constructor takes it.</summary>
+        internal enum isOptimized : int { }
+    }
 }
 
-namespace CLI.IfcSchema
+namespace Native.IfcSchema
 {
-    /// <summary>
-    /// Schema names are ordered oldest to newest; the unknown and erroneous values come after the
-    /// known schemas.
-    /// </summary>
-    public enum enumName : int
+    internal enum enumName : int
     {
         IFC2X_FINAL = 0,
         IFC2X2_FINAL,
@@ -559,12 +505,9 @@ namespace CLI.IfcSchema
     }
 }
 
-namespace CLI.IfcUnit
+namespace Native.IfcUnit
 {
-    /// <summary>
-    /// Zero means unspecified; erroneous is last and marks an invalid value.
-    /// </summary>
-    public enum enumMeasure : int
+    internal enum enumMeasure : int
     {
         UnspecifiedMeasure = 0,
         AbsorbedDoseMeasure,
@@ -664,10 +607,7 @@ namespace CLI.IfcUnit
         ErroneousMeasure
     }
 
-    /// <summary>
-    /// Zero means unspecified; erroneous is last and marks an invalid unit name.
-    /// </summary>
-    public enum enumUnitName : int
+    internal enum enumUnitName : int
     {
         UnspecifiedUnitName = 0,
         Metre,
@@ -703,12 +643,7 @@ namespace CLI.IfcUnit
         ErroneousUnitName
     }
 
-    /// <summary>
-    /// Prefixes ascend by magnitude with None (value 8) in the middle, so the value minus 8 gives a
-    /// step count, for example Kilo 11 minus 8 gives 3 steps. The steps are not evenly sized:
-    /// Centi, Deci, Deka and Hecto are factors of 10, while the outer prefixes are factors of 1000.
-    /// </summary>
-    public enum enumUnitPrefix : int
+    internal enum enumUnitPrefix : int
     {
         Atto = 0,
         Femto,
@@ -730,10 +665,7 @@ namespace CLI.IfcUnit
         ErroneousPrefix
     }
 
-    /// <summary>
-    /// Zero means unspecified; erroneous is last and marks an invalid unit type.
-    /// </summary>
-    public enum enumUnitType : int
+    internal enum enumUnitType : int
     {
         UnspecifiedUnitType = 0,
         AbsorbeddoseUnit,
@@ -802,138 +734,16 @@ namespace CLI.IfcUnit
     }
 }
 
-namespace CLI.IfcUnitType
+namespace Native.MaterialSet
 {
-    /// <summary>
-    /// Angle has no prefix field, unlike area, length, power and volume.
-    /// </summary>
-    public struct angle
-    {
-        public enumAngleUnit Angle;
-    }
-
-    public struct area
-    {
-        public enumAreaUnit Area;
-        public CLI.IfcUnit.enumUnitPrefix AreaUnitPrefix;
-    }
-
-    public enum enumAngleUnit : int
-    {
-        UnknownAngleUnit = 0,
-        Radian,
-        Degree
-    }
-
-    public enum enumAreaUnit : int
-    {
-        UnknownAreaUnit = 0,
-        SquareMetre,
-        SquareInch,
-        SquareFeet
-    }
-
-    public enum enumLengthUnit : int
-    {
-        UnknownLengthUnit = 0,
-        Metre,
-        Inch,
-        Feet
-    }
-
-    public enum enumPowerUnit : int
-    {
-        UnknownPowerUnit = 0,
-        Watt
-    }
-
-    public enum enumPressureUnit : int
-    {
-        UnknownPressureUnit = 0,
-        Pascal,
-        Bar
-    }
-
-    public enum enumTemperatureUnit : int
-    {
-        UnknownTemperatureUnit = 0,
-        Celsius,
-        Fahrenheit,
-        Kelvin
-    }
-
-    public enum enumTimeUnit : int
-    {
-        UnknownTimeUnit = 0,
-        Second,
-        Minute,
-        Hour,
-        Day
-    }
-
-    public enum enumVolumeUnit : int
-    {
-        UnknownVolumeUnit = 0,
-        CubicMetre,
-        CubicInch,
-        CubicFeet
-    }
-
-    public struct length
-    {
-        public enumLengthUnit Length;
-        public CLI.IfcUnit.enumUnitPrefix LengthUnitPrefix;
-    }
-
-    public struct power
-    {
-        public enumPowerUnit Power;
-        public CLI.IfcUnit.enumUnitPrefix PowerUnitPrefix;
-    }
-
-    /// <summary>
-    /// Temperature has no prefix field, so its scale comes only from the unit.
-    /// </summary>
-    public struct temperature
-    {
-        public enumTemperatureUnit Temperature;
-    }
-
-    public struct volume
-    {
-        public enumVolumeUnit Volume;
-        public CLI.IfcUnit.enumUnitPrefix VolumeUnitPrefix;
-    }
-
-    /// <summary>
-    /// A flow rate is a volume unit over a time unit, each with its own prefix. For example, Cubic
-    /// Metre with None over Hour with None reads as cubic metres per hour.
-    /// </summary>
-    public struct volumetricFlowrate
-    {
-        public enumVolumeUnit Volume;
-        public CLI.IfcUnit.enumUnitPrefix VolumeUnitPrefix;
-        public enumTimeUnit Time;
-        public CLI.IfcUnit.enumUnitPrefix TimeUnitPrefix;
-    }
-}
-
-namespace CLI.MaterialSet
-{
-    /// <summary>
-    /// Erroneous member is last and marks an invalid sense.
-    /// </summary>
-    public enum enumDirectionSense : int
+    internal enum enumDirectionSense : int
     {
         enPositive = 0,
         enNegative,
         ErroneousDirectionSense
     }
 
-    /// <summary>
-    /// Erroneous member is last and marks an invalid axis.
-    /// </summary>
-    public enum enumLayerSetDirection : int
+    internal enum enumLayerSetDirection : int
     {
         enAxis1 = 0,
         enAxis2,
@@ -942,20 +752,16 @@ namespace CLI.MaterialSet
     }
 }
 
-namespace CLI.SpaceBoundary
+namespace Native.SpaceBoundary
 {
-    public enum enumInternalOrExternal : int
+    internal enum enumInternalOrExternal : int
     {
         Internal = 0,
         External,
         NotDefined
     }
 
-    /// <summary>
-    /// NotSet (0) and Unknown are different: NotSet is the default value, and Unknown is a separate
-    /// member.
-    /// </summary>
-    public enum enumLevel : int
+    internal enum enumLevel : int
     {
         NotSet = 0,
         FirstLevel,
@@ -963,16 +769,13 @@ namespace CLI.SpaceBoundary
         Unknown
     }
 
-    /// <summary>
-    /// Net is zero and so is the default for an uninitialised value.
-    /// </summary>
-    public enum enumNaming : int
+    internal enum enumNaming : int
     {
         Net = 0,
         Gross
     }
 
-    public enum enumPhysicalOrVirtual : int
+    internal enum enumPhysicalOrVirtual : int
     {
         Physical = 0,
         Virtual,
@@ -980,13 +783,9 @@ namespace CLI.SpaceBoundary
     }
 }
 
-namespace CLI.WindowStyle
+namespace Native.WindowStyle
 {
-    /// <summary>
-    /// Same numbering as the door construction enum, except that index 7 here is "other" instead of
-    /// user-defined.
-    /// </summary>
-    public enum enumConstructionType : int
+    internal enum enumConstructionType : int
     {
         enAluminium = 0,
         enHighGradeSteel,
@@ -1000,10 +799,7 @@ namespace CLI.WindowStyle
         enErroneousConstructionType
     }
 
-    /// <summary>
-    /// Erroneous member is last; add new operation kinds before the user-defined entry.
-    /// </summary>
-    public enum enumOperationType : int
+    internal enum enumOperationType : int
     {
         enSinglePanel = 0,
         enDoublePanelVertical,
@@ -1018,4 +814,10 @@ namespace CLI.WindowStyle
         enNotDefinedOperationType,
         enErroneousOperationType
     }
+}
+
+namespace Native.ElCircuit
+{
+    /// <summary>No CLI twin; the code only walks it as 4-byte elements.</summary>
+    internal enum enumConductorFunction : int { }
 }
