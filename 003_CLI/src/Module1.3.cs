@@ -273,10 +273,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void l_crossproduct_normalized(double* a, double* b, double* res)
     {
-        res[0] = a[1] * b[2] - a[2] * b[1];
-        res[1] = a[2] * b[0] - a[0] * b[2];
-        res[2] = a[0] * b[1] - a[1] * b[0];
+        Cross(a, b, res);
         gm_vector_normalcopy(res, res);
+    }
+
+    /// <summary>
+    /// result = a x b; result must not be a or b.
+    /// </summary>
+    internal static unsafe void Cross(double* a, double* b, double* result)
+    {
+        result[0] = a[1] * b[2] - a[2] * b[1];
+        result[1] = a[2] * b[0] - a[0] * b[2];
+        result[2] = a[0] * b[1] - a[1] * b[0];
     }
 
     /// <summary>

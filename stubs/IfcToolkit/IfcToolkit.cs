@@ -428,13 +428,6 @@ unsafe partial class Module1
         return a[0] * b[0] + a[1] * b[1] + a[2] * b[2];
     }
 
-    private static void Cross(double* a, double* b, double* result)
-    {
-        result[0] = a[1] * b[2] - a[2] * b[1];
-        result[1] = a[2] * b[0] - a[0] * b[2];
-        result[2] = a[0] * b[1] - a[1] * b[0];
-    }
-
     /// <summary>
     /// The destructor behind every toolkit object: frees what it owns and clears its tag. The
     /// block itself is freed by the caller (NativeFunctions.delete).
