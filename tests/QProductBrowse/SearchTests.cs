@@ -100,14 +100,19 @@ namespace QpbTests
         }
 
         [Theory]
-        [InlineData(4, "", "Code,ConnectionSize,Description,Dimensions,IpClass,LiquidFlow,Manufacturer")]
-        [InlineData(4, "LiquidFlow", "Code,ConnectionSize,Description,Dimensions,IpClass,LiquidDpRange,Manufacturer")]
-        [InlineData(1, "AirFlow", "AdjustableDp,AirDpRange,Code,ConnectionSize,Description,Dimensions,InstallationPosition,IpClass,LiquidFlow,Manufacturer")]
-        [InlineData(1, "AirFlow,AirDpRange", "AdjustableDp,AirMaxSoundLevel,Code,ConnectionSize,Description,Dimensions,InstallationPosition,IpClass,LiquidFlow,Manufacturer")]
-        public void OfferedCriteria_FollowPartClassAndChosenCriteria(int pc, string chosen, string offered)
+        [InlineData(4, "", null, "Code,ConnectionSize,Description,Dimensions,IpClass,LiquidFlow,Manufacturer")]
+        [InlineData(4, "", "Nordic", "Code,ConnectionSize,Description,Dimensions,IpClass,LiquidFlow")]
+        [InlineData(4, "LiquidFlow", null, "Code,ConnectionSize,Description,Dimensions,IpClass,LiquidDpRange,Manufacturer")]
+        [InlineData(1, "AirFlow", null, "AdjustableDp,AirDpRange,Code,ConnectionSize,Description,Dimensions,InstallationPosition,IpClass,LiquidFlow,Manufacturer")]
+        [InlineData(1, "AirFlow,AirDpRange", null, "AdjustableDp,AirMaxSoundLevel,Code,ConnectionSize,Description,Dimensions,InstallationPosition,IpClass,LiquidFlow,Manufacturer")]
+        public void OfferedCriteria_FollowPartClassChosenCriteriaAndSettings(int pc, string chosen, string manufacturer, string offered)
         {
-            Env.Setup();
+            var s = Env.Setup();
+            s.manufacturerFilter = manufacturer;
             var sel = chosen.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(c => (ePropertyTypes)Enum.Parse(typeof(ePropertyTypes), c)).ToList();
+            // what the search view model leaves out of its combo once frmMain hands it the settings' filter
+            // (the view model cannot load here: its parameter controls are WPF)
+            sel.AddRange(CSearchProperties.SearchPropertyTypesByFilter(s.contentFilter));
             var props = CSearchProperties.AvailableSearchProperties(new List<int> { pc }, sel);
             Assert.Equal(offered, string.Join(",", props.Select(p => p.PropertyType.ToString()).OrderBy(p => p)));
             Assert.Equal(props.Select(p => p.DisplayName).OrderBy(n => n), props.Select(p => p.DisplayName));

@@ -49,7 +49,9 @@ namespace QProductBrowse.QProductBrowserForm
             pnlProductList.Controls.Add(listHost);
 
             SearchParamsUC search = new SearchParamsUC();
-            search.DataContext = new CSearchParamsVM(m_director);
+            CSearchParamsVM searchVM = new CSearchParamsVM(m_director);
+            searchVM.setPredefinedSearchParams(m_director.settings.contentFilter);
+            search.DataContext = searchVM;
             ElementHost searchHost = new ElementHost();
             searchHost.Dock = DockStyle.Fill;
             searchHost.Child = search;
@@ -141,6 +143,7 @@ namespace QProductBrowse.QProductBrowserForm
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             m_director.handleClosing();
+            CImageManager.Instance.Close();
         }
 
         private void tabBrowse_SelectedIndexChanged(object sender, EventArgs e)
