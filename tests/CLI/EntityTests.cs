@@ -58,6 +58,19 @@ namespace CliTests
             Assert.True(borrowed.isValid());
             Assert.Equal(IFC_PartInstType.IFC_Building, borrowed.getType());
             Host.Free(p);
+
+            // wrapping a placement allocates no entity of its own
+            var l = Host.CreateLocalPlacement();
+            var a = Host.CreateAxis2Placement3D(new[] { 0.0, 0, 0 }, new[] { 0.0, 0, 1 }, new[] { 1.0, 0, 0 });
+            using (var before = new IfcCartesianPoint())
+            {
+                new IfcLocalPlacement(l).Dispose();
+                new IfcAxis2Placement3D(a).Dispose();
+                using (var after = new IfcCartesianPoint())
+                    Assert.Equal(before.getInstanceNum() + 1, after.getInstanceNum());
+            }
+            Host.Free(l);
+            Host.Free(a);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public class IfcAxis2Placement3D : IfcRootEntity {
-		public unsafe IfcAxis2Placement3D(Native.IfcBaseAxis2Placement3D *pA2P) {
+		public unsafe IfcAxis2Placement3D(Native.IfcBaseAxis2Placement3D *pA2P) : base((Native.IfcRootEntity *) pA2P) {
 			// Becomes true only once both fields are set; otherwise the finally block disposes the
 			// partly built wrapper.
 			bool comCallableWrapper = false;

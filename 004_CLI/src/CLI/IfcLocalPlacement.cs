@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public class IfcLocalPlacement : IfcRootEntity {
-		public unsafe IfcLocalPlacement(Native.IfcBaseLocalPlacement *pLocalPlacement) {
+		public unsafe IfcLocalPlacement(Native.IfcBaseLocalPlacement *pLocalPlacement) : base((Native.IfcRootEntity *) pLocalPlacement) {
 			// Becomes true only after the pointer is stored; if setup throws, the finally block
 			// disposes the partial wrapper.
 			bool comCallableWrapper = false;

@@ -7,7 +7,7 @@ namespace CLI {
 		/// Constructor which sets an IFCBaseUnitAssignment instance to this intance.
 		/// </summary>
 		/// <param name="pUnitAssignment">A native unit assignment.</param>
-		public unsafe IfcUnitAssignment(Native.IfcBaseUnitAssignment *pUnitAssignment) {
+		public unsafe IfcUnitAssignment(Native.IfcBaseUnitAssignment *pUnitAssignment) : base((Native.IfcRootEntity *) pUnitAssignment) {
 			// Set only after both fields are assigned; if either step throws, the finally block
 			// disposes the half-built wrapper.
 			bool comCallableWrapper = false;
