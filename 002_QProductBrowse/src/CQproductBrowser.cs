@@ -23,9 +23,9 @@ namespace QProductBrowse
             m_settings = settings;
             CProductSearchManager.instance.activeFilter = null;
             CProductSearchManager.instance.commonFilter = m_settings.contentFilter;
+            initSrv();
             // updatePs reads m_settings, so m_settings must be assigned before this call.
             registerProductSearcher(CProductSearchManager.instance.productSearcher);                        
-            initSrv();
             var bd = CBrowserDialogFactory.createBrowserDialog();                       
             bd.settingsUpdated += onSettingsChange;
             bool result = bd.showDialog(settings);

@@ -95,9 +95,8 @@ namespace QProductBrowse
         #region Methods
 
         /// <summary>
-        /// Sorts in descending numeric order when both names carry comparable numbers, otherwise by
-        /// text. Non-CSizeItems sort first. Differences are truncated to int, so names 1.2 and 1.7
-        /// compare as equal.
+        /// Sorts in ascending numeric order when both names carry comparable numbers, otherwise by
+        /// text. Non-CSizeItems sort first.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -114,7 +113,7 @@ namespace QProductBrowse
             bool isDigit1 = double.TryParse(s1, out d1);
             bool isDigit2 = double.TryParse(s2, out d2);
             if (isDigit1 && isDigit2) // both of strings are double
-                return (int)(d2 - d1);
+                return d2.CompareTo(d1);
 
             //casing of DN
             string regex = "(DN\\d+)";

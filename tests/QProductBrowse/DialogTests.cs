@@ -45,6 +45,7 @@ namespace QpbTests
         [Fact]
         public void BrowseGroup_ListsFamiliesWithSizesAndPreviews_ShowsFirstSize()
         {
+            string preview;
             using (var d = new Dlg(Env.Setup()))
             {
                 d.Roots();
@@ -70,6 +71,42 @@ namespace QpbTests
                 Assert.Equal(new Size(128, 128), pb.Image.Size);
                 Assert.True(d.F.productSelectionControl.Enabled);
                 Assert.True(d.F.sizeSelectionControl.Visible);
+                preview = d.List.Items[0].ProductImage;
+            }
+            Assert.False(File.Exists(preview));     // the previews go when the dialog closes
+        }
+
+        [Fact]
+        public void FirstShow_WithoutLocalFolder_SearchesTheCloud()
+        {
+            Env.Set(typeof(QpdSrv), "sm_initialized", false);
+            var s = new CBrowseSettings(new List<int> { 1, 2, 3, 4, 5 }, false) { webFolder = Env.Cloud, languageId = 1512 };
+            var ps = QProductBrowse.Common.CProductSearchManager.instance.productSearcher;
+            // the dialog itself cannot open here (showDialog names WPF's MessageBox), what show set up before stays
+            Assert.ThrowsAny<FileNotFoundException>(() => CQproductBrowser.show(s));
+            CQproductBrowser.unRegisterProductSearcher(ps);
+            Assert.True(s.useCloud);
+            var fams = new CProductSearchItem[0];
+            int n = 0;
+            ps.getFamiliesInCriterias(ref fams, 100, ref n);
+            Assert.Equal("CLD", string.Join(",", fams.Select(f => f.code)));
+        }
+
+        //! the tree control's building blocks: the owner chain of a node, and a copy of a tree
+        [Fact]
+        public void TreeControl_OwnerChainAndCopy_KeepTheirNodes()
+        {
+            Env.Setup();
+            var node = new CProductTreeNode(Env.Item("RDF"));
+            var root = (CProductTreeNode)CProductTreeControl.createPreviousBrowseNode(node, false);
+            Assert.Same(node, root.find(node.Name));
+            using (TreeView a = new TreeView(), b = new TreeView())
+            {
+                a.Nodes.Add(root);
+                var copy = new CProductTreeControl(b);
+                copy.copyFrom(new CProductTreeControl(a));
+                Assert.Equal(root.Text, b.Nodes[0].Text);
+                Assert.Equal(node.Text, copy.find(node.Name).Text);
             }
         }
 

@@ -82,9 +82,9 @@ namespace QpbTests
             var sm = CProductSearchManager.instance;
             sm.activeFilter = null;
             sm.commonFilter = s.contentFilter;
+            Call(typeof(CQproductBrowser), "initSrv");
             CQproductBrowser.unRegisterProductSearcher(sm.productSearcher);
             CQproductBrowser.registerProductSearcher(sm.productSearcher);
-            Call(typeof(CQproductBrowser), "initSrv");
             Log = new List<string>();
             var tm = CThreadManager.instance;
             tm.statusMessage += t => { lock (Log) Log.Add(t); };

@@ -82,6 +82,21 @@ namespace QpbTests
             }
         }
 
+        [Fact]
+        public void Display_OfAUnitWithoutTheChosenAirSystem_ShowsItsOwn()
+        {
+            Env.Setup();
+            using (var v = new View())
+            {
+                v.Show("AHX-1");
+                v.V.tabControl.SelectedIndex = 2;   // exhaust air
+                v.Show("AHX-2");                    // supply air only
+                Assert.Equal(Res("System_SupplyAir"), string.Join(",", v.Tabs));
+                Assert.Same(v.V.tabControl.TabPages[1], v.Diagrams.infoField.Parent);
+                Assert.NotNull(v.Picture(0).Image);
+            }
+        }
+
         [Theory]
         [InlineData("RDF-160", 50, 40, 50, 30, true)]
         [InlineData("CP-25-40", 0.5, 20000, 0.53, 22456, false)]

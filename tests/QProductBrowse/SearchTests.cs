@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using MagiQpdSrv;
 using QProductBrowse;
 using QProductBrowse.Common;
@@ -88,6 +90,28 @@ namespace QpbTests
             Assert.Equal("", ((IDataErrorInfo)size.Width)["Value"]);
             IDataErrorInfo ip = new CIntBoundaryParamVM((CNumericBoundarySearchProperty)m(ePropertyTypes.IpClass));
             Assert.Equal(Resources.Search_Invalid_Value, ip["Value1"]);
+            // a range's hidden second value is not asked for
+            var dp = new CIntBoundaryParamVM(new CNumericBoundarySearchProperty(new CSearchProperty(ePropertyTypes.AirDpRange))) { Value1 = 5 };
+            Assert.Equal("", ((IDataErrorInfo)dp)["Value1"]);
+            dp.SelectedComboIndex = 3;
+            Assert.Equal(Resources.Search_Invalid_Value, ((IDataErrorInfo)dp)["Value1"]);
+        }
+
+        [Fact]
+        public void Criteria_DotIsADecimalPointWhereTheCommaIsTheDecimalMark()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var range = CSearchProperties.GetModelForProperty(ePropertyTypes.AirDpRange);
+                IDataErrorInfo vm = new CSearchParamCommonVM(range) { Value1 = "1.5", Value2 = "2,5" };
+                Assert.Equal("", vm["Value2"]);
+                var filter = new CProductSearchFilter();
+                CSearchProperties.ExtractValues(range, ref filter);
+                Assert.Equal(new[] { 1.5, 2.5 }, new[] { filter.dpMinAir, filter.dpMaxAir });
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]

@@ -80,7 +80,6 @@ namespace QProductBrowse.Common
 			if (m_apc.drawTechDiagramPng(ref m_dgr, ref ms, m_sysId, (short)size.Width, (short)size.Height))
 			{
 				m_infoField.diagramPicture = System.Drawing.Image.FromStream(ms);
-				ms.Close();
 			}
 
 			ms = new System.IO.MemoryStream();
@@ -88,7 +87,6 @@ namespace QProductBrowse.Common
 			if (m_apc.drawSoundSpectrumPng(ref ms, m_sysId, 255, 0, 0, (short)size.Width, (short)size.Height))
 			{
 				m_infoField.soundGraphPicture = System.Drawing.Image.FromStream(ms);
-				ms.Close();
 			}
 		}
 
@@ -189,10 +187,9 @@ namespace QProductBrowse.Common
 			int firstTab = clearTabs(bResetTabs);
 
 			int diagTab = firstTab;
-			int tabIndex = 0;
-			// If m_sysId matches no tab, the default value is passed on and the info field is
-			// attached to no tab.
-			MagiQpdSrv.systemTypeId sysId = default(MagiQpdSrv.systemTypeId);
+			int tabIndex = firstTab;
+			// If m_sysId matches no tab, the first system of this unit is shown.
+			MagiQpdSrv.systemTypeId sysId = aSystemIDs[0];
 			foreach (MagiQpdSrv.systemTypeId curSysId in aSystemIDs)
 			{	
 				TabPage tabPage;

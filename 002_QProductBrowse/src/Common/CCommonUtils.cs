@@ -52,7 +52,7 @@ namespace QProductBrowse.Common
             // A new log file is started per calendar day, so every entry from one day is added to
             // the same file.
             strLogfile = strLogfile + System.DateTime.Now.ToString("yyyy-MM-dd") + "_MC_Product_Browser_err.log";
-            System.IO.StreamWriter sw;
+            System.IO.StreamWriter sw = null;
             try
             {
                 // Creates the file if it does not exist yet.
@@ -99,6 +99,10 @@ namespace QProductBrowse.Common
             catch (System.IO.DirectoryNotFoundException)
             {
                 return false;
+            }
+            finally
+            {
+                if (sw != null) sw.Dispose();
             }
         }
 	}

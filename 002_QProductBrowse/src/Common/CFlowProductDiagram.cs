@@ -98,7 +98,6 @@ namespace QProductBrowse.Common
 			if (m_fpc.drawTechDiagramPng(ref m_dgr, ref ms, m_prId, (short)size.Width, (short)size.Height))
 			{
 				m_infoField.diagramPicture = System.Drawing.Image.FromStream(ms);
-				ms.Close();
 			}
 
 			ms = new System.IO.MemoryStream();
@@ -107,7 +106,6 @@ namespace QProductBrowse.Common
 			if (m_fpc.drawSoundSpectrumPng(ref ms, m_prId, 255, 0, 0, (short)size.Width, (short)size.Height))
 			{
 				m_infoField.soundGraphPicture = System.Drawing.Image.FromStream(ms);
-				ms.Close();
 			}
 		}
 

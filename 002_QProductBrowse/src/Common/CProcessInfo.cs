@@ -90,13 +90,12 @@ namespace QProductBrowse.Common
 
         public void copyFrom(CProcessInfo prInfo)
         {
-            // Adds deep copies without removing existing points or checking for duplicates, so the
-            // one-point-per-process rule can be broken here.
+            // Adds deep copies; a copied point replaces this info's point of the same process.
             foreach (COperationPoint op in prInfo.m_operationPoints)
             {
                 COperationPoint opi = new COperationPoint();
                 opi.copyFrom(op);
-                m_operationPoints.Add(opi);
+                addOperationPoint(opi);
             }
         }
 

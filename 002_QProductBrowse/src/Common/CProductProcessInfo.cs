@@ -102,7 +102,7 @@ namespace QProductBrowse.Common
 
         public void copyProcessFrom(CProductProcessInfo other)
         {
-            // Points are appended to this info, so calling this twice duplicates entries.
+            // A copied point replaces this info's point of the same process.
             m_processInfo.copyFrom(other.m_processInfo);
         }
     }

@@ -29,7 +29,7 @@ namespace QProductBrowse.Common
 				reqTabCount = 1;
 
 			init(reqTabCount);
-			updateDiagram();
+			if (null != m_ppc) updateDiagram();
 		}
 
 		public override bool supportsItem(QProductBrowse.Interfaces.IProductItem pi)
@@ -105,7 +105,6 @@ namespace QProductBrowse.Common
 			if (m_ppc.drawTechDiagramPng(ref m_dgr, ref ms, (short)size.Width, (short)size.Height))
 			{
 				m_infoField.diagramPicture = System.Drawing.Image.FromStream(ms);
-				ms.Close();
 			}
 		}
 	}

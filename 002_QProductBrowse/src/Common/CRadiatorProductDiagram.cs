@@ -55,7 +55,6 @@ namespace QProductBrowse.Common
 			if (m_rpc.drawPowerDiagramPng(ref m_dgr, ref ms, 30.0f, 50.0f, (short)size.Width, (short)size.Height))
 			{
 				m_infoField.diagramPicture = System.Drawing.Image.FromStream(ms);
-				ms.Close();
 			}
 		}
 	}

@@ -90,6 +90,7 @@ namespace QProductBrowse.QProductBrowserForm
                 // dialog would still route exceptions to this director.
                 Application.ThreadException -= new ThreadExceptionEventHandler(onThreadException);
                 Thread.CurrentThread.CurrentUICulture = prevCulture;
+                frm.Dispose();
             }
 
             // OK alone is not enough. handleAccept must also have set a product id, which happens
@@ -146,9 +147,9 @@ namespace QProductBrowse.QProductBrowserForm
             // remember the selected id, fetch the last error if storing failed
             if (si != null)
             {
-                selectedProductId = si.id;
-                // The id is kept even when buffering failed. The error is only fetched here.
-                if (!ok)
+                // The id is set only when buffering succeeded, so the caller can fetch the product.
+                if (ok) selectedProductId = si.id;
+                else
                 {
                     string errstr = "";
                     CProductSearchManager.instance.productSearcher.getLastError(ref errstr);

@@ -145,8 +145,9 @@ namespace QProductBrowse.QProductBrowserForm
 
             System.Drawing.Image img = GetImageFromServer(pItem.Model.productItem);
 
-            fPath = instance.ImgFolder + "\\" + Path.GetRandomFileName() + ".png";
+            fPath = Path.Combine(instance.ImgFolder, Path.GetRandomFileName() + ".png");
             img.Save(fPath);
+            img.Dispose();
             
             // The cache entry is written before the view model is told, so a later lookup finds
             // the file.
@@ -161,6 +162,8 @@ namespace QProductBrowse.QProductBrowserForm
         private bool SetFromCache(CListItemVM pItem)
         {
             string s = "";
+            // The worker thread adds entries meanwhile, so the cache is only used under its lock.
+            lock (m_ImgCache)
             if (!m_ImgCache.TryGetValue(pItem.Model.productItem.id, out s) || !File.Exists(s))
             {
                 return false;
@@ -185,6 +188,7 @@ namespace QProductBrowse.QProductBrowserForm
             // instead of failing.
             if (!File.Exists(pPath))// something went wrong
                 return;
+            lock (m_ImgCache)
             try
             {
                 m_ImgCache.Add(pKey, pPath);

@@ -121,9 +121,9 @@ namespace QProductBrowse.QProductBrowserForm
                 error = Resources.Search_Invalid_Value;
             }
 
-            // Whether Value2 is checked depends on the property definition, not on the selected
-            // comparison; with Value2 hidden it can still fail validation.
-            if (SearchProp.IsRangeSearchProperty)
+            // Value2 is checked only for a range property with the "is between" comparison, the
+            // only one that shows it.
+            if (SearchProp.IsRangeSearchProperty && SelectedIndex == ComparisonItems.IndexOf(Resources.BoundarySearchProperty_IsBetween))
             {
                 if (m_Value2 <= 0d)
                 {

@@ -219,9 +219,6 @@ namespace QProductBrowse.QProductBrowserForm
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_CONADHESIVEABLE);
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_QFLOW);            
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_QFLOW_LIQ);
-            // SEARCH_IP has already been added above, so when ipNumber is set this call adds the
-            // same IP filter a second time.
-            addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_IP);
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_DP);
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_DP_LIQ);            
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_LPA);            

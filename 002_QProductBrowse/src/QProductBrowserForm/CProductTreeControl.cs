@@ -213,10 +213,10 @@ namespace QProductBrowse.QProductBrowserForm
             if (ps.getOwnerAndSiblingNodesOf(ref ownerPsItem, ref owner, ref psSiblingList)==true)
             {
                 IProductBrowseItem ownerBpItem = (IProductBrowseItem)((CQproductBrowser.prItemFactory).createProductBrowseItem(owner));
+                ownerBpItem.addSubNode(siblingNode);
+                siblingNode.owner = ownerBpItem;
                 if (includeSiblings)
                 {
-                    ownerBpItem.addSubNode(siblingNode);
-                    siblingNode.owner = ownerBpItem;
                     foreach (CProductSearchItem psItem in psSiblingList)
                     {
                         // The node itself has already been attached, so it is skipped here.

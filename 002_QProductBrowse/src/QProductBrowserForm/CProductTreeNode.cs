@@ -122,13 +122,16 @@ namespace QProductBrowse.QProductBrowserForm
         }
         
         /// <summary>
-        /// Deep copy of the item, the draft flag and all children. Name, Text and processInfo are
-        /// not copied.
+        /// Deep copy of the item, its Name, Text and tooltip, the draft flag and all children.
+        /// processInfo is not copied.
         /// </summary>
         public void copyFrom(QProductBrowse.Interfaces.IProductItem pi)
         {
             CProductTreeNode rhs = pi as CProductTreeNode;
             m_psItem = rhs.m_psItem;
+            Name = rhs.Name;
+            Text = rhs.Text;
+            ToolTipText = rhs.ToolTipText;
             draft = rhs.draft;
             foreach (TreeNode tn in rhs.Nodes)
             {

@@ -361,12 +361,12 @@ namespace QProductBrowse.QProductBrowserForm
         private static double ReadDoubleValue(string valueAsStr)
         {
             double dValue;
-            // Tries the current culture first, then the invariant one, so "1.5" also parses where
-            // the comma is the decimal mark.
-            if (double.TryParse(valueAsStr, out dValue))
+            // Tries the invariant culture first, then the current one, so "1.5" is also one and a
+            // half where the comma is the decimal mark and the dot groups thousands.
+            if (double.TryParse(valueAsStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out dValue))
                 return dValue;
 
-            if (double.TryParse(valueAsStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out dValue))
+            if (double.TryParse(valueAsStr, out dValue))
                 return dValue;
 
             // Both parses failed, so the result is 0.

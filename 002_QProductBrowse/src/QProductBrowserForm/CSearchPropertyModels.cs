@@ -17,12 +17,12 @@ namespace QProductBrowse.QProductBrowserForm
         /// <returns>succeded or not</returns>
         public static bool TryParseDouble(string doubleStr, out double dVal)
         {
-            // Tries the current culture first, then invariant, as in
+            // Tries the invariant culture first, then the current one, as in
             // CSearchProperties.ReadDoubleValue.
             dVal = 0d;
-            if (Double.TryParse(doubleStr, out dVal))
+            if (Double.TryParse(doubleStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out dVal))
                 return true;
-            return Double.TryParse(doubleStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out dVal);
+            return Double.TryParse(doubleStr, out dVal);
         }
     }
 
