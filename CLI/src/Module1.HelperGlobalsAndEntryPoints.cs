@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
-/// The members that 004's Module1.2.cs and Module1.3.cs call but no part declares: the native globals
+/// The members that Module1.StringAndIteratorHelpers.cs and Module1.AllocationAndState.cs call but no part declares: the native globals
 /// of the initializers (lgm, lhh, ResetState*, SyncState*; 001's InitializeFirstGlobal shares afi)
 /// and the native string, vector and kbool entry points.
 /// </summary>

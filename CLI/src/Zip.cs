@@ -1,4 +1,4 @@
-// Opaque layouts of the zip and unzip state that std/SyvoRoLib.cs hands to the zip natives;
+// Opaque layouts of the zip and unzip state that Module1.KBoolAndZip.cs hands to the zip natives;
 // unz_file_info_s is the 80-byte file record (14 four-byte fields and a 24-byte date).
 using System.Runtime.InteropServices;
 
