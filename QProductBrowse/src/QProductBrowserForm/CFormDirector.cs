@@ -106,23 +106,23 @@ namespace QProductBrowse.QProductBrowserForm
             bool ok = false;
             CProductSearchItem si = null;
 
-            bool isSzeMode = false;
-            // Size mode is forced when sizes may not be returned at all. When both kinds are
-            // allowed, an unchecked size box also means the family should be returned.
-            if (!m_settings.sizeSelectionAllowed) isSzeMode = true;
+            bool returnFamily = false;
+            // A selected size is returned as its family when sizes may not be returned at all.
+            // When both kinds are allowed, an unchecked size box also means the family.
+            if (!m_settings.sizeSelectionAllowed) returnFamily = true;
             else
                 if (m_settings.familySelectionAllowed && m_settings.sizeSelectionAllowed &&
-                    !m_frmBrowser.sizeSelectionControl.Checked) isSzeMode = true;
+                    !m_frmBrowser.sizeSelectionControl.Checked) returnFamily = true;
 
             // if the selected item is a size item and family->use-family-if-technically-suitable option is enabled
-            if (m_currentItem.productItem.isProductSize() && isSzeMode)
+            if (m_currentItem.productItem.isProductSize() && returnFamily)
             {
                 // strip the size node from the search result but keep the family node with attributes and geometry names
-                CProductSearchItem szeItem = m_currentItem.productItem;
+                CProductSearchItem sizeItem = m_currentItem.productItem;
                 // This builds the owning family of the chosen size, with its attributes and
                 // geometry names. si stays null when no family can be built, and then nothing is
                 // buffered.
-                CProductSearchManager.instance.productSearcher.buildFamilyNodeOf(ref szeItem, ref si);
+                CProductSearchManager.instance.productSearcher.buildFamilyNodeOf(ref sizeItem, ref si);
                 // if size node not unique
                 if (si != null)
                 {
@@ -285,7 +285,7 @@ namespace QProductBrowse.QProductBrowserForm
             if (m_selfChange) return;
             // The previous flag is saved and restored, so a nested call cannot clear a guard that
             // an outer caller set.
-            bool _selfChange = m_selfChange;
+            bool prevSelfChange = m_selfChange;
             try
             {
                 // request a folder from the user if switching to local and there is none or the current one is not existing
@@ -298,7 +298,7 @@ namespace QProductBrowse.QProductBrowserForm
             // update settings in control
             m_frmBrowser.setDataSourceSettings(useCloud ? m_settings.webFolder : m_settings.localFolder, useCloud);
             // restore self change
-            m_selfChange = _selfChange;
+            m_selfChange = prevSelfChange;
 
             // commit the changes to cloud (=server) or local folder (=server/instance) state variables
             m_settings.useCloud = m_lastCloudState = useCloud;
@@ -459,8 +459,8 @@ namespace QProductBrowse.QProductBrowserForm
 
                 // Results are passed to the UI in batches of 100. For example, 250 items arrive as
                 // 100, 100 and 50, and the last count is cut to the remainder.
-                const int divisor = 100;
-                int n = 0, count = divisor;
+                const int batchSize = 100;
+                int n = 0, count = batchSize;
                 CProductSearchItem[] si;
                 int i;
                 IProductListItem pli;
@@ -513,8 +513,8 @@ namespace QProductBrowse.QProductBrowserForm
                 m_frmBrowser.mainForm.Invoke( new MethodInvoker(m_frmBrowser.gmModelControl.reset) );
                 
                 // Two nodes per batch. For example, 5 nodes arrive as 2, 2 and 1.
-                const int divisor = 2;
-                int n = 0, count = divisor;
+                const int batchSize = 2;
+                int n = 0, count = batchSize;
 
                 while (n < nodes.Length)
                 {
@@ -575,7 +575,7 @@ namespace QProductBrowse.QProductBrowserForm
         }
 
         //! Called when local database has finished checking for content updates
-        protected void              contentUpdateEnd(object obj, EventArgs e)
+        protected void              contentUpdateEnd(object sender, EventArgs e)
         {
             // BeginInvoke is used, so the worker that reports the end does not wait for the UI.
             if (m_frmBrowser.mainForm.InvokeRequired) m_frmBrowser.mainForm.BeginInvoke(new EventHandler(contentUpdateEnd));
@@ -618,20 +618,20 @@ namespace QProductBrowse.QProductBrowserForm
         {
             if (m_initialSelItem == null) return;
 
-            CProductSearchItem ccPi = m_initialSelItem;
+            CProductSearchItem currentPi = m_initialSelItem;
             CProductSearchItem ownerPi = new CProductSearchItem();
 
-            CProductSearch browser = CThreadManager.instance.productSearcherByThread(Thread.CurrentThread);
+            CProductSearch ps = CThreadManager.instance.productSearcherByThread(Thread.CurrentThread);
             CProductSearchItem [] nodes = new CProductSearchItem[0];
             // If the owner lookup fails, the tree is left as it is.
-            if (!browser.getOwnerAndSiblingNodesOf(ref ccPi, ref ownerPi, ref nodes)) return;
+            if (!ps.getOwnerAndSiblingNodesOf(ref currentPi, ref ownerPi, ref nodes)) return;
             // get products owner
-            while (!ccPi.isProductFamily())
+            while (!currentPi.isProductFamily())
             {
                 if (ownerPi.isProductGroup() || ownerPi.isDatabase() || ownerPi.isProductClass()) break;
-                ccPi = ownerPi;
+                currentPi = ownerPi;
                 ownerPi = new CProductSearchItem();
-                if (!browser.getOwnerAndSiblingNodesOf(ref ccPi, ref ownerPi, ref nodes)) return;
+                if (!ps.getOwnerAndSiblingNodesOf(ref currentPi, ref ownerPi, ref nodes)) return;
             }
 
             // replace this by a user node, so opening it leaves the initial state unchanged, if we leave it by closing
