@@ -124,10 +124,10 @@ namespace QProductBrowse
             else
                 ps.setDataSource(dataSourceIds.DATASOURCE_LOCALFOLDER);
 
-            List<partClassId> psIds = new List<partClassId>();
-            foreach (var psId in m_settings.partClassIds)
-                psIds.Add((partClassId)psId);            
-            ps.setPcs(psIds.ToArray());            
+            List<partClassId> pcIds = new List<partClassId>();
+            foreach (var pcId in m_settings.partClassIds)
+                pcIds.Add((partClassId)pcId);            
+            ps.setPcs(pcIds.ToArray());            
             ps.setMarketArea(m_settings.marketArea);
             ps.setDescriptionLng((int)m_settings.languageId);
             ps.setApplicationSymbol(m_settings.applicationSymbol);

@@ -110,9 +110,9 @@ namespace QProductBrowse
             double d1,
                    d2;
 
-            bool isDigit1 = double.TryParse(s1, out d1);
-            bool isDigit2 = double.TryParse(s2, out d2);
-            if (isDigit1 && isDigit2) // both of strings are double
+            bool isNumber1 = double.TryParse(s1, out d1);
+            bool isNumber2 = double.TryParse(s2, out d2);
+            if (isNumber1 && isNumber2) // both of strings are double
                 return d2.CompareTo(d1);
 
             //casing of DN
@@ -122,10 +122,10 @@ namespace QProductBrowse
             if (m1.Success && m2.Success)
             {
                 // Substring(2) drops the "DN" prefix and leaves the nominal width.
-                isDigit1 = double.TryParse(m1.Value.Substring(2), out d1);
-                isDigit2 = double.TryParse(m2.Value.Substring(2), out d2);
+                isNumber1 = double.TryParse(m1.Value.Substring(2), out d1);
+                isNumber2 = double.TryParse(m2.Value.Substring(2), out d2);
 
-                if (isDigit1 && isDigit2)
+                if (isNumber1 && isNumber2)
                     return (int)(d2 - d1);
             }
 
@@ -137,11 +137,11 @@ namespace QProductBrowse
             {
                 string m1txt = System.Text.RegularExpressions.Regex.Replace(m1.Value, "\\W", string.Empty);
                 string m2txt = System.Text.RegularExpressions.Regex.Replace(m2.Value, "\\W", string.Empty);
-                isDigit1 = double.TryParse(m1txt, out d1);
-                isDigit2 = double.TryParse(m2txt, out d2);
+                isNumber1 = double.TryParse(m1txt, out d1);
+                isNumber2 = double.TryParse(m2txt, out d2);
 
                 // Equal numbers fall through to the next rule instead of returning 0.
-                if (isDigit1 && isDigit2 && d1 != d2) 
+                if (isNumber1 && isNumber2 && d1 != d2) 
                     return (int)(d2 - d1);
             }
 
@@ -153,10 +153,10 @@ namespace QProductBrowse
             {
                 m1 = System.Text.RegularExpressions.Regex.Match(s1, "\\d+$");
                 m2 = System.Text.RegularExpressions.Regex.Match(s2, "\\d+$");
-                isDigit1 = double.TryParse(m1.Value, out d1);
-                isDigit2 = double.TryParse(m2.Value, out d2);
+                isNumber1 = double.TryParse(m1.Value, out d1);
+                isNumber2 = double.TryParse(m2.Value, out d2);
 
-                if (isDigit1 && isDigit2 && d1 != d2)
+                if (isNumber1 && isNumber2 && d1 != d2)
                     return (int)(d2 - d1);
             }
 
@@ -199,19 +199,19 @@ namespace QProductBrowse
         /// <param name="pOwner">The product list item it should point to</param>
         public void SetRootItems(List<CProductSearchItem> pItems, IProductItem pOwner)
         {
-            bool removed = false; //flag whether a matching product was found
+            bool found = false; //flag whether a matching product was found
             foreach (var product in pItems)
             {
                 if (product.code == this.FullName)
                 {
                     this.Product = product;
                     this.owner = pOwner;
-                    removed = true;
+                    found = true;
                 }
                     
             }
             // Only the last matching product is kept and removed, so later nodes can't claim it.
-            if (removed) pItems.Remove(this.Product);//remove the product, because it is root product itself
+            if (found) pItems.Remove(this.Product);//remove the product, because it is root product itself
 
             //iterate through the rest of them
             foreach (CSizeItem item in this.Items)

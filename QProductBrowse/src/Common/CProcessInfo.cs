@@ -75,16 +75,16 @@ namespace QProductBrowse.Common
         public void addOperationPoint(COperationPoint op)
         {
             if (op == null) throw new ArgumentNullException("op");
-            COperationPoint op2 = this[op.processId];
+            COperationPoint existing = this[op.processId];
             // The old point is removed and the new one is appended at the end, which changes the
             // order seen by operationPointAt.
-            if (op2 != null) m_operationPoints.Remove(op2);
+            if (existing != null) m_operationPoints.Remove(existing);
             m_operationPoints.Add(op);
         }
 
-        public void addOperationPoint(float qv_ls, float dp_pa, processId pri)
+        public void addOperationPoint(float qv_ls, float dp_pa, processId prId)
         {
-            COperationPoint op = new COperationPoint(qv_ls, dp_pa, pri);
+            COperationPoint op = new COperationPoint(qv_ls, dp_pa, prId);
             addOperationPoint(op);
         }
 
@@ -93,9 +93,9 @@ namespace QProductBrowse.Common
             // Adds deep copies; a copied point replaces this info's point of the same process.
             foreach (COperationPoint op in prInfo.m_operationPoints)
             {
-                COperationPoint opi = new COperationPoint();
-                opi.copyFrom(op);
-                addOperationPoint(opi);
+                COperationPoint copy = new COperationPoint();
+                copy.copyFrom(op);
+                addOperationPoint(copy);
             }
         }
 

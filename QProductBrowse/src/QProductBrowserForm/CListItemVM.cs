@@ -27,14 +27,14 @@ namespace QProductBrowse.QProductBrowserForm
         public CListItemVM(CProductListItem pProductListItem)
         {
             m_Model = pProductListItem;
-            var objType = Assembly.GetExecutingAssembly();
-            string assembly = objType.ManifestModule.Name;
+            var executingAssembly = Assembly.GetExecutingAssembly();
+            string moduleName = executingAssembly.ManifestModule.Name;
 
             // The pack URI needs the assembly name without its extension, e.g.
             // "QProductBrowse.dll" gives "QProductBrowse". The name must contain a dot.
-            string naming = assembly.Substring(0, assembly.IndexOf('.'));
+            string assemblyName = moduleName.Substring(0, moduleName.IndexOf('.'));
             // Placeholder image shown until the image manager sets the real preview path.
-            m_ProductImage = string.Format("/{0};component/Resources/generatingPreview.png", naming);
+            m_ProductImage = string.Format("/{0};component/Resources/generatingPreview.png", assemblyName);
             // Without a description the code is shown as the description and the code column stays
             // blank.
             if (pProductListItem.productItem.desc.Length > 0)

@@ -145,10 +145,10 @@ namespace QProductBrowse.QProductBrowserForm
         /// <summary>
         /// Selects only the first item with a matching id; an unknown id changes nothing.
         /// </summary>
-        public void setSelected(string prId)
+        public void setSelected(string id)
         {
             foreach(CListItemVM item in Items){
-                if (item.Model.productItem.id == prId){
+                if (item.Model.productItem.id == id){
                     SelectedListItem = item;
                     item.ListItemIsSelected = true;
                     break;

@@ -102,7 +102,7 @@ namespace QProductBrowse.QProductBrowserForm
             // If no control matches, a fresh empty control is removed, which does nothing.
             m_SearchParams.Remove( GetControlByPropertyType(pModel.SearchProp.PropertyType) );
 
-            List<SearchParamContainerUC> stillFineControls = new List<SearchParamContainerUC>();
+            List<SearchParamContainerUC> dependentControls = new List<SearchParamContainerUC>();
 
             CSearchProperty csp;
             foreach (SearchParamContainerUC spuc in m_SearchParams)
@@ -110,10 +110,10 @@ namespace QProductBrowse.QProductBrowserForm
                 csp = spuc.Tag as CSearchProperty;
                 // Also drops every parameter that depends on the deleted one.
                 if (CSearchProperties.GetDependencies(csp.PropertyType).Contains(pModel.SearchProp.PropertyType ))
-                    stillFineControls.Add(spuc);
+                    dependentControls.Add(spuc);
             }
 
-            stillFineControls.ForEach(control => m_SearchParams.Remove(control));
+            dependentControls.ForEach(control => m_SearchParams.Remove(control));
 
             RefreshParamList();
             OnPropertyChanged("SearchParams");
@@ -175,7 +175,7 @@ namespace QProductBrowse.QProductBrowserForm
         {
             CSearchParamContainerVM paramVM;
             ISearchPropertyModel model;
-            string _sError;
+            string error;
 
             foreach (SearchParamContainerUC spuc in m_SearchParams)
             {
@@ -183,7 +183,7 @@ namespace QProductBrowse.QProductBrowserForm
                 if(paramVM != null)
                 {
                     model = (spuc.DataContext as CSearchParamContainerVM).Model;
-                    if (!model.ValidateValues(out _sError))
+                    if (!model.ValidateValues(out error))
                         return false;
                 }
             }

@@ -21,9 +21,9 @@ namespace QProductBrowse.QProductBrowserForm
             // already chosen properties left out.
             List<CSearchProperty> result = new List<CSearchProperty>();
 
-            foreach (int cl in pPartClassIds)
+            foreach (int pcId in pPartClassIds)
             {
-                foreach (ePropertyTypes propType in AvailableProperties((partClassId)cl, pSelectedProperties))
+                foreach (ePropertyTypes propType in AvailableProperties((partClassId)pcId, pSelectedProperties))
                 {
                     //get search prop for specified enum type if exists in dictionary
                     CSearchProperty prop;
@@ -110,12 +110,12 @@ namespace QProductBrowse.QProductBrowserForm
         private static bool ListContainsAll(List<ePropertyTypes> pList, List<ePropertyTypes> pItems)
         {
             // Starts true, so an empty dependency list always passes.
-            bool empty = true;
+            bool containsAll = true;
             foreach (ePropertyTypes type in pItems)
             {
-                empty &= pList.Contains(type);
+                containsAll &= pList.Contains(type);
             }
-            return empty;
+            return containsAll;
         }
 
         /// <summary>

@@ -14,29 +14,29 @@ namespace QProductBrowse.QProductBrowserForm
         {
             // Each control's DataContext is the model cast to the type its editor expects; a model
             // of the wrong type passes null.
-            System.Windows.Controls.Control sc = null;
+            System.Windows.Controls.Control control = null;
             switch (pPropType)
             {
                 case ePropertyTypes.InstallationPosition:
-                    sc = GetComboBox(pModel as CListProperty);
+                    control = GetComboBox(pModel as CListProperty);
                     break;
                 case ePropertyTypes.AdjustableDp:
-                    sc = GetCheckBox(pModel as CBooleanProperty);
+                    control = GetCheckBox(pModel as CBooleanProperty);
                     break;
                 case ePropertyTypes.ConnectionSize:
                 case ePropertyTypes.Dimensions:
-                    sc = new ShapeSizeParamUC() { DataContext = new CSizeParamVM(pModel as CSizeProperty) };
+                    control = new ShapeSizeParamUC() { DataContext = new CSizeParamVM(pModel as CSizeProperty) };
                     break;
                 case ePropertyTypes.IpClass:
-                    sc = new NumericBoundarySearchParamUC() { DataContext = new CIntBoundaryParamVM(pModel as CNumericBoundarySearchProperty) };
+                    control = new NumericBoundarySearchParamUC() { DataContext = new CIntBoundaryParamVM(pModel as CNumericBoundarySearchProperty) };
                     break;
                 default:
                     //standard textbox control, and 1 or 2 pins for min and max
-                    sc = new SearchParamCommonUC() { DataContext = new CSearchParamCommonVM(pModel) };
+                    control = new SearchParamCommonUC() { DataContext = new CSearchParamCommonVM(pModel) };
                     break;
             }
 
-            return sc;
+            return control;
         }
 
         #region ui controls
@@ -61,12 +61,12 @@ namespace QProductBrowse.QProductBrowserForm
             return comboBox;
         }
 
-        private static System.Windows.Controls.CheckBox GetCheckBox(CBooleanProperty pListProp)
+        private static System.Windows.Controls.CheckBox GetCheckBox(CBooleanProperty pBoolProp)
         {
             System.Windows.Controls.CheckBox checkBox = new System.Windows.Controls.CheckBox();
             checkBox.Margin = new System.Windows.Thickness(5d);
             checkBox.Height = 23d;
-            checkBox.DataContext = pListProp;
+            checkBox.DataContext = pBoolProp;
 
             // Binds by name to CBooleanProperty.Value and Caption.
             checkBox.SetBinding(System.Windows.Controls.CheckBox.IsCheckedProperty, "Value");
