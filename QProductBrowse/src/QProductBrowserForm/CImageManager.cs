@@ -94,7 +94,7 @@ namespace QProductBrowse.QProductBrowserForm
         private static System.Drawing.Image GetImageFromServer(CProductSearchItem pPsi)
         {
             MemoryStream ms = new MemoryStream();            
-            C3dGeometry dGeo = new C3dGeometry();
+            C3dGeometry geo = new C3dGeometry();
             Size size = new Size(100, 100);
 
             // Each background thread has its own searcher, so this must run on a thread the thread
@@ -104,13 +104,13 @@ namespace QProductBrowse.QProductBrowserForm
 
             try
             {
-                if (currentProductSearcher.getProductGeometry(ref pPsi, ref dGeo))
+                if (currentProductSearcher.getProductGeometry(ref pPsi, ref geo))
                 {
                     System.Drawing.Color color = BrowserControlLib.CGeometryControl.gmBackgroundColor();
                     // The preview background matches the geometry control so the picture list and
                     // the 3D view look alike.
-                    dGeo.setRenderBkgColor((short)color.R, (short)color.G, (short)color.B);
-                    success = dGeo.drawPng(ref ms, (short)size.Width, (short)size.Height);
+                    geo.setRenderBkgColor((short)color.R, (short)color.G, (short)color.B);
+                    success = geo.drawPng(ref ms, (short)size.Width, (short)size.Height);
                 }
                 else
                 {
@@ -161,16 +161,16 @@ namespace QProductBrowse.QProductBrowserForm
         /// </summary>
         private bool SetFromCache(CListItemVM pItem)
         {
-            string s = "";
+            string path = "";
             // The worker thread adds entries meanwhile, so the cache is only used under its lock.
             lock (m_ImgCache)
-            if (!m_ImgCache.TryGetValue(pItem.Model.productItem.id, out s) || !File.Exists(s))
+            if (!m_ImgCache.TryGetValue(pItem.Model.productItem.id, out path) || !File.Exists(path))
             {
                 return false;
             }
             else
             {
-                pItem.ProductImage = s;
+                pItem.ProductImage = path;
                 return true;
             }
         }

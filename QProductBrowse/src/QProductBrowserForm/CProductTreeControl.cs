@@ -49,19 +49,19 @@ namespace QProductBrowse.QProductBrowserForm
         /// </summary>
         public void addNode(QProductBrowse.Interfaces.IProductBrowseItem bi)
         {
-            CProductTreeNode new_node = (CProductTreeNode)bi;
+            CProductTreeNode newNode = (CProductTreeNode)bi;
             foreach (TreeNode tn in m_tv.Nodes)
             {
-                if (tn.Name == new_node.Name)
+                if (tn.Name == newNode.Name)
                 {
-                    CProductTreeNode origTree = tn as CProductTreeNode;
-                    origTree.combineNode(bi);
+                    CProductTreeNode existingNode = tn as CProductTreeNode;
+                    existingNode.combineNode(bi);
                     return;
                 }
             }
             
-            if (createNextBrowseNode(new_node,true))
-                m_tv.Nodes.Add(new_node);
+            if (createNextBrowseNode(newNode,true))
+                m_tv.Nodes.Add(newNode);
         }
 
         public void copyFrom(QProductBrowse.Interfaces.IBrowseControl ctrl)
@@ -82,9 +82,9 @@ namespace QProductBrowse.QProductBrowserForm
                 CProductTreeNode ptn = tn as CProductTreeNode;
                 if (tn.Name == name)
                     return ptn;
-                CProductTreeNode np = ptn.find(name);
-                if (np != null)
-                    return np;                
+                CProductTreeNode found = ptn.find(name);
+                if (found != null)
+                    return found;                
             }
             return null;
         }
@@ -95,14 +95,14 @@ namespace QProductBrowse.QProductBrowserForm
         /// </summary>
         public bool replaceNode(QProductBrowse.Interfaces.IProductBrowseItem bi)
         {
-            CProductTreeNode new_node = (CProductTreeNode)bi;
+            CProductTreeNode newNode = (CProductTreeNode)bi;
             foreach (TreeNode tn in m_tv.Nodes)
             {
-                if (tn.Name == new_node.Name)
+                if (tn.Name == newNode.Name)
                 {
                     int index = m_tv.Nodes.IndexOf(tn);
                     m_tv.Nodes.Remove(tn);
-                    m_tv.Nodes.Insert(index, new_node);
+                    m_tv.Nodes.Insert(index, newNode);
                     return true;
                 }
             }
@@ -206,11 +206,11 @@ namespace QProductBrowse.QProductBrowserForm
         /// </summary>
         public static QProductBrowse.Interfaces.IProductBrowseItem createPreviousBrowseNode(QProductBrowse.Interfaces.IProductBrowseItem siblingNode, bool includeSiblings)
         {
-            CProductSearchItem ownerPsItem = siblingNode.productItem;
+            CProductSearchItem siblingPsItem = siblingNode.productItem;
             CProductSearchItem owner = new CProductSearchItem();
             CProductSearchItem[] psSiblingList = new CProductSearchItem[0];
             CProductSearch ps = QProductBrowserForm.QProductBrowseThreading.CThreadManager.instance.productSearcherByThread(System.Threading.Thread.CurrentThread);
-            if (ps.getOwnerAndSiblingNodesOf(ref ownerPsItem, ref owner, ref psSiblingList)==true)
+            if (ps.getOwnerAndSiblingNodesOf(ref siblingPsItem, ref owner, ref psSiblingList)==true)
             {
                 IProductBrowseItem ownerBpItem = (IProductBrowseItem)((CQproductBrowser.prItemFactory).createProductBrowseItem(owner));
                 ownerBpItem.addSubNode(siblingNode);

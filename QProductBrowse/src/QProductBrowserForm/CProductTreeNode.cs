@@ -31,10 +31,10 @@ namespace QProductBrowse.QProductBrowserForm
             m_processInfo = new QProductBrowse.Common.CProductProcessInfo(this, QProductBrowse.Common.CProcessInfo.empty);
             // If the id has exactly two ';'-separated parts, the second part is shown as the
             // tooltip.
-            string[] b = psItem.id.Split(';');
-            if( b.Length == 2 )
+            string[] idParts = psItem.id.Split(';');
+            if( idParts.Length == 2 )
             {
-                string partNumber = b[1];
+                string partNumber = idParts[1];
                 this.ToolTipText = partNumber;
             }
         }
@@ -152,9 +152,9 @@ namespace QProductBrowse.QProductBrowserForm
                 CProductTreeNode ptn = tn as CProductTreeNode;
                 if (tn.Name == name)
                     return ptn;
-                CProductTreeNode np = ptn.find(name);
-                if (np != null)
-                    return np;                
+                CProductTreeNode found = ptn.find(name);
+                if (found != null)
+                    return found;                
             }
             return null;
         }

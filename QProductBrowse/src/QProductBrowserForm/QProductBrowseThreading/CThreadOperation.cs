@@ -237,52 +237,52 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
             // The check and update run only once; when already checked, the callback is still
             // called so the caller always continues.
             if (!QpdSrv.isContentIndexUpdateChecked()) {
-                String str = Resources.Status_IndexUpdate + " ";
-                String[] native_changed = new String[1];
-                String[] native_removed = new String[1];
+                String statusText = Resources.Status_IndexUpdate + " ";
+                String[] changedFiles = new String[1];
+                String[] removedFiles = new String[1];
                 // Spinner frames shown after the status text while the index updates.
-                String[] str_arr = new String[] { "/", "--", "\\", "|" };
+                String[] spinnerFrames = new String[] { "/", "--", "\\", "|" };
 
-                if (QpdSrv.checkContentIndexUpdate(ref native_changed, ref native_removed)) {
+                if (QpdSrv.checkContentIndexUpdate(ref changedFiles, ref removedFiles)) {
                     // Status messages are sent only when something changed, so an up-to-date index
                     // does not flicker the status bar.
-                    if (native_changed.Length > 0 || native_removed.Length > 0) {
+                    if (changedFiles.Length > 0 || removedFiles.Length > 0) {
 
-                        this.statusMessage(str + "|");
+                        this.statusMessage(statusText + "|");
 
                         // i counts over both loops together, so the spinner keeps its pace across
                         // removed and changed entries.
                         Int32 i = 0;
-                        Int32 js = 0;
+                        Int32 frame = 0;
 
                         // Removed entries are deleted before changed ones are updated.
-                        for (Int32 ir = 0; ir < native_removed.Length; ++ir, ++i) {
-                            QpdSrv.deleteContentIndexOf(native_removed[ir]);
+                        for (Int32 ir = 0; ir < removedFiles.Length; ++ir, ++i) {
+                            QpdSrv.deleteContentIndexOf(removedFiles[ir]);
 
                             // The spinner moves on every fifth entry, e.g. entries 0, 5, 10
                             // advance it, cycling / -- \ | and back.
                             if (i % 5 == 0) {
-                                this.statusMessage(str + str_arr[js]);
+                                this.statusMessage(statusText + spinnerFrames[frame]);
 
-                                if (js == str_arr.Length - 1)
-                                    js = 0;
+                                if (frame == spinnerFrames.Length - 1)
+                                    frame = 0;
                                 else
-                                    js++;
+                                    frame++;
 
                             }
 
                         }
 
-                        for (Int32 ic = 0; ic < native_changed.Length; ++ic, ++i) {
-                            QpdSrv.updateContentIndexOf(native_changed[ic]);
+                        for (Int32 ic = 0; ic < changedFiles.Length; ++ic, ++i) {
+                            QpdSrv.updateContentIndexOf(changedFiles[ic]);
 
                             if (i % 5 == 0) {
-                                this.statusMessage(str + str_arr[js]);
+                                this.statusMessage(statusText + spinnerFrames[frame]);
 
-                                if (js == str_arr.Length - 1)
-                                    js = 0;
+                                if (frame == spinnerFrames.Length - 1)
+                                    frame = 0;
                                 else
-                                    js++;
+                                    frame++;
                             }
 
                         }
@@ -313,8 +313,8 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
             CProductSearchItem[] psi_arr = new CProductSearchItem[0];
             m_ps.getSubNodesOf(ref psi, ref psi_arr);
 
-            CProductItemUtils sp = new CProductItemUtils();
-            Array.Sort(psi_arr, sp);
+            CProductItemUtils comparer = new CProductItemUtils();
+            Array.Sort(psi_arr, comparer);
 
             // The callback is called on the worker thread with the sorted subnodes.
             this.m_fetchCallback(psi_arr);
@@ -337,21 +337,21 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
             if(num_results == -1 || num_results > QProductBrowserForm.CProductSearchFilter.maxResultsDb) {
 
                 if(num_results == -1) {
-                    String native_error = "";
-                    Int16 iErrorRet = this.m_ps.getLastError(ref native_error);
+                    String errorText = "";
+                    Int16 errorCode = this.m_ps.getLastError(ref errorText);
                     
-                    this.errorMessage(Resources.Search_Error + " " + iErrorRet.ToString());
+                    this.errorMessage(Resources.Search_Error + " " + errorCode.ToString());
                 } else {
-                    String str1 = Resources.Search_Too_Many_Results;
-                    str1 += " (>" + QProductBrowserForm.CProductSearchFilter.maxResultsDb.ToString() + ")";
-                    this.errorMessage(str1);
+                    String message = Resources.Search_Too_Many_Results;
+                    message += " (>" + QProductBrowserForm.CProductSearchFilter.maxResultsDb.ToString() + ")";
+                    this.errorMessage(message);
                 }
 
                 return;
             }
 
-            CProductItemUtils sp = new CProductItemUtils();
-            Array.Sort(psi_arr, sp);
+            CProductItemUtils comparer = new CProductItemUtils();
+            Array.Sort(psi_arr, comparer);
 
             // Results are limited a second time by maxResultsUI, which can be stricter than the
             // database limit; an empty result gives a notice, not an error.
@@ -360,8 +360,8 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
             else if (psi_arr.Length == 0)
         this.noticeMessage(Resources.Search_No_Products_Found);
             else {
-                String str1 = Resources.Search_Too_Many_Results;
-                String str2 = str1 + " (" + psi_arr.Length + "/" + QProductBrowserForm.CProductSearchFilter.maxResultsUI + ")";
+                String message = Resources.Search_Too_Many_Results;
+                String str2 = message + " (" + psi_arr.Length + "/" + QProductBrowserForm.CProductSearchFilter.maxResultsUI + ")";
                 this.errorMessage(str2);
             }
         }
@@ -377,9 +377,9 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
 
             this.statusMessage(Resources.Status_Reading_Database);
 
-            CProductSearchItem[] man_psi = new CProductSearchItem[0];
-            m_ps.getManufacturerNodes(ref man_psi);
-            this.m_fetchCallback(man_psi);
+            CProductSearchItem[] manufacturers = new CProductSearchItem[0];
+            m_ps.getManufacturerNodes(ref manufacturers);
+            this.m_fetchCallback(manufacturers);
 
             this.statusMessage(Resources.Status_Empty);
         }
