@@ -193,11 +193,12 @@ namespace QProductBrowse
         }
 
         /// <summary>
-        /// Sets the root items, containing this node in dependency properties of each product.
+        /// Attaches to this node, and to each node below it, the product whose code is the node's
+        /// full name, with pOwner as its owner.
         /// </summary>
         /// <param name="pItems">Items to iterate through</param>
         /// <param name="pOwner">The product list item it should point to</param>
-        public void SetRootItems(List<CProductSearchItem> pItems, IProductItem pOwner)
+        public void AttachProducts(List<CProductSearchItem> pItems, IProductItem pOwner)
         {
             bool found = false; //flag whether a matching product was found
             foreach (var product in pItems)
@@ -216,7 +217,7 @@ namespace QProductBrowse
             //iterate through the rest of them
             foreach (CSizeItem item in this.Items)
             {
-                item.SetRootItems(pItems, pOwner);
+                item.AttachProducts(pItems, pOwner);
             }
         }
 

@@ -91,7 +91,7 @@ namespace QProductBrowse.Common
 			}
 		}
 
-		public void copyFrom(IProductItem ctrl)
+		public void copyFrom(IProductItem pi)
 		{
 			throw new InvalidOperationException("copyFrom() not implemented for CSizeListItem");
 		}

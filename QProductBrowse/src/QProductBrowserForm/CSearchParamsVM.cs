@@ -34,13 +34,13 @@ namespace QProductBrowse.QProductBrowserForm
             UpdateComboItems();
             // Every replacement of SearchParams rebuilds the combo and resets it to the empty
             // entry.
-            PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(CListItemVM_PropertyChanged);
+            PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(CSearchParamsVM_PropertyChanged);
         }
         #endregion
 
         #region Event Handlers
 
-        protected void CListItemVM_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        protected void CSearchParamsVM_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             if (e.PropertyName == "SearchParams")
             {

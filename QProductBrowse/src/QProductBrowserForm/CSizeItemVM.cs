@@ -109,7 +109,7 @@ namespace QProductBrowse.QProductBrowserForm
             foreach (CSizeItem item in root.Items)
             {
                 item.Minimize();
-                item.SetRootItems(products, pOwner);
+                item.AttachProducts(products, pOwner);
             }
             SortTree(root);
             return root;

@@ -135,12 +135,12 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
 
         public void fetchTreeItems(psItemsHandler deleg) {
             // Will stop the list views from fetching the subitems
-            this.m_listViewOperation.checkThreadRunning();
-            this.m_listViewSubOperation.checkThreadRunning();
+            this.m_listViewOperation.stopRunningThread();
+            this.m_listViewSubOperation.stopRunningThread();
 
             // Also stops the general operation, which cancels a running index update or preview
             // load.
-            this.m_generalOperation.checkThreadRunning();
+            this.m_generalOperation.stopRunningThread();
 
             // Tree browsing runs without the search filter, so it is cleared before the fetch
             // starts.
@@ -158,8 +158,8 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
         public void fetchListItems(CProductSearchItem psi, psItemsHandler deleg) {
             // Only the sublist fetch is stopped; the top-level list operation itself is restarted
             // by startOperation.
-            this.m_listViewSubOperation.checkThreadRunning();
-            this.m_generalOperation.checkThreadRunning();
+            this.m_listViewSubOperation.stopRunningThread();
+            this.m_generalOperation.stopRunningThread();
 
             // The filter is cleared, so list browsing shows unfiltered items.
             CProductSearchManager.instance.activeFilter = null;
@@ -181,8 +181,8 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
 
         public void fetchSearchResults(CProductSearchFilter psf, psItemsHandler deleg) {
             // Will stop the list views from fetching the subitems
-            this.m_listViewOperation.checkThreadRunning();
-            this.m_listViewSubOperation.checkThreadRunning();
+            this.m_listViewOperation.stopRunningThread();
+            this.m_listViewSubOperation.stopRunningThread();
 
             // The filter is set before the thread starts, because fetchSearchResults reads it
             // through applyFiltersTo.

@@ -39,7 +39,7 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
         /// <summary>
         /// Aborts the thread if it is running and waits for it to end.
         /// </summary>
-        public void checkThreadRunning() {
+        public void stopRunningThread() {
             // Abort runs ThreadAbortException on the worker, which executeOperation catches; Join
             // then waits until the worker has really finished before a new thread replaces it.
             if (this.m_thread != null && this.m_thread.IsAlive) {
@@ -54,7 +54,7 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
         public void startOperation() {
             // Only one thread per operation object: any running one is stopped before starting
             // another.
-            this.checkThreadRunning();
+            this.stopRunningThread();
             this.m_thread = new Thread(new ThreadStart(this.executeOperation));
             // Background threads do not keep the process alive when the UI closes.
             this.m_thread.IsBackground = true;
@@ -71,7 +71,7 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
         /// </summary>
         /// <param name="obj">Object containing the parameters to be passed to the thread operation.</param>
         public void startOperation(object obj) {
-            this.checkThreadRunning();
+            this.stopRunningThread();
             // The parameterized overload runs executeOperation(object), which handles a different
             // set of operations than the parameterless one.
             this.m_thread = new Thread(new ParameterizedThreadStart(this.executeOperation));
@@ -128,7 +128,7 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
         public void Dispose() {
             // The thread is stopped before the searcher is unregistered and disposed, so no worker
             // still uses it afterwards.
-            this.checkThreadRunning();
+            this.stopRunningThread();
             CQproductBrowser.unRegisterProductSearcher(this.m_ps);
             this.m_ps.Dispose();
             this.m_ps = null;
@@ -223,7 +223,7 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
             // operation runs. After raising it the thread aborts itself, which ends it through a
             // ThreadAbortException.
             this.unhandledException(new CUnhandledThreadException("Unhandled exception while operation \"" + m_thread.Name + "\"", ex));
-            this.checkThreadRunning();
+            this.stopRunningThread();
         }
 
         #endregion
