@@ -129,7 +129,7 @@ namespace QProductBrowse
                 pcIds.Add((partClassId)pcId);            
             ps.setPcs(pcIds.ToArray());            
             ps.setMarketArea(m_settings.marketArea);
-            ps.setDescriptionLng((int)m_settings.languageId);
+            ps.setDescriptionLng(m_settings.languageId);
             ps.setApplicationSymbol(m_settings.applicationSymbol);
             ps.setQmodelMaxVersionId(m_settings.qmdMaxVersionId);
         }

@@ -167,8 +167,6 @@ namespace QProductBrowse.Common
 
 			m_tab.SuspendLayout();
 
-			int newSelectedIndex = m_tab.SelectedIndex;
-
 			// The order fixes tab order: supply first, exhaust second.
 			List<MagiQpdSrv.systemTypeId> aSystemIDs = new List<MagiQpdSrv.systemTypeId>();
 			if (m_apc.hasSupplyAir()) aSystemIDs.Add(MagiQpdSrv.systemTypeId.stSupplyAir);
@@ -182,7 +180,6 @@ namespace QProductBrowse.Common
 			}
 
 			bool bResetTabs = (diagramTabCount() != aSystemIDs.Count);
-			int selectedIndex = m_tab.SelectedIndex;
 
 			int firstTab = clearTabs(bResetTabs);
 

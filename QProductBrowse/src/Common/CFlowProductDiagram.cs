@@ -186,8 +186,6 @@ namespace QProductBrowse.Common
 			m_selfChange = true;
 			m_tab.SuspendLayout();
 
-			int newSelectedIndex = m_tab.SelectedIndex;
-
 			MagiQpdSrv.processId[] aProcessIDs = new MagiQpdSrv.processId[0];
 			m_fpc.getProcessIdsForDiagram(ref aProcessIDs);
 
@@ -201,7 +199,6 @@ namespace QProductBrowse.Common
 			// Tabs are rebuilt only when their count changes. Otherwise they are relabelled in
 			// place to avoid flicker and to keep the selection.
 			bool bResetTabs = (diagramTabCount() != aProcessIDs.Length);
-			int selectedIndex = m_tab.SelectedIndex;
 
 			int firstTab = clearTabs(bResetTabs);
 

@@ -19,8 +19,6 @@ namespace QProductBrowse.Common
 
 			m_tab.SuspendLayout();
 
-			int selectedIndex = m_tab.SelectedIndex;
-
 			bool bResetTabs = (diagramTabCount() != requiredDiagTabs);
 			int firstTab = clearTabs(bResetTabs);
 

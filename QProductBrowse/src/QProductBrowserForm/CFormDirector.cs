@@ -389,7 +389,7 @@ namespace QProductBrowse.QProductBrowserForm
             // populate languages dictionary with ids and names
             for( n = 0; n < idList.Length; ++n) {
                 name = ""; QpdSrv.getUILanguageName(idList[n], ref name);
-                if (!string.IsNullOrEmpty(name)) m_lngs.Add((int)idList[n], name);
+                if (!string.IsNullOrEmpty(name)) m_lngs.Add(idList[n], name);
             }
             // The language last chosen in this process wins over the language passed in the
             // settings.
@@ -397,13 +397,8 @@ namespace QProductBrowse.QProductBrowserForm
                                                  m_lastLng != -1 ? m_lastLng : m_settings.languageId);
 
             // populates partclass settings with ids and flags
-            bool isSelected;
             foreach (partClassId pc in Enum.GetValues(typeof(partClassId)))
-            {
-                isSelected = false;
-                if (m_settings.partClassIds.Contains((int)pc)) isSelected = true;
-                m_frmBrowser.partClassControl.Items.Add(pc, isSelected);
-            }
+                m_frmBrowser.partClassControl.Items.Add(pc, m_settings.partClassIds.Contains((int)pc));
             // This requires at least one part class in the settings. The first one decides the
             // initial selection and scroll position.
             m_frmBrowser.partClassControl.SelectedItem = (partClassId)m_settings.partClassIds[0];

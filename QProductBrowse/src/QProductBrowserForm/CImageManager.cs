@@ -109,7 +109,7 @@ namespace QProductBrowse.QProductBrowserForm
                     System.Drawing.Color color = BrowserControlLib.CGeometryControl.gmBackgroundColor();
                     // The preview background matches the geometry control so the picture list and
                     // the 3D view look alike.
-                    geo.setRenderBkgColor((short)color.R, (short)color.G, (short)color.B);
+                    geo.setRenderBkgColor(color.R, color.G, color.B);
                     success = geo.drawPng(ref ms, (short)size.Width, (short)size.Height);
                 }
                 else
@@ -209,9 +209,7 @@ namespace QProductBrowse.QProductBrowserForm
             m_notLoadedImages = new List<CListItemVM>();
             foreach (CListItemVM item in pItems)
             {
-                if (SetFromCache(item))
-                { }
-                else
+                if (!SetFromCache(item))
                     m_notLoadedImages.Add(item);
             }
             CThreadManager.instance.loadListPreviewImages( LoadImagesInThread );

@@ -174,7 +174,6 @@ namespace QProductBrowse.QProductBrowserForm
 
         private void setSubItems(MagiQpdSrv.CProductSearchItem[] psItems)
         {
-            List<string> rootName = new List<string>();
             // Raised before the tree is rebuilt, so the bound panel updates while the tree is
             // briefly null.
             OnPropertyChanged("SizeTreeVisible");

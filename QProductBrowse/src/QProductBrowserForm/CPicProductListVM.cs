@@ -97,7 +97,6 @@ namespace QProductBrowse.QProductBrowserForm
         #region Methods
         public void addItem(IProductListItem pi)
         {
-            CProductListItem ppi = pi as CProductListItem;
             CListItemVM clvm = new CListItemVM(pi as CProductListItem);
             clvm.ProductChangeDelegate = new DHandleProductChange(ProductChanged);
             m_Items.Add(clvm);

@@ -223,9 +223,6 @@ namespace QProductBrowse.QProductBrowserForm
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_DP_LIQ);            
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_LPA);            
             addCriteria(ps, MagiQpdSrv.searchCriteriaId.SEARCH_VELOCITY);
-            
-            return;
-  
         }
         
         /// <summary>
@@ -320,15 +317,13 @@ namespace QProductBrowse.QProductBrowserForm
             if (height <= 0) return "";
             // Same layout as the shape-0 connection size, but without the trailing dimension:
             // "lengthUnit|0|1.0|height".
-            string sizeCriteriaStr = ((int)m_units.lengthUnitId).ToString("D") + "|0|1.0|" + height.ToString();
-            return sizeCriteriaStr;
+            return ((int)m_units.lengthUnitId).ToString("D") + "|0|1.0|" + height.ToString();
         }
 
         private string lengthCriteriaAsString()
         {
             if (length <= 0) return "";
-            string sizeCriteriaStr = ((int)m_units.lengthUnitId).ToString("D") + "|0|1.0|" + length.ToString();
-            return sizeCriteriaStr;
+            return ((int)m_units.lengthUnitId).ToString("D") + "|0|1.0|" + length.ToString();
         }
 
         private string flowCriteriaAsString(bool isAir)
@@ -345,12 +340,9 @@ namespace QProductBrowse.QProductBrowserForm
         {
             // ipCmpMode is only sent when ipNumber is non-zero. The format is "mode|number".
             if (ipNumber == 0.0) return "";
-            string ipCriteriaStr;
             // Both values use current-culture ToString, so the decimal separator depends on the
             // machine's culture settings.
-            ipCriteriaStr = ipCmpMode.ToString() + "|" + ipNumber.ToString();
-            
-            return ipCriteriaStr;
+            return ipCmpMode.ToString() + "|" + ipNumber.ToString();
         }
         
         private string dpCriteriaAsString(bool isAir)
@@ -366,8 +358,7 @@ namespace QProductBrowse.QProductBrowserForm
         private string airLpACriteriaAsString()
         {
             if (airLpA == 0.0) return "";
-            string lpAairCriteria = ((int)m_units.lpUnitId).ToString("D") + "|" + airLpA.ToString();
-            return lpAairCriteria;
+            return ((int)m_units.lpUnitId).ToString("D") + "|" + airLpA.ToString();
         }
 
         private string installationCriteriaAsString()

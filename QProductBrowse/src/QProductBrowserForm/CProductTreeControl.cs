@@ -175,21 +175,20 @@ namespace QProductBrowse.QProductBrowserForm
             {
                 // When a draft node has exactly one child, that child is the placeholder. It is
                 // removed before the real children are added.
-                if (baseNode.draft == true && baseNode.subNodeCount() == 1 && i == 0)
+                if (baseNode.draft && baseNode.subNodeCount() == 1 && i == 0)
                     baseNode.removeNodeAt(0);
 
                 if( psSubList[i].isProductFamily() || psSubList[i].isProductSize()) continue;
                 
                 // create the subnode
-                IProductBrowseItem subNode = (IProductBrowseItem)((CQproductBrowser.prItemFactory).createProductBrowseItem(psSubList[i]));
+                IProductBrowseItem subNode = CQproductBrowser.prItemFactory.createProductBrowseItem(psSubList[i]);
                 subNode.owner = baseNode;
                 subNode.draft = true;
                 baseNode.addSubNode(subNode);
             
-                if (draft == true) return true;
+                if (draft) return true;
                             
-                IProductBrowseItem subChild = subNode;
-                createNextBrowseNode(subChild, true);
+                createNextBrowseNode(subNode, true);
                                       
             }
             
@@ -210,9 +209,9 @@ namespace QProductBrowse.QProductBrowserForm
             CProductSearchItem owner = new CProductSearchItem();
             CProductSearchItem[] psSiblingList = new CProductSearchItem[0];
             CProductSearch ps = QProductBrowserForm.QProductBrowseThreading.CThreadManager.instance.productSearcherByThread(System.Threading.Thread.CurrentThread);
-            if (ps.getOwnerAndSiblingNodesOf(ref siblingPsItem, ref owner, ref psSiblingList)==true)
+            if (ps.getOwnerAndSiblingNodesOf(ref siblingPsItem, ref owner, ref psSiblingList))
             {
-                IProductBrowseItem ownerBpItem = (IProductBrowseItem)((CQproductBrowser.prItemFactory).createProductBrowseItem(owner));
+                IProductBrowseItem ownerBpItem = CQproductBrowser.prItemFactory.createProductBrowseItem(owner);
                 ownerBpItem.addSubNode(siblingNode);
                 siblingNode.owner = ownerBpItem;
                 if (includeSiblings)
@@ -223,7 +222,7 @@ namespace QProductBrowse.QProductBrowserForm
                         if (siblingNode.productItem.id == psItem.id )
                             continue;
                         
-                        IProductBrowseItem subNode = (IProductBrowseItem)((CQproductBrowser.prItemFactory).createProductBrowseItem(psItem));
+                        IProductBrowseItem subNode = CQproductBrowser.prItemFactory.createProductBrowseItem(psItem);
                         ownerBpItem.addSubNode(subNode);
                         subNode.owner = ownerBpItem;
                         subNode.draft = true;
@@ -232,7 +231,7 @@ namespace QProductBrowse.QProductBrowserForm
                 }
                                 
                 // if the owner isnt a database, then go up 1 more level
-                if (owner.isDatabase() == false)
+                if (!owner.isDatabase())
                 {
                     return createPreviousBrowseNode(ownerBpItem, true);
                 }

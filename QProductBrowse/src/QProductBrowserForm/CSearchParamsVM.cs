@@ -182,7 +182,7 @@ namespace QProductBrowse.QProductBrowserForm
                 paramVM = spuc.DataContext as CSearchParamContainerVM;
                 if(paramVM != null)
                 {
-                    model = (spuc.DataContext as CSearchParamContainerVM).Model;
+                    model = paramVM.Model;
                     if (!model.ValidateValues(out error))
                         return false;
                 }

@@ -361,8 +361,7 @@ namespace QProductBrowse.QProductBrowserForm.QProductBrowseThreading {
         this.noticeMessage(Resources.Search_No_Products_Found);
             else {
                 String message = Resources.Search_Too_Many_Results;
-                String str2 = message + " (" + psi_arr.Length + "/" + QProductBrowserForm.CProductSearchFilter.maxResultsUI + ")";
-                this.errorMessage(str2);
+                this.errorMessage(message + " (" + psi_arr.Length + "/" + QProductBrowserForm.CProductSearchFilter.maxResultsUI + ")");
             }
         }
 
