@@ -243,8 +243,8 @@ namespace QProductBrowse {
             // A new list is built on each call, so callers may change it freely.
             get {
                 List<String> ret = new List<String>();
-                foreach (KeyValuePair<String, String> kvd in this.m_marketAreas)
-                    ret.Add(kvd.Value);
+                foreach (KeyValuePair<String, String> entry in this.m_marketAreas)
+                    ret.Add(entry.Value);
                 return ret;
             }
         }
@@ -257,9 +257,9 @@ namespace QProductBrowse {
             // Null, empty and "*" all mean every market area and map to the empty code.
             if (String.IsNullOrEmpty(maCode) || maCode == "*")
                 code = "";
-            foreach (KeyValuePair<String, String> kvd in this.m_marketAreas)
-                if (code == kvd.Key)
-                    return kvd.Value;
+            foreach (KeyValuePair<String, String> entry in this.m_marketAreas)
+                if (code == entry.Key)
+                    return entry.Value;
             // Codes not in the table throw rather than returning null.
             throw new ArgumentException("Market area code \"" + maCode + "\" not supported", "maCode");
         }
@@ -270,9 +270,9 @@ namespace QProductBrowse {
         public String marketAreaCodeByName(String maName) {
             // The match is exact and case-sensitive against the localized names, so a name taken
             // from another UI language will not be found.
-            foreach (KeyValuePair<String, String> kvd in this.m_marketAreas)
-                if (maName == kvd.Value)
-                    return kvd.Key;
+            foreach (KeyValuePair<String, String> entry in this.m_marketAreas)
+                if (maName == entry.Value)
+                    return entry.Key;
             throw new ArgumentException("Market area name \"" + maName + "\" not found", "maName");
         }
 

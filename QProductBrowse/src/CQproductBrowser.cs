@@ -26,11 +26,11 @@ namespace QProductBrowse
             initSrv();
             // updatePs reads m_settings, so m_settings must be assigned before this call.
             registerProductSearcher(CProductSearchManager.instance.productSearcher);                        
-            var bd = CBrowserDialogFactory.createBrowserDialog();                       
-            bd.settingsUpdated += onSettingsChange;
-            bool result = bd.showDialog(settings);
-            product = bd.selectedProductId ?? "";
-            familySelected = bd.familySelected;
+            var dialog = CBrowserDialogFactory.createBrowserDialog();                       
+            dialog.settingsUpdated += onSettingsChange;
+            bool result = dialog.showDialog(settings);
+            product = dialog.selectedProductId ?? "";
+            familySelected = dialog.familySelected;
             unRegisterProductSearcher(CProductSearchManager.instance.productSearcher);
             return result;
         }

@@ -537,10 +537,10 @@ namespace QProductBrowse.QProductBrowserForm
                 // The tree stays disabled while non-empty batches arrive. Only the final empty
                 // call enables it.
                 m_frmBrowser.browseControl.enabled = nodes.Length == 0;
-                foreach (CProductSearchItem pi in nodes)
+                foreach (CProductSearchItem psi in nodes)
                 {
-                    if (pi == null) continue;
-                    CProductTreeNode node = new CProductTreeNode(pi);
+                    if (psi == null) continue;
+                    CProductTreeNode node = new CProductTreeNode(psi);
                     // Nodes are added as drafts.
                     node.draft = true;
                     m_frmBrowser.browseControl.addNode(node);
