@@ -13,8 +13,8 @@ internal partial class Module1 {
         }
         else {
             // The failure branch is reached both when the count is too large and when @new returns
-            // null. Clearing the result afterwards means null comes back if myl returns here.
-            myl();
+            // null. Clearing the result afterwards means null comes back if _Xbad_alloc returns here.
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.Nozzle*)(return_value);
@@ -23,7 +23,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.Rotor*)(return_value);
@@ -32,7 +32,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.Spindle*)(return_value);
@@ -41,7 +41,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.Tether*)(return_value);
@@ -50,7 +50,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.Orbit*)(return_value);
@@ -59,7 +59,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.Pivot*)(return_value);
@@ -101,7 +101,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Quota*)(_Ptr);
@@ -110,7 +110,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Latch*)(_Ptr);
@@ -119,7 +119,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Mover*)(_Ptr);
@@ -128,7 +128,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Nozzle*)(_Ptr);
@@ -137,7 +137,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Rotor*)(_Ptr);
@@ -146,7 +146,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Spindle*)(_Ptr);
@@ -155,7 +155,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Tether*)(_Ptr);
@@ -164,7 +164,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Orbit*)(_Ptr);
@@ -173,7 +173,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             _Ptr = null;
         }
         return (std.Pivot*)(_Ptr);
@@ -459,7 +459,7 @@ internal partial class Module1 {
     /// <summary>
     /// This follows the same contract as the 40-byte allocators but uses 32-byte elements: zero
     /// gives null without allocating, and an overflowing count or failed allocation goes through
-    /// myl.
+    /// _Xbad_alloc.
     /// </summary>
     internal static unsafe std.fk* AllocateHandles(std.ou* self, ulong _Count) { void* return_value = null;
         // 576460752303423487 is ulong.MaxValue / 32 rounded down, the largest count for which
@@ -467,7 +467,7 @@ internal partial class Module1 {
         if ((_Count == 0) || (_Count <= 576460752303423487UL && (return_value = @new(_Count * 32)) != null)) {
         }
         else {
-            myl();
+            _Xbad_alloc();
             return_value = null;
         }
         return (std.fk*)(return_value);

@@ -715,7 +715,7 @@ internal partial class Module1
 		{
 			// The bound is the largest count whose product with 40 still fits in 64 bits, so the
 			// multiplication below cannot wrap. A count above it, or a null result from new, goes
-			// to myl() and then returns null. A count of zero returns null without allocating.
+			// to _Xbad_alloc() and then returns null. A count of zero returns null without allocating.
 			if (461168601842738790UL >= _Count)
 			{
 				result = @new(_Count * 40UL);
@@ -724,7 +724,7 @@ internal partial class Module1
 					return (std.Valve*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (std.Valve*)((UIntPtr)0);
 		}
 		return (std.Valve*)result;
@@ -736,7 +736,7 @@ internal partial class Module1
 		if (_Count != 0UL)
 		{
 			// The bound keeps _Count * 8 within 64 bits. Exceeding it, or new returning null,
-			// calls myl() and yields null. A zero count yields null with no allocation.
+			// calls _Xbad_alloc() and yields null. A zero count yields null with no allocation.
 			if (2305843009213693951UL >= _Count)
 			{
 				result = @new(_Count * 8UL);
@@ -745,7 +745,7 @@ internal partial class Module1
 					return (Native.IfcRootEntity**)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (Native.IfcRootEntity**)((UIntPtr)0);
 		}
 		return (Native.IfcRootEntity**)result;
@@ -757,7 +757,7 @@ internal partial class Module1
 		if (_Count != 0UL)
 		{
 			// Same rule as the other allocators, with 8-byte elements. Too large a count or a
-			// failed new calls myl(); zero returns null.
+			// failed new calls _Xbad_alloc(); zero returns null.
 			if (2305843009213693951UL >= _Count)
 			{
 				result = @new(_Count * 8UL);
@@ -766,7 +766,7 @@ internal partial class Module1
 					return (sbyte**)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (sbyte**)((UIntPtr)0);
 		}
 		return (sbyte**)result;
@@ -785,7 +785,7 @@ internal partial class Module1
 					return (Native.Point*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (Native.Point*)((UIntPtr)0);
 		}
 		return (Native.Point*)result;
@@ -797,7 +797,7 @@ internal partial class Module1
 		if (_Count != 0UL)
 		{
 			// The bound is the largest count for which _Count * 24 cannot overflow. Failure calls
-			// myl() and returns null; zero returns null without allocating.
+			// _Xbad_alloc() and returns null; zero returns null without allocating.
 			if (768614336404564650UL >= _Count)
 			{
 				result = @new(_Count * 24UL);
@@ -806,7 +806,7 @@ internal partial class Module1
 					return (std.fq*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (std.fq*)((UIntPtr)0);
 		}
 		return (std.fq*)result;
@@ -1154,7 +1154,7 @@ internal partial class Module1
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
 		{
-			// The bound stops _Count * 32 from wrapping. Failure calls myl() and returns null;
+			// The bound stops _Count * 32 from wrapping. Failure calls _Xbad_alloc() and returns null;
 			// zero returns null.
 			if (576460752303423487UL >= _Count)
 			{
@@ -1164,7 +1164,7 @@ internal partial class Module1
 					return (std.bu*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (std.bu*)((UIntPtr)0);
 		}
 		return (std.bu*)result;
@@ -1176,7 +1176,7 @@ internal partial class Module1
 		if (_Count != 0UL)
 		{
 			// A 2-byte element allows counts up to half the 64-bit range before _Count * 2
-			// overflows. Failure calls myl() and returns null.
+			// overflows. Failure calls _Xbad_alloc() and returns null.
 			if (9223372036854775807UL >= _Count)
 			{
 				result = @new(_Count * 2UL);
@@ -1185,7 +1185,7 @@ internal partial class Module1
 					return (char*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (char*)((UIntPtr)0);
 		}
 		return (char*)result;
@@ -1197,7 +1197,7 @@ internal partial class Module1
 		if (_Count != 0UL)
 		{
 			// The 40-byte element has the same bound as the other 40-byte allocators. Zero gives
-			// null, and overflow or a failed new calls myl().
+			// null, and overflow or a failed new calls _Xbad_alloc().
 			if (461168601842738790UL >= _Count)
 			{
 				result = @new(_Count * 40UL);
@@ -1206,7 +1206,7 @@ internal partial class Module1
 					return (std.Quota*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (std.Quota*)((UIntPtr)0);
 		}
 		return (std.Quota*)result;
@@ -1225,7 +1225,7 @@ internal partial class Module1
 					return (std.Latch*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (std.Latch*)((UIntPtr)0);
 		}
 		return (std.Latch*)result;
@@ -1244,7 +1244,7 @@ internal partial class Module1
 					return (std.Mover*)result;
 				}
 			}
-			myl();
+			_Xbad_alloc();
 			return (std.Mover*)((UIntPtr)0);
 		}
 		return (std.Mover*)result;

@@ -172,7 +172,7 @@ partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [DllImport("msvcp100.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal extern static void myl();
+    internal extern static void _Xbad_alloc();
 
     /// <summary>
     /// _mbsinc and _mbclen step by whole multibyte characters, so a lead byte and its trail byte
