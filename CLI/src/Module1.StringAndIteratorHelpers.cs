@@ -140,12 +140,12 @@ internal partial class Module1
 
 	internal static unsafe sbyte* strchr(sbyte* _Str, int _Ch)
 	{
-		return olp(_Str, _Ch);
+		return CrtStrchr(_Str, _Ch);
 	}
 
 	internal static unsafe sbyte* strstr(sbyte* _Str, sbyte* _SubStr)
 	{
-		return olq(_Str, _SubStr);
+		return CrtStrstr(_Str, _SubStr);
 	}
 
 	/// <summary>

@@ -188,10 +188,13 @@ partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static ulong _mbclen(byte* p0);
 
+    /// <summary>
+    /// The C runtime's strchr, which the managed strchr helper forwards to.
+    /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static sbyte* olp(sbyte* p0, int p1);
+    internal unsafe extern static sbyte* CrtStrchr(sbyte* p0, int p1);
 
     /// <summary>
     /// This returns a pointer into the first string, not a copy, or null when the second string is
@@ -427,10 +430,13 @@ partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe extern static void* memchr(void* p0, int p1, ulong p2);
 
+    /// <summary>
+    /// The C runtime's strstr, which the managed strstr helper forwards to.
+    /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged, MethodCodeType = MethodCodeType.Native)]
     [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static sbyte* olq(sbyte* p0, sbyte* p1);
+    internal unsafe extern static sbyte* CrtStrstr(sbyte* p0, sbyte* p1);
 
     /// <summary>
     /// memcmp compares bytes as unsigned values. Only the sign of the result is meaningful, not its
