@@ -12,8 +12,7 @@ namespace CLI {
         protected bool m_bMasterInstance;
 
         protected unsafe Native.P21Item* getPtr() {
-            Native.P21Item* result = m_pItem;
-            return result;
+            return m_pItem;
         }
 
         /// <summary>
@@ -40,8 +39,7 @@ namespace CLI {
         }
 
         public unsafe int count() {
-            int result = Module1.muf(this.m_pItem);
-            return result;
+            return Module1.muf(this.m_pItem);
         }
 
         /// <summary>
@@ -49,8 +47,7 @@ namespace CLI {
         /// string.
         /// </summary>
         public unsafe string at(int i) {
-            string result = new string(Module1.muj(this.m_pItem, i));
-            return result;
+            return new string(Module1.muj(this.m_pItem, i));
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
@@ -76,8 +73,7 @@ namespace CLI {
         protected bool m_bMasterInstance;
 
         protected unsafe Native.IfcRootInstance* getPtr() {
-            Native.IfcRootInstance* result = m_pRootInstance;
-            return result;
+            return m_pRootInstance;
         }
 
         /// <summary>
@@ -104,8 +100,7 @@ namespace CLI {
         }
 
         public unsafe string getData() {
-            string result = new string(Module1.omx(m_pRootInstance));
-            return result;
+            return new string(Module1.omx(m_pRootInstance));
         }
 
         /// <summary>
@@ -114,8 +109,7 @@ namespace CLI {
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool @is(IFC_PartInstType enType) {
-            bool result = Module1.omw(m_pRootInstance, (Native.IFC_PartInstType)enType);
-            return result;
+            return Module1.omw(m_pRootInstance, (Native.IFC_PartInstType)enType);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

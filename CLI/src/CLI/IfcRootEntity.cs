@@ -20,8 +20,7 @@ namespace CLI {
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool isNull() {
-			bool result = this.m_pRootEntity == null;
-			return result;
+			return this.m_pRootEntity == null;
 		}
 
 		/// <summary>
@@ -32,7 +31,7 @@ namespace CLI {
 		public unsafe bool isValid() {
 			// Both checks are needed: a null pointer is invalid, and a non-null pointer must also
 			// pass the native type test.
-			return (m_pRootEntity != null && NativeFunctions.IfcRootEntity_IsA(m_pRootEntity)) ? true : false;
+			return m_pRootEntity != null && NativeFunctions.IfcRootEntity_IsA(m_pRootEntity);
 		}
 
 		/// <remarks>
