@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace CLI {
     public partial class IfcItem : IDisposable {
         /// <summary>
-        /// Wraps a native P21Item. Both dispose paths end in rht, so the native cleanup runs
-        /// whether disposing is true or false.
+        /// Wraps a native P21Item. Both dispose paths end in IfcItem_Destroy, so the native cleanup
+        /// runs whether disposing is true or false.
         /// </summary>
         protected unsafe Native.P21Item* m_pItem;
 
@@ -24,13 +24,13 @@ namespace CLI {
         }
 
         private void ReleaseManaged() {
-            rht();
+            IfcItem_Destroy();
         }
 
         /// <summary>
         /// Frees the native item only when this wrapper is its master instance.
         /// </summary>
-        private unsafe void rht() {
+        private unsafe void IfcItem_Destroy() {
             if (m_bMasterInstance && m_pItem != null) {
                 NativeFunctions.P21Item_Destruct(m_pItem);
                 NativeFunctions.delete(m_pItem);
@@ -54,7 +54,7 @@ namespace CLI {
             if (disposing) {
                 ReleaseManaged();
             } else {
-                rht();
+                IfcItem_Destroy();
             }
         }
 
@@ -66,7 +66,8 @@ namespace CLI {
 
     public partial class IfcRootInstance : IDisposable {
         /// <summary>
-        /// Wraps a native root instance; rhv is the cleanup on both dispose paths.
+        /// Wraps a native root instance; IfcRootInstance_Destroy is the cleanup on both dispose
+        /// paths.
         /// </summary>
         protected unsafe Native.IfcRootInstance* m_pRootInstance;
 
@@ -85,13 +86,13 @@ namespace CLI {
         }
 
         private void ReleaseManaged() {
-            rhv();
+            IfcRootInstance_Destroy();
         }
 
         /// <summary>
         /// Frees the native instance only when this wrapper is its master instance.
         /// </summary>
-        private unsafe void rhv() {
+        private unsafe void IfcRootInstance_Destroy() {
             if (m_bMasterInstance && m_pRootInstance != null) {
                 NativeFunctions.IfcRootInstance_Destruct(m_pRootInstance);
                 NativeFunctions.delete(m_pRootInstance);
@@ -116,7 +117,7 @@ namespace CLI {
             if (disposing) {
                 ReleaseManaged();
             } else {
-                rhv();
+                IfcRootInstance_Destroy();
             }
         }
 
