@@ -7,15 +7,15 @@ namespace CLI {
 		public unsafe IfcAxis2Placement3D(Native.IfcBaseAxis2Placement3D *pA2P) : base((Native.IfcRootEntity *) pA2P) {
 			// Becomes true only once both fields are set; otherwise the finally block disposes the
 			// partly built wrapper.
-			bool comCallableWrapper = false;
+			bool constructed = false;
 			try {
 				m_bMasterInstance = false;
 				// Casts the placement pointer to the root entity type with no check, so the
 				// pointer must really refer to such an object.
 				m_pRootEntity = (Native.IfcRootEntity *) pA2P;
-				comCallableWrapper = true;
+				constructed = true;
 			} finally {
-				if (!comCallableWrapper) {
+				if (!constructed) {
 					// Reached only when an assignment above threw.
 					base.Dispose(true);
 				}

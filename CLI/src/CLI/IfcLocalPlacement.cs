@@ -6,14 +6,14 @@ namespace CLI {
 		public unsafe IfcLocalPlacement(Native.IfcBaseLocalPlacement *pLocalPlacement) : base((Native.IfcRootEntity *) pLocalPlacement) {
 			// Becomes true only after the pointer is stored; if setup throws, the finally block
 			// disposes the partial wrapper.
-			bool comCallableWrapper = false;
+			bool constructed = false;
 			try {
 				m_bMasterInstance = false;
 				// Reinterprets the placement pointer as a root entity with no type check.
 				m_pRootEntity = (Native.IfcRootEntity *) pLocalPlacement;
-				comCallableWrapper = true;
+				constructed = true;
 			} finally {
-				if (!comCallableWrapper) {
+				if (!constructed) {
 					// Runs only when setup above did not complete.
 					base.Dispose(true);
 				}

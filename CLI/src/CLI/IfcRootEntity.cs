@@ -68,7 +68,7 @@ namespace CLI {
 			// Allocates 56 bytes of raw native memory for the entity before constructing it in
 			// place.
 			Native.IfcRootEntity *tmp = (Native.IfcRootEntity *) NativeFunctions.@new(56);
-			bool released = false;
+			bool constructed = false;
 			Native.IfcRootEntity *entity;
 			try {
 				// A failed allocation leaves the entity null rather than constructing into a null
@@ -76,9 +76,9 @@ namespace CLI {
 				entity = (tmp == null) ? null : NativeFunctions.IfcRootEntity_Construct(tmp);
 				// Set only after construction returns, so the finally block frees the raw memory
 				// only when construction threw.
-				released = true;
+				constructed = true;
 			} finally {
-				if (!released) NativeFunctions.delete(tmp);
+				if (!constructed) NativeFunctions.delete(tmp);
 			}
 			// Assigned after the try block, so the field is never left pointing at freed memory.
 			m_pRootEntity = entity;

@@ -10,15 +10,15 @@ namespace CLI {
 		public unsafe IfcUnitAssignment(Native.IfcBaseUnitAssignment *pUnitAssignment) : base((Native.IfcRootEntity *) pUnitAssignment) {
 			// Set only after both fields are assigned; if either step throws, the finally block
 			// disposes the half-built wrapper.
-			bool comCallableWrapper = false;
+			bool constructed = false;
 			try {
 				m_bMasterInstance = false;
 				// Reinterprets the unit assignment pointer as a root entity without a type check,
 				// so callers must pass a matching object.
 				m_pRootEntity = (Native.IfcRootEntity *) pUnitAssignment;
-				comCallableWrapper = true;
+				constructed = true;
 			} finally {
-				if (!comCallableWrapper) {
+				if (!constructed) {
 					// Runs only when the assignments above did not complete.
 					base.Dispose(true);
 				}
