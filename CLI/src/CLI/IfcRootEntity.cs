@@ -67,18 +67,18 @@ namespace CLI {
 			m_bMasterInstance = true;
 			// Allocates 56 bytes of raw native memory for the entity before constructing it in
 			// place.
-			Native.IfcRootEntity *tmp = (Native.IfcRootEntity *) NativeFunctions.@new(56);
+			Native.IfcRootEntity *block = (Native.IfcRootEntity *) NativeFunctions.@new(56);
 			bool constructed = false;
 			Native.IfcRootEntity *entity;
 			try {
 				// A failed allocation leaves the entity null rather than constructing into a null
 				// block.
-				entity = (tmp == null) ? null : NativeFunctions.IfcRootEntity_Construct(tmp);
+				entity = (block == null) ? null : NativeFunctions.IfcRootEntity_Construct(block);
 				// Set only after construction returns, so the finally block frees the raw memory
 				// only when construction threw.
 				constructed = true;
 			} finally {
-				if (!constructed) NativeFunctions.delete(tmp);
+				if (!constructed) NativeFunctions.delete(block);
 			}
 			// Assigned after the try block, so the field is never left pointing at freed memory.
 			m_pRootEntity = entity;
