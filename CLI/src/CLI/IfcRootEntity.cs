@@ -67,7 +67,7 @@ namespace CLI {
 			m_bMasterInstance = true;
 			// Allocates 56 bytes of raw native memory for the entity before constructing it in
 			// place.
-			Native.IfcRootEntity *block = (Native.IfcRootEntity *) NativeFunctions.@new(56);
+			Native.IfcRootEntity *block = (Native.IfcRootEntity *) NativeFunctions.@new(NativeFunctions.RootSize);
 			bool constructed = false;
 			Native.IfcRootEntity *entity;
 			try {
