@@ -6,7 +6,7 @@ namespace CLI {
 		/// <summary>
 		/// The pointer passed in is borrowed and goes straight to the base wrapper.
 		/// </summary>
-		public unsafe IfcCircle(Native.IfcRootEntity *dir) : base(dir) {
+		public unsafe IfcCircle(Native.IfcRootEntity *pCircle) : base(pCircle) {
 		}
 		private void __DestroyIfcCircle() {
 		}

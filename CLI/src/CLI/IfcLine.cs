@@ -6,7 +6,7 @@ namespace CLI {
 		/// <summary>
 		/// The pointer passed in is borrowed and goes straight to the base wrapper.
 		/// </summary>
-		public unsafe IfcLine(Native.IfcRootEntity *dir) : base(dir) {
+		public unsafe IfcLine(Native.IfcRootEntity *pLine) : base(pLine) {
 		}
 		private void __DestroyIfcLine() {
 		}

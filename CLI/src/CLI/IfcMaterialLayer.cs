@@ -8,8 +8,8 @@ namespace CLI
 	/// </summary>
 	public class IfcMaterialLayer : IfcMaterialSelect
 	{
-		public unsafe IfcMaterialLayer(Native.IfcRootEntity* pMaterial)
-			: base(pMaterial)
+		public unsafe IfcMaterialLayer(Native.IfcRootEntity* pMaterialLayer)
+			: base(pMaterialLayer)
 		{
 		}
 

@@ -6,7 +6,7 @@ namespace CLI {
 		/// <summary>
 		/// Wraps a borrowed native pointer that the caller supplies.
 		/// </summary>
-		public unsafe IfcPresentationStyleAssignment(Native.IfcRootEntity *pCP) : base(pCP) {
+		public unsafe IfcPresentationStyleAssignment(Native.IfcRootEntity *pPresentationStyleAssignment) : base(pPresentationStyleAssignment) {
 		}
 		private void __DestroyIfcPresentationStyleAssignment() {
 		}

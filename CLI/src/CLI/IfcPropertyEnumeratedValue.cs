@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcPropertyEnumeratedValue : IfcRootPropertyValue {
-		public unsafe IfcPropertyEnumeratedValue(Native.IfcRootEntity* p) : base(p) {
+		public unsafe IfcPropertyEnumeratedValue(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcPropertyEnumeratedValue() {
 		}

@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcPropertySingleValue : IfcRootPropertyValue {
-		public unsafe IfcPropertySingleValue(Native.IfcRootEntity* p) : base(p) {
+		public unsafe IfcPropertySingleValue(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcPropertySingleValue() {
 		}

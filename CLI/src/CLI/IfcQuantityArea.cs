@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityArea : IfcBaseQuantity {
-		public unsafe IfcQuantityArea(Native.IfcRootEntity* a) : base(a) {
+		public unsafe IfcQuantityArea(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcQuantityArea() {
 		}

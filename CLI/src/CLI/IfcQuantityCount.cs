@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityCount : IfcBaseQuantity {
-		public unsafe IfcQuantityCount(Native.IfcRootEntity* a) : base(a) {
+		public unsafe IfcQuantityCount(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcQuantityCount() {
 		}

@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityLength : IfcBaseQuantity {
-		public unsafe IfcQuantityLength(Native.IfcRootEntity* a) : base(a) {
+		public unsafe IfcQuantityLength(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcQuantityLength() {
 		}

@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityTime : IfcBaseQuantity {
-		public unsafe IfcQuantityTime(Native.IfcRootEntity* a) : base(a) {
+		public unsafe IfcQuantityTime(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcQuantityTime() {
 		}

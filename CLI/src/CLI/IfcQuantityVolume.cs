@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityVolume : IfcBaseQuantity {
-		public unsafe IfcQuantityVolume(Native.IfcRootEntity* a) : base(a) {
+		public unsafe IfcQuantityVolume(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcQuantityVolume() {
 		}

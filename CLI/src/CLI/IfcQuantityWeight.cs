@@ -3,7 +3,7 @@ namespace CLI {
 	using System.Runtime.ExceptionServices;
 
 	public partial class IfcQuantityWeight : IfcBaseQuantity {
-		public unsafe IfcQuantityWeight(Native.IfcRootEntity* a) : base(a) {
+		public unsafe IfcQuantityWeight(Native.IfcRootEntity* pEntity) : base(pEntity) {
 		}
 		private void __DestroyIfcQuantityWeight() {
 		}

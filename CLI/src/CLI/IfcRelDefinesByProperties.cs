@@ -9,8 +9,8 @@ namespace CLI
 	/// </summary>
 	public class IfcRelDefinesByProperties : IfcElementEntity
 	{
-		public unsafe IfcRelDefinesByProperties(Native.IfcRootEntity* pRelAssociatesMaterial)
-			: base(pRelAssociatesMaterial)
+		public unsafe IfcRelDefinesByProperties(Native.IfcRootEntity* pRelDefinesByProperties)
+			: base(pRelDefinesByProperties)
 		{
 		}
 
