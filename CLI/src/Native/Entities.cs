@@ -115,7 +115,10 @@ namespace Native
     [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct P21WindowStyle { }
     [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct P21Zone { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Point { }
-    /// <summary>264 bytes in 001's build, 240 in 004's: the larger covers both.</summary>
+    /// <summary>
+    /// 264 bytes, the stride of the container helpers; the space boundary vectors that the wrappers
+    /// walk use 240-byte records, so the larger size covers both.
+    /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 264)] internal struct SimplifiedSpaceBoundary { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Vector { }
 }
