@@ -25,8 +25,7 @@ namespace CLI
 		/// </summary>
 		public unsafe bool updateThermalProperties()
 		{
-			Native.P21Space* ptr = (Native.P21Space*)(void*)m_pRootEntity;
-			return Module1.rch(ptr);
+			return Module1.rch((Native.P21Space*)m_pRootEntity);
 		}
 
 		/// <summary>
