@@ -4,16 +4,15 @@ using System.Runtime.InteropServices;
 namespace CLI {
     public partial class IfcItem : IDisposable {
         /// <summary>
-        /// Wraps a native P21Item. Both dispose paths end in rht, so the native cleanup runs
-        /// whether disposing is true or false.
+        /// Wraps a native P21Item. Both dispose paths end in IfcItem_Destroy, so the native cleanup
+        /// runs whether disposing is true or false.
         /// </summary>
         protected unsafe Native.P21Item* m_pItem;
 
         protected bool m_bMasterInstance;
 
         protected unsafe Native.P21Item* getPtr() {
-            Native.P21Item* result = m_pItem;
-            return result;
+            return m_pItem;
         }
 
         /// <summary>
@@ -25,13 +24,13 @@ namespace CLI {
         }
 
         private void ReleaseManaged() {
-            rht();
+            IfcItem_Destroy();
         }
 
         /// <summary>
         /// Frees the native item only when this wrapper is its master instance.
         /// </summary>
-        private unsafe void rht() {
+        private unsafe void IfcItem_Destroy() {
             if (m_bMasterInstance && m_pItem != null) {
                 NativeFunctions.P21Item_Destruct(m_pItem);
                 NativeFunctions.delete(m_pItem);
@@ -40,8 +39,7 @@ namespace CLI {
         }
 
         public unsafe int count() {
-            int result = Module1.muf(this.m_pItem);
-            return result;
+            return Module1.muf(this.m_pItem);
         }
 
         /// <summary>
@@ -49,15 +47,14 @@ namespace CLI {
         /// string.
         /// </summary>
         public unsafe string at(int i) {
-            string result = new string(Module1.muj(this.m_pItem, i));
-            return result;
+            return new string(Module1.muj(this.m_pItem, i));
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             if (disposing) {
                 ReleaseManaged();
             } else {
-                rht();
+                IfcItem_Destroy();
             }
         }
 
@@ -69,15 +66,15 @@ namespace CLI {
 
     public partial class IfcRootInstance : IDisposable {
         /// <summary>
-        /// Wraps a native root instance; rhv is the cleanup on both dispose paths.
+        /// Wraps a native root instance; IfcRootInstance_Destroy is the cleanup on both dispose
+        /// paths.
         /// </summary>
         protected unsafe Native.IfcRootInstance* m_pRootInstance;
 
         protected bool m_bMasterInstance;
 
         protected unsafe Native.IfcRootInstance* getPtr() {
-            Native.IfcRootInstance* result = m_pRootInstance;
-            return result;
+            return m_pRootInstance;
         }
 
         /// <summary>
@@ -89,13 +86,13 @@ namespace CLI {
         }
 
         private void ReleaseManaged() {
-            rhv();
+            IfcRootInstance_Destroy();
         }
 
         /// <summary>
         /// Frees the native instance only when this wrapper is its master instance.
         /// </summary>
-        private unsafe void rhv() {
+        private unsafe void IfcRootInstance_Destroy() {
             if (m_bMasterInstance && m_pRootInstance != null) {
                 NativeFunctions.IfcRootInstance_Destruct(m_pRootInstance);
                 NativeFunctions.delete(m_pRootInstance);
@@ -104,8 +101,7 @@ namespace CLI {
         }
 
         public unsafe string getData() {
-            string result = new string(Module1.omx(m_pRootInstance));
-            return result;
+            return new string(Module1.omx(m_pRootInstance));
         }
 
         /// <summary>
@@ -114,15 +110,14 @@ namespace CLI {
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool @is(IFC_PartInstType enType) {
-            bool result = Module1.omw(m_pRootInstance, (Native.IFC_PartInstType)enType);
-            return result;
+            return Module1.omw(m_pRootInstance, (Native.IFC_PartInstType)enType);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
             if (disposing) {
                 ReleaseManaged();
             } else {
-                rhv();
+                IfcRootInstance_Destroy();
             }
         }
 

@@ -20,8 +20,7 @@ namespace CLI {
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool isNull() {
-			bool result = this.m_pRootEntity == null;
-			return result;
+			return this.m_pRootEntity == null;
 		}
 
 		/// <summary>
@@ -32,7 +31,7 @@ namespace CLI {
 		public unsafe bool isValid() {
 			// Both checks are needed: a null pointer is invalid, and a non-null pointer must also
 			// pass the native type test.
-			return (m_pRootEntity != null && NativeFunctions.IfcRootEntity_IsA(m_pRootEntity)) ? true : false;
+			return m_pRootEntity != null && NativeFunctions.IfcRootEntity_IsA(m_pRootEntity);
 		}
 
 		/// <remarks>
@@ -68,18 +67,18 @@ namespace CLI {
 			m_bMasterInstance = true;
 			// Allocates 56 bytes of raw native memory for the entity before constructing it in
 			// place.
-			Native.IfcRootEntity *tmp = (Native.IfcRootEntity *) NativeFunctions.@new(56);
-			bool released = false;
+			Native.IfcRootEntity *block = (Native.IfcRootEntity *) NativeFunctions.@new(NativeFunctions.RootSize);
+			bool constructed = false;
 			Native.IfcRootEntity *entity;
 			try {
 				// A failed allocation leaves the entity null rather than constructing into a null
 				// block.
-				entity = (tmp == null) ? null : NativeFunctions.IfcRootEntity_Construct(tmp);
+				entity = (block == null) ? null : NativeFunctions.IfcRootEntity_Construct(block);
 				// Set only after construction returns, so the finally block frees the raw memory
 				// only when construction threw.
-				released = true;
+				constructed = true;
 			} finally {
-				if (!released) NativeFunctions.delete(tmp);
+				if (!constructed) NativeFunctions.delete(block);
 			}
 			// Assigned after the try block, so the field is never left pointing at freed memory.
 			m_pRootEntity = entity;
