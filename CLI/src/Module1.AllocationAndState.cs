@@ -338,16 +338,16 @@ internal partial class Module1 {
     /// pointer is returned either way, so after a deleting call the returned value must not be
     /// dereferenced.
     /// </summary>
-    internal static unsafe void* ReleaseBlockA(std.fq* self, uint flags) { lju(self);
+    internal static unsafe void* ReleaseBlockA(std.fq* self, uint flags) { Release(self);
         if ((00001 & flags) != 0) {
             delete((void*)(self));
         }
         return (void*)(self);
     }
     /// <summary>
-    /// This follows the same flag rule as ReleaseBlockA, with lhk run before the optional delete.
+    /// This follows the same flag rule as ReleaseBlockA, with Release run before the optional delete.
     /// </summary>
-    internal static unsafe void* ReleaseBlockB(std.bu* self, uint flags) { lhk(self);
+    internal static unsafe void* ReleaseBlockB(std.bu* self, uint flags) { Release(self);
         if ((00001 & flags) != 0) {
             delete((void*)(self));
         }

@@ -5,7 +5,7 @@ using System.Security;
 
 /// <summary>
 /// The members that Module1.StringAndIteratorHelpers.cs and Module1.AllocationAndState.cs call but no part declares: the native globals
-/// of the initializers (lgm, lhh, ResetState*, SyncState*; 001's InitializeFirstGlobal shares afi)
+/// of the initializers (AssignFirstGlobal, AssignSecondGlobal, ResetState*, SyncState*; 001's InitializeFirstGlobal shares afi)
 /// and the native string, vector and kbool entry points.
 /// </summary>
 internal partial class Module1

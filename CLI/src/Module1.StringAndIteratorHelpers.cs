@@ -3,36 +3,36 @@ using System;
 internal partial class Module1
 {
 
-	internal static unsafe void lgm()
+	internal static unsafe void AssignFirstGlobal()
 	{
 		afi = afp;
 	}
 
-	internal static unsafe std.bv* lgn(std.bv* a)
+	internal static unsafe std.bv* PassThrough(std.bv* a)
 	{
 		return a;
 	}
 
-	internal static unsafe uint* lgo(std.Bearing* a)
+	internal static unsafe uint* Dereference(std.Bearing* a)
 	{
 		return *(uint**)a;
 	}
 
-	internal static unsafe Native.ElCircuit.enumConductorFunction* lgr(std.Bushing* a)
+	internal static unsafe Native.ElCircuit.enumConductorFunction* Dereference(std.Bushing* a)
 	{
 		return *(Native.ElCircuit.enumConductorFunction**)a;
 	}
 
 	/// <summary>
-	/// Returns true when the two stored pointers differ, which is the inverse of the lmi-style
+	/// Returns true when the two stored pointers differ, which is the inverse of the Equal-style
 	/// comparisons below.
 	/// </summary>
-	internal static unsafe bool lgp(std.Bearing* a, std.Bearing* _Right)
+	internal static unsafe bool NotEqual(std.Bearing* a, std.Bearing* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe bool lgs(std.Bushing* a, std.Bushing* _Right)
+	internal static unsafe bool NotEqual(std.Bushing* a, std.Bushing* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
@@ -40,13 +40,13 @@ internal partial class Module1
 	/// <summary>
 	/// Advances the stored pointer by one 4-byte element.
 	/// </summary>
-	internal static unsafe std.Bearing* lgt(std.Bearing* a)
+	internal static unsafe std.Bearing* Increment(std.Bearing* a)
 	{
 		*(long*)a = *(long*)a + (long)4;
 		return a;
 	}
 
-	internal static unsafe std.Bushing* lgu(std.Bushing* a)
+	internal static unsafe std.Bushing* Increment(std.Bushing* a)
 	{
 		*(long*)a = *(long*)a + (long)4;
 		return a;
@@ -151,7 +151,7 @@ internal partial class Module1
 	/// <summary>
 	/// Keeps only the low 8 bits of the value.
 	/// </summary>
-	internal static unsafe sbyte lgw(int* _Meta)
+	internal static unsafe sbyte to_char_type(int* _Meta)
 	{
 		return unchecked((sbyte)(*_Meta));
 	}
@@ -159,17 +159,17 @@ internal partial class Module1
 	/// <summary>
 	/// Goes through byte, so characters above 127 come back as 128 to 255, not negative.
 	/// </summary>
-	internal static unsafe int lgx(sbyte* _Ch)
+	internal static unsafe int to_int_type(sbyte* _Ch)
 	{
 		return unchecked((int)((byte)(*_Ch)));
 	}
 
-	internal static unsafe bool lgy(int* _Left, int* _Right)
+	internal static unsafe bool eq_int_type(int* _Left, int* _Right)
 	{
 		return (byte)((*_Left == *_Right) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe int lgz(int* _Meta)
+	internal static unsafe int not_eof(int* _Meta)
 	{
 		int num = *_Meta;
 		int result;
@@ -185,28 +185,28 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static int lha()
+	internal static int eof()
 	{
-		// This is the -1 value that lgz maps to 0.
+		// This is the -1 value that not_eof maps to 0.
 		return -1;
 	}
 
-	internal static unsafe tm* lhf(long* _Time)
+	internal static unsafe tm* localtime(long* _Time)
 	{
 		return _localtime64(_Time);
 	}
 
-	internal static unsafe long lhg(long* _Time)
+	internal static unsafe long time(long* _Time)
 	{
 		return _time64(_Time);
 	}
 
-	internal static unsafe void lhh()
+	internal static unsafe void AssignSecondGlobal()
 	{
 		awh = bgy;
 	}
 
-	internal static unsafe std.bu* lhj(std.bu* a, std.bu* _Right)
+	internal static unsafe std.bu* MoveAssign(std.bu* a, std.bu* _Right)
 	{
 		// Guards against self-assignment. Without it, clearing a would also wipe _Right before the
 		// copy.
@@ -218,7 +218,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void lhk(std.bu* a)
+	internal static unsafe void Release(std.bu* a)
 	{
 		lni(a, true, 0UL);
 	}
@@ -254,7 +254,7 @@ internal partial class Module1
 		return lhv(a, _Ptr, _Off, num);
 	}
 
-	internal static unsafe std.fk* lhy(std.fk* a, std.fk* _Right)
+	internal static unsafe std.fk* MoveAssign(std.fk* a, std.fk* _Right)
 	{
 		// Self-assignment guard. The target is cleared and then filled from _Right, which must
 		// differ from it.
@@ -266,7 +266,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void lhz(std.fk* a)
+	internal static unsafe void Release(std.fk* a)
 	{
 		lnl(a, true, 0UL);
 	}
@@ -291,17 +291,17 @@ internal partial class Module1
 		return lih(a, _Ptr, _Off, num);
 	}
 
-	internal unsafe static void liq(std.fl* a, std.Valve* _Pnode)
+	internal unsafe static void ReleaseNode(std.fl* a, std.Valve* _Pnode)
 	{
 		delete(_Pnode);
 	}
 
-	internal static unsafe std.ga* lir(std.ga* a)
+	internal static unsafe std.ga* Identity(std.ga* a)
 	{
 		return a;
 	}
 
-	internal static unsafe void lis(std.fu* a)
+	internal static unsafe void Release(std.fu* a)
 	{
 		liw(a);
 	}
@@ -309,233 +309,233 @@ internal partial class Module1
 	/// <summary>
 	/// Copies only the first 8 bytes, the stored pointer, from a into b.
 	/// </summary>
-	internal static unsafe std.Grommet* lit(std.fu* a, std.Grommet* b)
+	internal static unsafe std.Grommet* Begin(std.fu* a, std.Grommet* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.gf* lix(std.gf* a)
+	internal static unsafe std.gf* PassThrough(std.gf* a)
 	{
 		return a;
 	}
 
-	internal static unsafe void lja(std.fs* a)
+	internal static unsafe void Release(std.fs* a)
 	{
 		ljh(a);
 	}
 
-	internal static unsafe std.Tongue* ljb(std.fs* a, std.Tongue* b)
+	internal static unsafe std.Tongue* Begin(std.fs* a, std.Tongue* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.gg* lji(std.gg* a)
+	internal static unsafe std.gg* Identity(std.gg* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gi* ljj(std.gi* a)
+	internal static unsafe std.gi* Identity(std.gi* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gj* ljk(std.gj* a)
+	internal static unsafe std.gj* PassThrough(std.gj* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gk* ljl(std.gk* a)
+	internal static unsafe std.gk* Identity(std.gk* a)
 	{
 		return a;
 	}
 
-	internal static unsafe void ljn(std.fr* a)
+	internal static unsafe void Release(std.fr* a)
 	{
 		ljr(a);
 	}
 
-	internal static unsafe std.Lug* ljo(std.fr* a, std.Lug* b)
+	internal static unsafe std.Lug* Begin(std.fr* a, std.Lug* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.gm* ljs(std.gm* a)
+	internal static unsafe std.gm* PassThrough(std.gm* a)
 	{
 		return a;
 	}
 
-	internal static unsafe void lju(std.fq* a)
+	internal static unsafe void Release(std.fq* a)
 	{
 		lke(a);
 	}
 
-	internal static unsafe std.Cowl* ljv(std.fq* a, std.Cowl* b)
+	internal static unsafe std.Cowl* Begin(std.fq* a, std.Cowl* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Spring* ljv(std.fq* a, std.Spring* b)
+	internal static unsafe std.Spring* Begin(std.fq* a, std.Spring* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.go* lkf(std.go* a)
+	internal static unsafe std.go* PassThrough(std.go* a)
 	{
 		return a;
 	}
 
-	internal static unsafe void lkh(std.gr* a)
+	internal static unsafe void Release(std.gr* a)
 	{
 		lkm(a);
 	}
 
-	internal static unsafe std.Spigot* lki(std.gr* a, std.Spigot* b)
+	internal static unsafe std.Spigot* Begin(std.gr* a, std.Spigot* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.gs* lkn(std.gs* a)
+	internal static unsafe std.gs* Identity(std.gs* a)
 	{
 		return a;
 	}
 
-	internal static unsafe void lkp(std.gu* a)
+	internal static unsafe void Release(std.gu* a)
 	{
 		lkt(a);
 	}
 
-	internal static unsafe std.Rail* lkq(std.gu* a, std.Rail* b)
+	internal static unsafe std.Rail* Begin(std.gu* a, std.Rail* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.gv* lku(std.gv* a)
+	internal static unsafe std.gv* PassThrough(std.gv* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gw* lkv(std.gw* a)
+	internal static unsafe std.gw* Identity(std.gw* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gx* lkw(std.gx* a)
+	internal static unsafe std.gx* PassThrough(std.gx* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gy* lkx(std.gy* a)
+	internal static unsafe std.gy* Identity(std.gy* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.gz* lky(std.gz* a)
+	internal static unsafe std.gz* PassThrough(std.gz* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.ha* lkz(std.ha* a)
+	internal static unsafe std.ha* Identity(std.ha* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hb* lla(std.hb* a)
+	internal static unsafe std.hb* PassThrough(std.hb* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hc* llb(std.hc* a)
+	internal static unsafe std.hc* Identity(std.hc* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hd* llc(std.hd* a)
+	internal static unsafe std.hd* PassThrough(std.hd* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.he* lld(std.he* a)
+	internal static unsafe std.he* Identity(std.he* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hg* lle(std.hg* a)
+	internal static unsafe std.hg* PassThrough(std.hg* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hh* llf(std.hh* a)
+	internal static unsafe std.hh* Identity(std.hh* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.hi* llg(std.hi* a)
+	internal static unsafe std.hi* PassThrough(std.hi* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.Fuse* llh(std.Chunk* a, std.Fuse* b)
+	internal static unsafe std.Fuse* Begin(std.Chunk* a, std.Fuse* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Anchor* llj(std.Record* a, std.Anchor* b)
+	internal static unsafe std.Anchor* Begin(std.Record* a, std.Anchor* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Beacon* lll(std.Sample* a, std.Beacon* b)
+	internal static unsafe std.Beacon* Begin(std.Sample* a, std.Beacon* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Crate* lln(std.Frame* a, std.Crate* b)
+	internal static unsafe std.Crate* Begin(std.Frame* a, std.Crate* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Gauge* llp(std.Segment* a, std.Gauge* b)
+	internal static unsafe std.Gauge* Begin(std.Segment* a, std.Gauge* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Handle* llr(std.Batch* a, std.Handle* b)
+	internal static unsafe std.Handle* Begin(std.Batch* a, std.Handle* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Index* llt(std.Block* a, std.Index* b)
+	internal static unsafe std.Index* Begin(std.Block* a, std.Index* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Dial* llv(std.Packet* a, std.Dial* b)
+	internal static unsafe std.Dial* Begin(std.Packet* a, std.Dial* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Emitter* llx(std.Signal* a, std.Emitter* b)
+	internal static unsafe std.Emitter* Begin(std.Signal* a, std.Emitter* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe Native.IfcRootInstance** llz(std.Grommet* a)
+	internal static unsafe Native.IfcRootInstance** Dereference(std.Grommet* a)
 	{
 		return *(Native.IfcRootInstance***)a;
 	}
@@ -543,45 +543,45 @@ internal partial class Module1
 	/// <summary>
 	/// Advances the stored pointer by one 8-byte pointer element.
 	/// </summary>
-	internal static unsafe std.Grommet* lma(std.Grommet* a)
+	internal static unsafe std.Grommet* Increment(std.Grommet* a)
 	{
 		*(long*)a = *(long*)a + (long)8;
 		return a;
 	}
 
-	internal static unsafe Native.IfcRootInstance** lmb(std.Washer* a)
+	internal static unsafe Native.IfcRootInstance** Dereference(std.Washer* a)
 	{
 		return *(Native.IfcRootInstance***)a;
 	}
 
-	internal static unsafe std.Washer* lmc(std.Washer* a)
+	internal static unsafe std.Washer* Increment(std.Washer* a)
 	{
 		*(long*)a = *(long*)a + (long)8;
 		return a;
 	}
 
-	internal static unsafe bool lmd(std.Washer* a, std.Washer* _Right)
+	internal static unsafe bool NotEqual(std.Washer* a, std.Washer* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcRootEntity** lme(std.Tongue* a)
+	internal static unsafe Native.IfcRootEntity** Dereference(std.Tongue* a)
 	{
 		return *(Native.IfcRootEntity***)a;
 	}
 
-	internal static unsafe std.Tongue* lmf(std.Tongue* a)
+	internal static unsafe std.Tongue* Increment(std.Tongue* a)
 	{
 		*(long*)a = *(long*)a + (long)8;
 		return a;
 	}
 
-	internal static unsafe bool lmg(std.Tube* a, std.Tube* _Right)
+	internal static unsafe bool NotEqual(std.Tube* a, std.Tube* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseGeometricItem** lmh(std.Fuse* a)
+	internal static unsafe Native.IfcBaseGeometricItem** NodeValue(std.Fuse* a)
 	{
 		// Returns the address of the value at byte offset 32 inside the node the iterator holds.
 		// The iterator must not hold null.
@@ -591,87 +591,87 @@ internal partial class Module1
 	/// <summary>
 	/// Returns true when the two stored pointers are equal.
 	/// </summary>
-	internal static unsafe bool lmi(std.Fuse* a, std.Fuse* _Right)
+	internal static unsafe bool Equal(std.Fuse* a, std.Fuse* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseOpenShell** lmj(std.Gauge* a)
+	internal static unsafe Native.IfcBaseOpenShell** NodeValue(std.Gauge* a)
 	{
 		return (Native.IfcBaseOpenShell**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmk(std.Gauge* a, std.Gauge* _Right)
+	internal static unsafe bool Equal(std.Gauge* a, std.Gauge* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseAxis2Placement** lml(std.Anchor* a)
+	internal static unsafe Native.IfcBaseAxis2Placement** NodeValue(std.Anchor* a)
 	{
 		return (Native.IfcBaseAxis2Placement**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmm(std.Anchor* a, std.Anchor* _Right)
+	internal static unsafe bool Equal(std.Anchor* a, std.Anchor* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBasePolyline** lmn(std.Handle* a)
+	internal static unsafe Native.IfcBasePolyline** NodeValue(std.Handle* a)
 	{
 		return (Native.IfcBasePolyline**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmo(std.Handle* a, std.Handle* _Right)
+	internal static unsafe bool Equal(std.Handle* a, std.Handle* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseFace** lmp(std.Dial* a)
+	internal static unsafe Native.IfcBaseFace** NodeValue(std.Dial* a)
 	{
 		return (Native.IfcBaseFace**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmq(std.Dial* a, std.Dial* _Right)
+	internal static unsafe bool Equal(std.Dial* a, std.Dial* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseFaceOuterBound** lmr(std.Emitter* a)
+	internal static unsafe Native.IfcBaseFaceOuterBound** NodeValue(std.Emitter* a)
 	{
 		return (Native.IfcBaseFaceOuterBound**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lms(std.Emitter* a, std.Emitter* _Right)
+	internal static unsafe bool Equal(std.Emitter* a, std.Emitter* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBasePolyloop** lmt(std.Index* a)
+	internal static unsafe Native.IfcBasePolyloop** NodeValue(std.Index* a)
 	{
 		return (Native.IfcBasePolyloop**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmu(std.Index* a, std.Index* _Right)
+	internal static unsafe bool Equal(std.Index* a, std.Index* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseCartesianTransformationOperator3D** lmv(std.Beacon* a)
+	internal static unsafe Native.IfcBaseCartesianTransformationOperator3D** NodeValue(std.Beacon* a)
 	{
 		return (Native.IfcBaseCartesianTransformationOperator3D**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmw(std.Beacon* a, std.Beacon* _Right)
+	internal static unsafe bool Equal(std.Beacon* a, std.Beacon* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.IfcBaseCartesianTransformationOperator3DnonUniform** lmx(std.Crate* a)
+	internal static unsafe Native.IfcBaseCartesianTransformationOperator3DnonUniform** NodeValue(std.Crate* a)
 	{
 		return (Native.IfcBaseCartesianTransformationOperator3DnonUniform**)(*(long*)a + (long)32);
 	}
 
-	internal static unsafe bool lmy(std.Crate* a, std.Crate* _Right)
+	internal static unsafe bool Equal(std.Crate* a, std.Crate* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
@@ -684,7 +684,7 @@ internal partial class Module1
 		return (std.gb*)(*(long*)a + (long)28);
 	}
 
-	internal static unsafe bool lna(std.Jack* a, std.Jack* _Right)
+	internal static unsafe bool NotEqual(std.Jack* a, std.Jack* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
@@ -692,23 +692,23 @@ internal partial class Module1
 	/// <summary>
 	/// Clears the stored pointer to null.
 	/// </summary>
-	internal static unsafe std.Flange* lnb(std.Flange* a)
+	internal static unsafe std.Flange* Reset(std.Flange* a)
 	{
 		*(long*)a = 0L;
 		return a;
 	}
 
-	internal static unsafe Native.IFC_PartInstType* lnc(std.Flange* a)
+	internal static unsafe Native.IFC_PartInstType* Dereference(std.Flange* a)
 	{
 		return *(Native.IFC_PartInstType**)a;
 	}
 
-	internal static unsafe bool lnd(std.Cotter* a, std.Cotter* _Right)
+	internal static unsafe bool Equal(std.Cotter* a, std.Cotter* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.Valve* lnm(std.ge* a, ulong _Count)
+	internal static unsafe std.Valve* Allocate(std.ge* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -730,7 +730,7 @@ internal partial class Module1
 		return (std.Valve*)result;
 	}
 
-	internal static unsafe Native.IfcRootEntity** lnn(std.gh* a, ulong _Count)
+	internal static unsafe Native.IfcRootEntity** Allocate(std.gh* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -751,7 +751,7 @@ internal partial class Module1
 		return (Native.IfcRootEntity**)result;
 	}
 
-	internal static unsafe sbyte** lno(std.gn* a, ulong _Count)
+	internal static unsafe sbyte** Allocate(std.gn* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -772,7 +772,7 @@ internal partial class Module1
 		return (sbyte**)result;
 	}
 
-	internal static unsafe Native.Point* lnp(std.gq* a, ulong _Count)
+	internal static unsafe Native.Point* Allocate(std.gq* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -791,7 +791,7 @@ internal partial class Module1
 		return (Native.Point*)result;
 	}
 
-	internal static unsafe std.fq* lnq(std.gt* a, ulong _Count)
+	internal static unsafe std.fq* Allocate(std.gt* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -902,137 +902,137 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe Native.IfcRootEntity** lot(std.Tube* a)
+	internal static unsafe Native.IfcRootEntity** Dereference(std.Tube* a)
 	{
 		return *(Native.IfcRootEntity***)a;
 	}
 
-	internal static unsafe std.Tube* lou(std.Tube* a)
+	internal static unsafe std.Tube* Increment(std.Tube* a)
 	{
 		*(long*)a = *(long*)a + (long)8;
 		return a;
 	}
 
-	internal static unsafe bool lov(std.Cotter* a, std.Cotter* _Right)
+	internal static unsafe bool NotEqual(std.Cotter* a, std.Cotter* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe sbyte* loz(std.Bucket* a)
+	internal static unsafe sbyte* Dereference(std.Bucket* a)
 	{
 		return *(sbyte**)a;
 	}
 
-	internal static unsafe int* lpe(std.Pin* a)
+	internal static unsafe int* Dereference(std.Pin* a)
 	{
 		return *(int**)a;
 	}
 
-	internal static unsafe bool lpf(std.Pin* a, std.Pin* _Right)
+	internal static unsafe bool NotEqual(std.Pin* a, std.Pin* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe sbyte** lpg(std.Shim* a)
+	internal static unsafe sbyte** Dereference(std.Shim* a)
 	{
 		return *(sbyte***)a;
 	}
 
-	internal static unsafe bool lph(std.Shim* a, std.Shim* _Right)
+	internal static unsafe bool NotEqual(std.Shim* a, std.Shim* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.Point* lpi(std.Spring* a)
+	internal static unsafe Native.Point* Dereference(std.Spring* a)
 	{
 		return *(Native.Point**)a;
 	}
 
 	/// <summary>
-	/// lpj tests for equality and lpk for inequality over the same type, so check which one a loop
+	/// Equal tests for equality and NotEqual for inequality over the same type, so check which one a loop
 	/// condition needs.
 	/// </summary>
-	internal static unsafe bool lpj(std.Spring* a, std.Spring* _Right)
+	internal static unsafe bool Equal(std.Spring* a, std.Spring* _Right)
 	{
 		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
 	}
 
-	internal static unsafe bool lpk(std.Spring* a, std.Spring* _Right)
+	internal static unsafe bool NotEqual(std.Spring* a, std.Spring* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.Point* lpl(std.Cowl* a)
+	internal static unsafe Native.Point* Dereference(std.Cowl* a)
 	{
 		return *(Native.Point**)a;
 	}
 
-	internal static unsafe std.fq* lpo(std.Sleeve* a)
+	internal static unsafe std.fq* Dereference(std.Sleeve* a)
 	{
 		return *(std.fq**)a;
 	}
 
-	internal static unsafe bool lpp(std.Sleeve* a, std.Sleeve* _Right)
+	internal static unsafe bool NotEqual(std.Sleeve* a, std.Sleeve* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.fq* lpq(std.Spigot* a)
+	internal static unsafe std.fq* Dereference(std.Spigot* a)
 	{
 		return *(std.fq**)a;
 	}
 
-	internal static unsafe Native.SimplifiedSpaceBoundary* lpr(std.Trigger* a)
+	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.Trigger* a)
 	{
 		return *(Native.SimplifiedSpaceBoundary**)a;
 	}
 
-	internal static unsafe bool lps(std.Trigger* a, std.Trigger* _Right)
+	internal static unsafe bool NotEqual(std.Trigger* a, std.Trigger* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.SimplifiedSpaceBoundary* lpt(std.Rail* a)
+	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.Rail* a)
 	{
 		return *(Native.SimplifiedSpaceBoundary**)a;
 	}
 
-	internal static unsafe Native.Clipping** lpv(std.Rivet* a)
+	internal static unsafe Native.Clipping** Dereference(std.Rivet* a)
 	{
 		return *(Native.Clipping***)a;
 	}
 
-	internal static unsafe bool lpw(std.Rivet* a, std.Rivet* _Right)
+	internal static unsafe bool NotEqual(std.Rivet* a, std.Rivet* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe Native.Clipping** lpx(std.Splice* a)
+	internal static unsafe Native.Clipping** Dereference(std.Splice* a)
 	{
 		return *(Native.Clipping***)a;
 	}
 
-	internal static unsafe sbyte** lpy(std.Throttle* a)
+	internal static unsafe sbyte** Dereference(std.Throttle* a)
 	{
 		return *(sbyte***)a;
 	}
 
-	internal static unsafe bool lpz(std.Throttle* a, std.Throttle* _Right)
+	internal static unsafe bool NotEqual(std.Throttle* a, std.Throttle* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe sbyte** lqa(std.Seal* a)
+	internal static unsafe sbyte** Dereference(std.Seal* a)
 	{
 		return *(sbyte***)a;
 	}
 
-	internal static unsafe Native.IfcBaseGeometricRepresentationSubContext** lqb(std.Screw* a)
+	internal static unsafe Native.IfcBaseGeometricRepresentationSubContext** Dereference(std.Screw* a)
 	{
 		return *(Native.IfcBaseGeometricRepresentationSubContext***)a;
 	}
 
-	internal static unsafe bool lqc(std.Screw* a, std.Screw* _Right)
+	internal static unsafe bool NotEqual(std.Screw* a, std.Screw* _Right)
 	{
 		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
@@ -1085,71 +1085,71 @@ internal partial class Module1
 	/// <summary>
 	/// Only _Pnode is stored. _Plist is accepted but never read.
 	/// </summary>
-	internal static unsafe std.Clamp* lra(std.Clamp* a, std.Quota* _Pnode, std.Nib* _Plist)
+	internal static unsafe std.Clamp* ConstructIterator(std.Clamp* a, std.Quota* _Pnode, std.Nib* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Dowel* lrb(std.Dowel* a, std.Rotor* _Pnode, std.Outlet* _Plist)
+	internal static unsafe std.Dowel* ConstructIterator(std.Dowel* a, std.Rotor* _Pnode, std.Outlet* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Wedge* lrc(std.Wedge* a, std.Latch* _Pnode, std.Inlet* _Plist)
+	internal static unsafe std.Wedge* ConstructIterator(std.Wedge* a, std.Latch* _Pnode, std.Inlet* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Ferrule* lrd(std.Ferrule* a, std.Spindle* _Pnode, std.Piston* _Plist)
+	internal static unsafe std.Ferrule* ConstructIterator(std.Ferrule* a, std.Spindle* _Pnode, std.Piston* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Axle* lre(std.Axle* a, std.Orbit* _Pnode, std.Lever* _Plist)
+	internal static unsafe std.Axle* ConstructIterator(std.Axle* a, std.Orbit* _Pnode, std.Lever* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Bolt* lrf(std.Bolt* a, std.Pivot* _Pnode, std.Manifold* _Plist)
+	internal static unsafe std.Bolt* ConstructIterator(std.Bolt* a, std.Pivot* _Pnode, std.Manifold* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Gasket* lrg(std.Gasket* a, std.Tether* _Pnode, std.Quill* _Plist)
+	internal static unsafe std.Gasket* ConstructIterator(std.Gasket* a, std.Tether* _Pnode, std.Quill* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Yoke* lrh(std.Yoke* a, std.Mover* _Pnode, std.Jumper* _Plist)
+	internal static unsafe std.Yoke* ConstructIterator(std.Yoke* a, std.Mover* _Pnode, std.Jumper* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal static unsafe std.Zipper* lri(std.Zipper* a, std.Nozzle* _Pnode, std.Keel* _Plist)
+	internal static unsafe std.Zipper* ConstructIterator(std.Zipper* a, std.Nozzle* _Pnode, std.Keel* _Plist)
 	{
 		*(long*)a = (long)_Pnode;
 		return a;
 	}
 
-	internal unsafe static sbyte* lrm(std.Cursor* a)
+	internal unsafe static sbyte* Dereference(std.Cursor* a)
 	{
 		return *(sbyte**)a;
 	}
 
-	internal static unsafe std.kz* lrr(std.kz* a)
+	internal static unsafe std.kz* Identity(std.kz* a)
 	{
 		return a;
 	}
 
-	internal static unsafe std.bu* lrs(std.kn* a, ulong _Count)
+	internal static unsafe std.bu* Allocate(std.kn* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -1170,7 +1170,7 @@ internal partial class Module1
 		return (std.bu*)result;
 	}
 
-	internal static unsafe char* lrt(std.ir* a, ulong _Count)
+	internal static unsafe char* Allocate(std.ir* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -1191,7 +1191,7 @@ internal partial class Module1
 		return (char*)result;
 	}
 
-	internal static unsafe std.Quota* lsv(std.iv* a, ulong _Count)
+	internal static unsafe std.Quota* Allocate(std.iv* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -1212,7 +1212,7 @@ internal partial class Module1
 		return (std.Quota*)result;
 	}
 
-	internal static unsafe std.Latch* lsw(std.iz* a, ulong _Count)
+	internal static unsafe std.Latch* Allocate(std.iz* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)
@@ -1231,7 +1231,7 @@ internal partial class Module1
 		return (std.Latch*)result;
 	}
 
-	internal static unsafe std.Mover* lsx(std.jd* a, ulong _Count)
+	internal static unsafe std.Mover* Allocate(std.jd* a, ulong _Count)
 	{
 		void* result = (void*)((UIntPtr)0);
 		if (_Count != 0UL)

@@ -71,7 +71,7 @@ namespace CLI
 			{
 				spaceboundaries.Add(new IfcRelSpaceBoundary(*(Native.IfcRootEntity**)boundary));
 			}
-			Module1.lkp(boundaries);
+			Module1.Release(boundaries);
 		}
 
 		/// <summary>
