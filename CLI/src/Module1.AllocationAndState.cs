@@ -6,7 +6,7 @@ internal partial class Module1 {
     
     /* ======= Procedure and function declarations ======================================= */
     
-    internal static unsafe std.Nozzle* AllocateEntriesA(std.jh* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.Nozzle* Allocate(std.jh* self, ulong _Count) { void* return_value = null;
         // 461168601842738790 is ulong.MaxValue / 40 rounded down, so _Count * 40 cannot wrap past
         // 64 bits; a larger count goes to the failure branch instead of getting a too-small block.
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
@@ -19,7 +19,7 @@ internal partial class Module1 {
         }
         return (std.Nozzle*)(return_value);
     }
-    internal static unsafe std.Rotor* AllocateEntriesB(std.jl* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.Rotor* Allocate(std.jl* self, ulong _Count) { void* return_value = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
@@ -28,7 +28,7 @@ internal partial class Module1 {
         }
         return (std.Rotor*)(return_value);
     }
-    internal static unsafe std.Spindle* AllocateEntriesC(std.jp* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.Spindle* Allocate(std.jp* self, ulong _Count) { void* return_value = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
@@ -37,7 +37,7 @@ internal partial class Module1 {
         }
         return (std.Spindle*)(return_value);
     }
-    internal static unsafe std.Tether* AllocateEntriesD(std.jt* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.Tether* Allocate(std.jt* self, ulong _Count) { void* return_value = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
@@ -46,7 +46,7 @@ internal partial class Module1 {
         }
         return (std.Tether*)(return_value);
     }
-    internal static unsafe std.Orbit* AllocateEntriesE(std.jx* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.Orbit* Allocate(std.jx* self, ulong _Count) { void* return_value = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
@@ -55,7 +55,7 @@ internal partial class Module1 {
         }
         return (std.Orbit*)(return_value);
     }
-    internal static unsafe std.Pivot* AllocateEntriesF(std.kb* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.Pivot* Allocate(std.kb* self, ulong _Count) { void* return_value = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (return_value = @new(_Count * 40)) != null)) {
         }
         else {
@@ -93,9 +93,9 @@ internal partial class Module1 {
     }
     /// <summary>
     /// The hint argument is never read. The block size is always _Count * 40 bytes, with the same
-    /// overflow limit and zero-count rule as AllocateEntriesA.
+    /// overflow limit and zero-count rule as the Allocate overloads.
     /// </summary>
-    internal static unsafe std.Quota* AllocateRawA(ulong _Count, std.Quota* hint) { void* _Ptr = null;
+    internal static unsafe std.Quota* AllocateRaw(ulong _Count, std.Quota* hint) { void* _Ptr = null;
         // Worked limit: 461168601842738790 * 40 = 18446744073709551600, which fits in a ulong; one
         // more entry would exceed 2^64 - 1.
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
@@ -106,7 +106,7 @@ internal partial class Module1 {
         }
         return (std.Quota*)(_Ptr);
     }
-    internal static unsafe std.Latch* AllocateRawB(ulong _Count, std.Latch* hint) { void* _Ptr = null;
+    internal static unsafe std.Latch* AllocateRaw(ulong _Count, std.Latch* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -115,7 +115,7 @@ internal partial class Module1 {
         }
         return (std.Latch*)(_Ptr);
     }
-    internal static unsafe std.Mover* AllocateRawC(ulong _Count, std.Mover* hint) { void* _Ptr = null;
+    internal static unsafe std.Mover* AllocateRaw(ulong _Count, std.Mover* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -124,7 +124,7 @@ internal partial class Module1 {
         }
         return (std.Mover*)(_Ptr);
     }
-    internal static unsafe std.Nozzle* AllocateRawD(ulong _Count, std.Nozzle* hint) { void* _Ptr = null;
+    internal static unsafe std.Nozzle* AllocateRaw(ulong _Count, std.Nozzle* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -133,7 +133,7 @@ internal partial class Module1 {
         }
         return (std.Nozzle*)(_Ptr);
     }
-    internal static unsafe std.Rotor* AllocateRawE(ulong _Count, std.Rotor* hint) { void* _Ptr = null;
+    internal static unsafe std.Rotor* AllocateRaw(ulong _Count, std.Rotor* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -142,7 +142,7 @@ internal partial class Module1 {
         }
         return (std.Rotor*)(_Ptr);
     }
-    internal static unsafe std.Spindle* AllocateRawF(ulong _Count, std.Spindle* hint) { void* _Ptr = null;
+    internal static unsafe std.Spindle* AllocateRaw(ulong _Count, std.Spindle* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -151,7 +151,7 @@ internal partial class Module1 {
         }
         return (std.Spindle*)(_Ptr);
     }
-    internal static unsafe std.Tether* AllocateRawG(ulong _Count, std.Tether* hint) { void* _Ptr = null;
+    internal static unsafe std.Tether* AllocateRaw(ulong _Count, std.Tether* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -160,7 +160,7 @@ internal partial class Module1 {
         }
         return (std.Tether*)(_Ptr);
     }
-    internal static unsafe std.Orbit* AllocateRawH(ulong _Count, std.Orbit* hint) { void* _Ptr = null;
+    internal static unsafe std.Orbit* AllocateRaw(ulong _Count, std.Orbit* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -169,7 +169,7 @@ internal partial class Module1 {
         }
         return (std.Orbit*)(_Ptr);
     }
-    internal static unsafe std.Pivot* AllocateRawI(ulong _Count, std.Pivot* hint) { void* _Ptr = null;
+    internal static unsafe std.Pivot* AllocateRaw(ulong _Count, std.Pivot* hint) { void* _Ptr = null;
         if ((_Count == 0) || (_Count <= 461168601842738790UL && (_Ptr = @new(_Count * 40)) != null)) {
         }
         else {
@@ -180,15 +180,15 @@ internal partial class Module1 {
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEqualA(std.Cursor* self, std.Cursor* _Right) {
+    internal static unsafe bool NotEqual(std.Cursor* self, std.Cursor* _Right) {
         return *(long*)(self) != (*(long*)(_Right));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEqualB(std.Marker* self, std.Marker* _Right) {
+    internal static unsafe bool NotEqual(std.Marker* self, std.Marker* _Right) {
         return *(long*)(self) != (*(long*)(_Right));
     }
     
-    internal static unsafe char* ReadPointerA(std.Marker* self) {
+    internal static unsafe char* Dereference(std.Marker* self) {
         return (char*)(*(long*)(self));
     }
     
@@ -203,74 +203,74 @@ internal partial class Module1 {
     }
     
     /// <summary>
-    /// Each Advance helper adds to the 64-bit value stored at self, not to self itself, and returns
+    /// Each Increment helper adds to the 64-bit value stored at self, not to self itself, and returns
     /// self so calls can be chained. The step is in bytes, so it must equal the element size the
     /// stored address points into.
     /// </summary>
-    internal static unsafe std.Cursor* AdvanceByOneA(std.Cursor* self) {
+    internal static unsafe std.Cursor* Increment(std.Cursor* self) {
         *((long*)(self)) += 1;
         return self;
     }
-    internal static unsafe std.Marker* AdvanceByTwoA(std.Marker* self) {
+    internal static unsafe std.Marker* Increment(std.Marker* self) {
         *((long*)(self)) += 2;
         return self;
     }
     internal static unsafe long* NullLongPointer(Native.IfcRootInstance** ignored) {
         return (long*)(null);
     }
-    internal static unsafe long DistanceInNodesA(std.Grommet* self, std.Washer* _Right) {
+    internal static unsafe long Distance(std.Grommet* self, std.Washer* _Right) {
         // The minus binds tighter than the shift, so the byte difference of the two stored
         // addresses is shifted right by 3, which is a division by 8 that rounds toward negative
         // infinity. Example: addresses 0x1030 and 0x1000 give 48 >> 3 = 6.
         return *(long*)(self) - (*(long*)(_Right)) >> 3;
     }
-    internal static unsafe long DistanceInNodesB(std.Tongue* self, std.Tube* _Right) {
+    internal static unsafe long Distance(std.Tongue* self, std.Tube* _Right) {
         return *(long*)(self) - (*(long*)(_Right)) >> 3;
     }
-    internal static unsafe std.Pin* AdvanceByFour(std.Pin* self) {
+    internal static unsafe std.Pin* Increment(std.Pin* self) {
         *((long*)(self)) += 4;
         return self;
     }
-    internal static unsafe std.Shim* AdvanceByEight(std.Shim* self) {
+    internal static unsafe std.Shim* Increment(std.Shim* self) {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe std.Spring* AdvanceByFortyA(std.Spring* self) {
+    internal static unsafe std.Spring* Increment(std.Spring* self) {
         *((long*)(self)) += 40;
         return self;
     }
-    internal static unsafe std.Sleeve* AdvanceByTwentyFour(std.Sleeve* self) {
+    internal static unsafe std.Sleeve* Increment(std.Sleeve* self) {
         *((long*)(self)) += 24;
         return self;
     }
     /// <summary>
-    /// The step must match the 240 used by DistanceInBlocks, or distances between cursors stop
-    /// being whole counts.
+    /// The step must match the 240 used by Distance(std.Rail*, std.Trigger*), or distances between
+    /// cursors stop being whole counts.
     /// </summary>
-    internal static unsafe std.Trigger* AdvanceByTwoForty(std.Trigger* self) {
+    internal static unsafe std.Trigger* Increment(std.Trigger* self) {
         *((long*)(self)) += 240;
         return self;
     }
     /// <summary>
-    /// The byte difference is divided by 240, matching the 240-byte step of AdvanceByTwoForty and
-    /// AdvanceByTwoFortyB. Example: a difference of 720 gives 3.
+    /// The byte difference is divided by 240, matching the 240-byte step of the std.Trigger and
+    /// std.Rail Increment overloads. Example: a difference of 720 gives 3.
     /// </summary>
-    internal static unsafe long DistanceInBlocks(std.Rail* self, std.Trigger* _Right) {
+    internal static unsafe long Distance(std.Rail* self, std.Trigger* _Right) {
         return (*(long*)(self) - (*(long*)(_Right))) / 240;
     }
-    internal static unsafe std.Rivet* AdvanceByEightB(std.Rivet* self) {
+    internal static unsafe std.Rivet* Increment(std.Rivet* self) {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe std.Throttle* AdvanceByEightC(std.Throttle* self) {
+    internal static unsafe std.Throttle* Increment(std.Throttle* self) {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe std.Screw* AdvanceByEightD(std.Screw* self) {
+    internal static unsafe std.Screw* Increment(std.Screw* self) {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe long DistanceInNodesC(std.Tube* self, std.Tube* _Right) {
+    internal static unsafe long Distance(std.Tube* self, std.Tube* _Right) {
         return *(long*)(self) - (*(long*)(_Right)) >> 3;
     }
     /// <summary>
@@ -282,45 +282,45 @@ internal partial class Module1 {
         *_Left = *_Right;
         *_Right = _Tmp;
     }
-    internal static unsafe void ReleaseNodeA(std.Plug* self, std.Quota* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Plug* self, std.Quota* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeB(std.Cell* self, std.Latch* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Cell* self, std.Latch* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeC(std.Pool* self, std.Mover* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Pool* self, std.Mover* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeD(std.Relay* self, std.Nozzle* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Relay* self, std.Nozzle* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeE(std.Hook* self, std.Rotor* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Hook* self, std.Rotor* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeF(std.Port* self, std.Spindle* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Port* self, std.Spindle* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeG(std.Route* self, std.Tether* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Route* self, std.Tether* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeH(std.Sink* self, std.Orbit* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Sink* self, std.Orbit* _Pnode) {
         delete((void*)(_Pnode));
     }
-    internal static unsafe void ReleaseNodeI(std.Source* self, std.Pivot* _Pnode) {
+    internal static unsafe void ReleaseNode(std.Source* self, std.Pivot* _Pnode) {
         delete((void*)(_Pnode));
     }
     internal static unsafe Native.IfcRootInstance** PassThroughB(Native.IfcRootInstance** _Arg) {
         return (Native.IfcRootInstance**)(_Arg);
     }
-    internal static unsafe std.Cowl* AdvanceByFortyB(std.Cowl* self) {
+    internal static unsafe std.Cowl* Increment(std.Cowl* self) {
         *((long*)(self)) += 40;
         return self;
     }
-    internal static unsafe std.Spigot* AdvanceByTwentyFourB(std.Spigot* self) {
+    internal static unsafe std.Spigot* Increment(std.Spigot* self) {
         *((long*)(self)) += 24;
         return self;
     }
-    internal static unsafe std.Rail* AdvanceByTwoFortyB(std.Rail* self) {
+    internal static unsafe std.Rail* Increment(std.Rail* self) {
         *((long*)(self)) += 240;
         return self;
     }
@@ -338,16 +338,17 @@ internal partial class Module1 {
     /// pointer is returned either way, so after a deleting call the returned value must not be
     /// dereferenced.
     /// </summary>
-    internal static unsafe void* ReleaseBlockA(std.fq* self, uint flags) { Release(self);
+    internal static unsafe void* ReleaseBlock(std.fq* self, uint flags) { Release(self);
         if ((00001 & flags) != 0) {
             delete((void*)(self));
         }
         return (void*)(self);
     }
     /// <summary>
-    /// This follows the same flag rule as ReleaseBlockA, with Release run before the optional delete.
+    /// This follows the same flag rule as ReleaseBlock(std.fq*, uint), with Release run before the
+    /// optional delete.
     /// </summary>
-    internal static unsafe void* ReleaseBlockB(std.bu* self, uint flags) { Release(self);
+    internal static unsafe void* ReleaseBlock(std.bu* self, uint flags) { Release(self);
         if ((00001 & flags) != 0) {
             delete((void*)(self));
         }
@@ -377,7 +378,7 @@ internal partial class Module1 {
     internal static unsafe std.fk* AppendChar(std.fk* self, [MarshalAs(UnmanagedType.U2)] char _Ch) {
         return lqf(self,1,_Ch);
     }
-    internal static unsafe void NoOpA(std.Tag* ignored) {
+    internal static unsafe void NoOp(std.Tag* ignored) {
     }
     /// <summary>
     /// Mode bits are mapped to state bits as follows. Bit 1 clear sets 4, bit 2 clear sets 2, bit 8
@@ -445,15 +446,15 @@ internal partial class Module1 {
     /// Only the 64-bit value stored at self is copied into target. Both then refer to the same
     /// place and nothing is duplicated.
     /// </summary>
-    internal static unsafe std.Cable* CopyHandle(std.os* self, std.Cable* target) {
+    internal static unsafe std.Cable* Begin(std.os* self, std.Cable* target) {
         *(long*)(target) = *(long*)(self);
         return target;
     }
-    internal static unsafe std.fk* ReadHandle(std.Cable* self) {
+    internal static unsafe std.fk* Dereference(std.Cable* self) {
         return (std.fk*)(*(long*)(self));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEqualC(std.Cable* self, std.Cable* _Right) {
+    internal static unsafe bool NotEqual(std.Cable* self, std.Cable* _Right) {
         return *(long*)(self) != (*(long*)(_Right));
     }
     /// <summary>
@@ -461,7 +462,7 @@ internal partial class Module1 {
     /// gives null without allocating, and an overflowing count or failed allocation goes through
     /// myl.
     /// </summary>
-    internal static unsafe std.fk* AllocateHandles(std.ou* self, ulong _Count) { void* return_value = null;
+    internal static unsafe std.fk* Allocate(std.ou* self, ulong _Count) { void* return_value = null;
         // 576460752303423487 is ulong.MaxValue / 32 rounded down, the largest count for which
         // _Count * 32 still fits in a ulong. 576460752303423487 * 32 = 2^64 - 32.
         if ((_Count == 0) || (_Count <= 576460752303423487UL && (return_value = @new(_Count * 32)) != null)) {
@@ -569,21 +570,21 @@ internal partial class Module1 {
         hpn = hqw;
     }
     /// <summary>
-    /// All three comparisons rely on mds returning a negative, zero or positive value. IsGreaterA
+    /// All three comparisons rely on mds returning a negative, zero or positive value. Greater
     /// reuses the less-than test with its arguments swapped.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsLessA(std.bu* _Left, std.bu* _Right) {
+    internal static unsafe bool Less(std.bu* _Left, std.bu* _Right) {
         return mds(_Left,_Right) < 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGreaterA(std.bu* _Left, std.bu* _Right) {
+    internal static unsafe bool Greater(std.bu* _Left, std.bu* _Right) {
         // Swapping the arguments gives "right is less than left" without needing a second
         // comparator.
         return mds(_Right,_Left) < 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEqualD(std.bu* _Left, std.bu* _Right) {
+    internal static unsafe bool Equal(std.bu* _Left, std.bu* _Right) {
         return mds(_Left,_Right) == 0;
     }
     internal static unsafe void SyncStateAU() { 
@@ -896,14 +897,14 @@ internal partial class Module1 {
         kgg = kgy;
     }
     /// <summary>
-    /// This moves the stored 64-bit value back by 4 and is the reverse of AdvanceByFour.
+    /// This moves the stored 64-bit value back by 4 and is the reverse of Increment(std.Pin*).
     /// </summary>
-    internal static unsafe std.gl* RetreatByFour(std.gl* self) {
+    internal static unsafe std.gl* Decrement(std.gl* self) {
         *((long*)(self)) += -4;
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsEqualE(std.fk* _Left, char* _Right) {
+    internal static unsafe bool Equal(std.fk* _Left, char* _Right) {
         return mjl(_Left,_Right) == 0;
     }
     internal static unsafe void SyncStateET() { 
@@ -1000,6 +1001,6 @@ internal partial class Module1 {
     internal static unsafe void ReleaseSe(se* self) {
         mlx((sh*)(self));
     }
-    internal static unsafe void NoOpB(sg* self) {
+    internal static unsafe void NoOp(sg* self) {
     }
 }
