@@ -196,10 +196,10 @@ internal partial class Module1 {
     /// The argument is ignored and a null handle pointer is always returned.
     /// </summary>
     internal static unsafe Native.IfcRootInstance** NullHandleA(Native.IfcRootInstance** ignored) {
-        return (Native.IfcRootInstance**)(null);
+        return null;
     }
     internal static unsafe Native.IfcRootInstance** PassThroughA(Native.IfcRootInstance** _Src) {
-        return (Native.IfcRootInstance**)(_Src);
+        return _Src;
     }
     
     /// <summary>
@@ -216,7 +216,7 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe long* NullLongPointer(Native.IfcRootInstance** ignored) {
-        return (long*)(null);
+        return null;
     }
     internal static unsafe long Distance(std.Grommet* self, std.Washer* _Right) {
         // The minus binds tighter than the shift, so the byte difference of the two stored
@@ -310,7 +310,7 @@ internal partial class Module1 {
         delete((void*)(_Pnode));
     }
     internal static unsafe Native.IfcRootInstance** PassThroughB(Native.IfcRootInstance** _Arg) {
-        return (Native.IfcRootInstance**)(_Arg);
+        return _Arg;
     }
     internal static unsafe std.Cowl* Increment(std.Cowl* self) {
         *((long*)(self)) += 40;
@@ -339,7 +339,7 @@ internal partial class Module1 {
     /// dereferenced.
     /// </summary>
     internal static unsafe void* ReleaseBlock(std.fq* self, uint flags) { Release(self);
-        if ((00001 & flags) != 0) {
+        if ((1 & flags) != 0) {
             delete((void*)(self));
         }
         return (void*)(self);
@@ -349,7 +349,7 @@ internal partial class Module1 {
     /// optional delete.
     /// </summary>
     internal static unsafe void* ReleaseBlock(std.bu* self, uint flags) { Release(self);
-        if ((00001 & flags) != 0) {
+        if ((1 & flags) != 0) {
             delete((void*)(self));
         }
         return (void*)(self);

@@ -21,7 +21,7 @@ internal partial class Module1
     {
         // Compares only the stored addresses and returns true when they differ. No element is
         // read, so an end position can be passed safely.
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe Native.ElCircuit.enumConductorFunction* Dereference(std.bt* iterator)
@@ -32,7 +32,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.bt* iterator, std.bt* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     /// <summary>
@@ -117,7 +117,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool Equal(int* _Left, int* _Right)
     {
-        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+        return *_Left == *_Right;
     }
 
     /// <summary>
@@ -402,7 +402,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.eg* iterator, std.eg* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe Native.IfcRootEntity** Dereference(std.ej* iterator)
@@ -419,7 +419,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ei* iterator, std.ei* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     /// <summary>
@@ -479,7 +479,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ed* iterator, std.ed* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     /// <summary>
@@ -499,7 +499,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool Equal(std.ek* iterator, std.ek* _Right)
     {
-        return (byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)iterator == *(long*)_Right;
     }
 
     /// <summary>
@@ -545,7 +545,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ek* iterator, std.ek* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe std.bw* Dereference(std.iq* iterator)
@@ -566,7 +566,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.em* iterator, std.em* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe sbyte** Dereference(std.eo* iterator)
@@ -577,7 +577,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.eo* iterator, std.eo* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe Native.Point* Dereference(std.eq* iterator)
@@ -588,7 +588,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.eq* iterator, std.eq* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe Native.Point* Dereference(std.er* iterator)
@@ -613,7 +613,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.es* iterator, std.es* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe std.gk* Dereference(std.et* iterator)
@@ -638,7 +638,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.eu* iterator, std.eu* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.ev* iterator)
@@ -663,7 +663,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ew* iterator, std.ew* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe Native.Clipping** Dereference(std.ex* iterator)
@@ -679,7 +679,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ey* iterator, std.ey* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe sbyte** Dereference(std.ez* iterator)
@@ -695,7 +695,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.fa* iterator, std.fa* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     internal static unsafe std.iu._Node** NextNode(std.iu._Node* _Pnode)
@@ -985,13 +985,13 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ec* iterator, std.ec* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqual(std.ko* iterator, std.ko* _Right)
     {
-        return (byte)((byte)(*(long*)iterator == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)iterator != *(long*)_Right;
     }
 
     /// <summary>

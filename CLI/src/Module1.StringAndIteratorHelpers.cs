@@ -29,12 +29,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe bool NotEqual(std.Bearing* a, std.Bearing* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe bool NotEqual(std.Bushing* a, std.Bushing* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	/// <summary>
@@ -42,25 +42,25 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.Bearing* Increment(std.Bearing* a)
 	{
-		*(long*)a = *(long*)a + (long)4;
+		*(long*)a = *(long*)a + 4L;
 		return a;
 	}
 
 	internal static unsafe std.Bushing* Increment(std.Bushing* a)
 	{
-		*(long*)a = *(long*)a + (long)4;
+		*(long*)a = *(long*)a + 4L;
 		return a;
 	}
 
 	internal static unsafe sbyte* TCSINC(sbyte* _s1)
 	{
 		// Steps by a whole multibyte character, not by one byte.
-		return unchecked((sbyte*)_mbsinc((byte*)_s1));
+		return (sbyte*)_mbsinc((byte*)_s1);
 	}
 
 	internal static unsafe sbyte* TCSSTR(sbyte* _s1, sbyte* _s2)
 	{
-		return unchecked((sbyte*)_mbsstr((byte*)_s1, (byte*)_s2));
+		return (sbyte*)_mbsstr((byte*)_s1, (byte*)_s2);
 	}
 
 	/// <summary>
@@ -123,7 +123,7 @@ internal partial class Module1
 			{
 				// The source and destination overlap, so memmove is needed rather than memcpy.
 				// Adding 1 carries the terminating zero along.
-				memmove(pszData, ptr, strlen(ptr) + (ulong)((long)1));
+				memmove(pszData, ptr, strlen(ptr) + 1UL);
 			}
 		}
 	}
@@ -153,7 +153,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe sbyte to_char_type(int* _Meta)
 	{
-		return unchecked((sbyte)(*_Meta));
+		return (sbyte)(*_Meta);
 	}
 
 	/// <summary>
@@ -161,12 +161,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int to_int_type(sbyte* _Ch)
 	{
-		return unchecked((int)((byte)(*_Ch)));
+		return (byte)(*_Ch);
 	}
 
 	internal static unsafe bool eq_int_type(int* _Left, int* _Right)
 	{
-		return (byte)((*_Left == *_Right) ? 1 : 0) != 0;
+		return *_Left == *_Right;
 	}
 
 	internal static unsafe int not_eof(int* _Meta)
@@ -545,7 +545,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.Grommet* Increment(std.Grommet* a)
 	{
-		*(long*)a = *(long*)a + (long)8;
+		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
@@ -556,13 +556,13 @@ internal partial class Module1
 
 	internal static unsafe std.Washer* Increment(std.Washer* a)
 	{
-		*(long*)a = *(long*)a + (long)8;
+		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
 	internal static unsafe bool NotEqual(std.Washer* a, std.Washer* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcRootEntity** Dereference(std.Tongue* a)
@@ -572,20 +572,20 @@ internal partial class Module1
 
 	internal static unsafe std.Tongue* Increment(std.Tongue* a)
 	{
-		*(long*)a = *(long*)a + (long)8;
+		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
 	internal static unsafe bool NotEqual(std.Tube* a, std.Tube* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseGeometricItem** NodeValue(std.Fuse* a)
 	{
 		// Returns the address of the value at byte offset 32 inside the node the iterator holds.
 		// The iterator must not hold null.
-		return (Native.IfcBaseGeometricItem**)(*(long*)a + (long)32);
+		return (Native.IfcBaseGeometricItem**)(*(long*)a + 32L);
 	}
 
 	/// <summary>
@@ -593,87 +593,87 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe bool Equal(std.Fuse* a, std.Fuse* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseOpenShell** NodeValue(std.Gauge* a)
 	{
-		return (Native.IfcBaseOpenShell**)(*(long*)a + (long)32);
+		return (Native.IfcBaseOpenShell**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Gauge* a, std.Gauge* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseAxis2Placement** NodeValue(std.Anchor* a)
 	{
-		return (Native.IfcBaseAxis2Placement**)(*(long*)a + (long)32);
+		return (Native.IfcBaseAxis2Placement**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Anchor* a, std.Anchor* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBasePolyline** NodeValue(std.Handle* a)
 	{
-		return (Native.IfcBasePolyline**)(*(long*)a + (long)32);
+		return (Native.IfcBasePolyline**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Handle* a, std.Handle* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseFace** NodeValue(std.Dial* a)
 	{
-		return (Native.IfcBaseFace**)(*(long*)a + (long)32);
+		return (Native.IfcBaseFace**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Dial* a, std.Dial* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseFaceOuterBound** NodeValue(std.Emitter* a)
 	{
-		return (Native.IfcBaseFaceOuterBound**)(*(long*)a + (long)32);
+		return (Native.IfcBaseFaceOuterBound**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Emitter* a, std.Emitter* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBasePolyloop** NodeValue(std.Index* a)
 	{
-		return (Native.IfcBasePolyloop**)(*(long*)a + (long)32);
+		return (Native.IfcBasePolyloop**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Index* a, std.Index* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseCartesianTransformationOperator3D** NodeValue(std.Beacon* a)
 	{
-		return (Native.IfcBaseCartesianTransformationOperator3D**)(*(long*)a + (long)32);
+		return (Native.IfcBaseCartesianTransformationOperator3D**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Beacon* a, std.Beacon* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseCartesianTransformationOperator3DnonUniform** NodeValue(std.Crate* a)
 	{
-		return (Native.IfcBaseCartesianTransformationOperator3DnonUniform**)(*(long*)a + (long)32);
+		return (Native.IfcBaseCartesianTransformationOperator3DnonUniform**)(*(long*)a + 32L);
 	}
 
 	internal static unsafe bool Equal(std.Crate* a, std.Crate* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	/// <summary>
@@ -681,12 +681,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.gb* lmz(std.Knob* a)
 	{
-		return (std.gb*)(*(long*)a + (long)28);
+		return (std.gb*)(*(long*)a + 28L);
 	}
 
 	internal static unsafe bool NotEqual(std.Jack* a, std.Jack* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	/// <summary>
@@ -705,12 +705,12 @@ internal partial class Module1
 
 	internal static unsafe bool Equal(std.Cotter* a, std.Cotter* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe std.Valve* Allocate(std.ge* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// The bound is the largest count whose product with 40 still fits in 64 bits, so the
@@ -725,14 +725,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (std.Valve*)((UIntPtr)0);
+			return null;
 		}
 		return (std.Valve*)result;
 	}
 
 	internal static unsafe Native.IfcRootEntity** Allocate(std.gh* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// The bound keeps _Count * 8 within 64 bits. Exceeding it, or new returning null,
@@ -746,14 +746,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (Native.IfcRootEntity**)((UIntPtr)0);
+			return null;
 		}
 		return (Native.IfcRootEntity**)result;
 	}
 
 	internal static unsafe sbyte** Allocate(std.gn* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// Same rule as the other allocators, with 8-byte elements. Too large a count or a
@@ -767,14 +767,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (sbyte**)((UIntPtr)0);
+			return null;
 		}
 		return (sbyte**)result;
 	}
 
 	internal static unsafe Native.Point* Allocate(std.gq* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			if (461168601842738790UL >= _Count)
@@ -786,14 +786,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (Native.Point*)((UIntPtr)0);
+			return null;
 		}
 		return (Native.Point*)result;
 	}
 
 	internal static unsafe std.fq* Allocate(std.gt* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// The bound is the largest count for which _Count * 24 cannot overflow. Failure calls
@@ -807,7 +807,7 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (std.fq*)((UIntPtr)0);
+			return null;
 		}
 		return (std.fq*)result;
 	}
@@ -909,13 +909,13 @@ internal partial class Module1
 
 	internal static unsafe std.Tube* Increment(std.Tube* a)
 	{
-		*(long*)a = *(long*)a + (long)8;
+		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
 	internal static unsafe bool NotEqual(std.Cotter* a, std.Cotter* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe sbyte* Dereference(std.Bucket* a)
@@ -930,7 +930,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Pin* a, std.Pin* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe sbyte** Dereference(std.Shim* a)
@@ -940,7 +940,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Shim* a, std.Shim* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.Point* Dereference(std.Spring* a)
@@ -954,12 +954,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe bool Equal(std.Spring* a, std.Spring* _Right)
 	{
-		return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+		return *(long*)a == *(long*)_Right;
 	}
 
 	internal static unsafe bool NotEqual(std.Spring* a, std.Spring* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.Point* Dereference(std.Cowl* a)
@@ -974,7 +974,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Sleeve* a, std.Sleeve* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe std.fq* Dereference(std.Spigot* a)
@@ -989,7 +989,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Trigger* a, std.Trigger* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.Rail* a)
@@ -1004,7 +1004,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Rivet* a, std.Rivet* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.Clipping** Dereference(std.Splice* a)
@@ -1019,7 +1019,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Throttle* a, std.Throttle* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe sbyte** Dereference(std.Seal* a)
@@ -1034,7 +1034,7 @@ internal partial class Module1
 
 	internal static unsafe bool NotEqual(std.Screw* a, std.Screw* _Right)
 	{
-		return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+		return *(long*)a != *(long*)_Right;
 	}
 
 	internal static unsafe Native.IfcBaseGeometricItem** lqj(std.Chunk* a, Native.IfcBaseGeometricItem** _Val)
@@ -1151,7 +1151,7 @@ internal partial class Module1
 
 	internal static unsafe std.bu* Allocate(std.kn* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// The bound stops _Count * 32 from wrapping. Failure calls myl() and returns null;
@@ -1165,14 +1165,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (std.bu*)((UIntPtr)0);
+			return null;
 		}
 		return (std.bu*)result;
 	}
 
 	internal static unsafe char* Allocate(std.ir* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// A 2-byte element allows counts up to half the 64-bit range before _Count * 2
@@ -1186,14 +1186,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (char*)((UIntPtr)0);
+			return null;
 		}
 		return (char*)result;
 	}
 
 	internal static unsafe std.Quota* Allocate(std.iv* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			// The 40-byte element has the same bound as the other 40-byte allocators. Zero gives
@@ -1207,14 +1207,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (std.Quota*)((UIntPtr)0);
+			return null;
 		}
 		return (std.Quota*)result;
 	}
 
 	internal static unsafe std.Latch* Allocate(std.iz* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			if (461168601842738790UL >= _Count)
@@ -1226,14 +1226,14 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (std.Latch*)((UIntPtr)0);
+			return null;
 		}
 		return (std.Latch*)result;
 	}
 
 	internal static unsafe std.Mover* Allocate(std.jd* a, ulong _Count)
 	{
-		void* result = (void*)((UIntPtr)0);
+		void* result = null;
 		if (_Count != 0UL)
 		{
 			if (461168601842738790UL >= _Count)
@@ -1245,7 +1245,7 @@ internal partial class Module1
 				}
 			}
 			myl();
-			return (std.Mover*)((UIntPtr)0);
+			return null;
 		}
 		return (std.Mover*)result;
 	}
