@@ -570,22 +570,22 @@ internal partial class Module1 {
         hpn = hqw;
     }
     /// <summary>
-    /// All three comparisons rely on mds returning a negative, zero or positive value. Greater
+    /// All three comparisons rely on compare returning a negative, zero or positive value. Greater
     /// reuses the less-than test with its arguments swapped.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool Less(std.bu* _Left, std.bu* _Right) {
-        return mds(_Left,_Right) < 0;
+        return compare(_Left,_Right) < 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool Greater(std.bu* _Left, std.bu* _Right) {
         // Swapping the arguments gives "right is less than left" without needing a second
         // comparator.
-        return mds(_Right,_Left) < 0;
+        return compare(_Right,_Left) < 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool Equal(std.bu* _Left, std.bu* _Right) {
-        return mds(_Left,_Right) == 0;
+        return compare(_Left,_Right) == 0;
     }
     internal static unsafe void SyncStateAU() { 
         hsl = hss;
@@ -905,7 +905,7 @@ internal partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool Equal(std.fk* _Left, char* _Right) {
-        return mjl(_Left,_Right) == 0;
+        return compare(_Left,_Right) == 0;
     }
     internal static unsafe void SyncStateET() { 
         kid = kij;

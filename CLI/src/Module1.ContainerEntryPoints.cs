@@ -14,27 +14,27 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kmu(std.gk* p0);
+    internal unsafe extern static void Destruct(std.gk* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void knb(std.ic* p0);
+    internal unsafe extern static void Destruct(std.ic* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void knh(std.ie* p0);
+    internal unsafe extern static void Destruct(std.ie* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kmk(std.gk* p0, std.gk* p1);
+    internal unsafe extern static void CopyConstruct(std.gk* p0, std.gk* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* lal(std.gk* p0, uint p1);
+    internal unsafe extern static void* ReleaseBlock(std.gk* p0, uint p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lzz(Native.Point* p0, Native.Point* p1);
+    internal unsafe extern static void CopyConstruct(Native.Point* p0, Native.Point* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -46,101 +46,101 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bw* kpb(std.bw* p0, std.bw* p1, ulong p2, ulong p3);
+    internal unsafe extern static std.bw* Assign(std.bw* p0, std.bw* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bx* kpf(std.bx* p0, std.bx* p1);
+    internal unsafe extern static std.bx* Assign(std.bx* p0, std.bx* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bx* kpf(std.bx* p0, std.bx* p1, ulong p2, ulong p3);
+    internal unsafe extern static std.bx* Assign(std.bx* p0, std.bx* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyh(std.iv* p0, Native.P21CartesianPoint** p1);
+    internal unsafe extern static void* _Buynode(std.iv* p0, Native.P21CartesianPoint** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyi(std.jd* p0, Native.P21OpenShell** p1);
+    internal unsafe extern static void* _Buynode(std.jd* p0, Native.P21OpenShell** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyj(std.ix* p0, Native.P21Axis2Placement3D** p1);
+    internal unsafe extern static void* _Buynode(std.ix* p0, Native.P21Axis2Placement3D** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyk(std.ix* p0, Native.P21Axis2Placement2D** p1);
+    internal unsafe extern static void* _Buynode(std.ix* p0, Native.P21Axis2Placement2D** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyl(std.jf* p0, Native.P21Polyline** p1);
+    internal unsafe extern static void* _Buynode(std.jf* p0, Native.P21Polyline** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kym(std.jj* p0, Native.P21Face** p1);
+    internal unsafe extern static void* _Buynode(std.jj* p0, Native.P21Face** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyn(std.jl* p0, Native.P21FaceOuterBound** p1);
+    internal unsafe extern static void* _Buynode(std.jl* p0, Native.P21FaceOuterBound** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyo(std.jh* p0, Native.P21Polyloop** p1);
+    internal unsafe extern static void* _Buynode(std.jh* p0, Native.P21Polyloop** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyp(std.iz* p0, Native.P21CartesianTransformationOperator3D** p1);
+    internal unsafe extern static void* _Buynode(std.iz* p0, Native.P21CartesianTransformationOperator3D** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyq(std.jb* p0, Native.P21CartesianTransformationOperator3DnonUniform** p1);
+    internal unsafe extern static void* _Buynode(std.jb* p0, Native.P21CartesianTransformationOperator3DnonUniform** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kyr(std.iv* p0, Native.P21Direction** p1);
+    internal unsafe extern static void* _Buynode(std.iv* p0, Native.P21Direction** p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* kys(std.fp* p0, std.lb* p1);
+    internal unsafe extern static void* _Buynode(std.fp* p0, std.lb* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kwt(std.ig* p0, std.ks* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.ig* p0, std.ks* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kwv(std.ih* p0, std.ku* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.ih* p0, std.ku* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kwx(std.ii* p0, std.kz* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.ii* p0, std.kz* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kwz(std.ij* p0, std.la* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.ij* p0, std.la* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kxb(std.ik* p0, std.kt* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.ik* p0, std.kt* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kxd(std.il* p0, std.kv* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.il* p0, std.kv* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kxf(std.im* p0, std.ky* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.im* p0, std.ky* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kxh(std.io* p0, std.kw* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.io* p0, std.kw* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kxj(std.ip* p0, std.kx* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.ip* p0, std.kx* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kks(std.fq* p0, std.hx* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    internal unsafe extern static void _Linsert(std.fq* p0, std.hx* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 }

@@ -187,18 +187,18 @@ internal partial class Module1
     internal static unsafe std.bw* AssignRange(std.bw* target, std.bw* _Right)
     {
         // Passes start 0 and the largest possible count to take the range from _Right.
-        return kpb(target, _Right, 0UL, ulong.MaxValue);
+        return Assign(target, _Right, 0UL, ulong.MaxValue);
     }
 
     internal static unsafe std.bx* AssignString(std.bx* target, std.bx* _Right)
     {
-        return kpf(target, _Right);
+        return Assign(target, _Right);
     }
 
     internal static unsafe std.bx* AssignRange(std.bx* target, std.bx* _Right)
     {
-        // Same range as the std.bw overload, applied through kpf.
-        return kpf(target, _Right, 0UL, ulong.MaxValue);
+        // Same range as the std.bw overload, applied through Assign.
+        return Assign(target, _Right, 0UL, ulong.MaxValue);
     }
 
     /// <summary>
@@ -265,7 +265,7 @@ internal partial class Module1
 
     internal static unsafe void Release(std.gk* container)
     {
-        kmu(container);
+        Destruct(container);
     }
 
     internal static unsafe std.er* Begin(std.gk* container, std.er* result)
@@ -287,7 +287,7 @@ internal partial class Module1
 
     internal static unsafe void Release(std.ic* container)
     {
-        knb(container);
+        Destruct(container);
     }
 
     internal static unsafe std.et* Begin(std.ic* container, std.et* result)
@@ -303,7 +303,7 @@ internal partial class Module1
 
     internal static unsafe void Release(std.ie* container)
     {
-        knh(container);
+        Destruct(container);
     }
 
     internal static unsafe std.ev* Begin(std.ie* container, std.ev* result)
@@ -848,78 +848,78 @@ internal partial class Module1
 
     /// <summary>
     /// The outcome is written into result, and that same pointer is returned, so the caller can
-    /// chain on it. The lookup helper runs first, and its output goes to the insert together with
-    /// false.
+    /// chain on it. _Buynode runs first and builds the node for _Val, which goes to _Linsert
+    /// together with false.
     /// </summary>
     internal static unsafe std.ks* Insert(std.ig* set, std.ks* result, Native.P21CartesianPoint** _Val)
     {
-        kwt(set, result, kyh((std.iv*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.iv*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.kt* Insert(std.ik* set, std.kt* result, Native.P21OpenShell** _Val)
     {
-        kxb(set, result, kyi((std.jd*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.jd*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.ku* Insert(std.ih* set, std.ku* result, Native.P21Axis2Placement3D** _Val)
     {
-        kwv(set, result, kyj((std.ix*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.ix*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.ku* Insert(std.ih* set, std.ku* result, Native.P21Axis2Placement2D** _Val)
     {
-        kwv(set, result, kyk((std.ix*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.ix*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.kv* Insert(std.il* set, std.kv* result, Native.P21Polyline** _Val)
     {
-        kxd(set, result, kyl((std.jf*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.jf*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.kw* Insert(std.io* set, std.kw* result, Native.P21Face** _Val)
     {
-        kxh(set, result, kym((std.jj*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.jj*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.kx* Insert(std.ip* set, std.kx* result, Native.P21FaceOuterBound** _Val)
     {
-        kxj(set, result, kyn((std.jl*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.jl*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.ky* Insert(std.im* set, std.ky* result, Native.P21Polyloop** _Val)
     {
-        kxf(set, result, kyo((std.jh*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.jh*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.kz* Insert(std.ii* set, std.kz* result, Native.P21CartesianTransformationOperator3D** _Val)
     {
-        kwx(set, result, kyp((std.iz*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.iz*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.la* Insert(std.ij* set, std.la* result, Native.P21CartesianTransformationOperator3DnonUniform** _Val)
     {
-        kwz(set, result, kyq((std.jb*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.jb*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.ks* Insert(std.ig* set, std.ks* result, Native.P21Direction** _Val)
     {
-        kwt(set, result, kyr((std.iv*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.iv*)set, _Val), false);
         return result;
     }
 
     internal static unsafe std.hx* Insert(std.fq* set, std.hx* result, std.lb* _Val)
     {
-        kks(set, result, kys((std.fp*)set, _Val), false);
+        _Linsert(set, result, _Buynode((std.fp*)set, _Val), false);
         return result;
     }
 
@@ -944,24 +944,24 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies through lzz only when _Pdest is not null.
+    /// Copies through CopyConstruct only when _Pdest is not null.
     /// </summary>
     internal static unsafe void Construct(std.gf* _Alval, Native.Point* _Pdest, Native.Point* _Src)
     {
         if (_Pdest != null)
         {
-            lzz(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
         }
     }
 
     /// <summary>
-    /// Calls the same lzz as Construct, so a move and a copy take the same path.
+    /// Calls the same CopyConstruct as Construct, so a move and a copy take the same path.
     /// </summary>
     internal static unsafe void MoveConstruct(std.gf* _Alval, Native.Point* _Pdest, Native.Point* _Src)
     {
         if (_Pdest != null)
         {
-            lzz(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
         }
     }
 
@@ -969,7 +969,7 @@ internal partial class Module1
     {
         if (_Pdest != null)
         {
-            kmk(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
         }
     }
 
@@ -979,7 +979,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Destroy(std.gh* _Alval, std.gk* _Pdest)
     {
-        lal(_Pdest, 0u);
+        ReleaseBlock(_Pdest, 0u);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

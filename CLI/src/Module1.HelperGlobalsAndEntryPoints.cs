@@ -208,27 +208,27 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void liw(std.fu* p0);
+    internal unsafe extern static void Destruct(std.fu* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ljh(std.fs* p0);
+    internal unsafe extern static void Destruct(std.fs* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ljr(std.fr* p0);
+    internal unsafe extern static void Destruct(std.fr* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lke(std.fq* p0);
+    internal unsafe extern static void Destruct(std.fq* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lkm(std.gr* p0);
+    internal unsafe extern static void Destruct(std.gr* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lne(std.bu* p0, std.bu* p1);
+    internal unsafe extern static void _Assign_rv(std.bu* p0, std.bu* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -244,15 +244,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lni(std.bu* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+    internal unsafe extern static void _Tidy(std.bu* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lnj(std.fk* p0, std.fk* p1);
+    internal unsafe extern static void _Assign_rv(std.fk* p0, std.fk* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lnl(std.fk* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+    internal unsafe extern static void _Tidy(std.fk* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -272,11 +272,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int mds(std.bu* p0, std.bu* p1);
+    internal unsafe extern static int compare(std.bu* p0, std.bu* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int mjl(std.fk* p0, char* p1);
+    internal unsafe extern static int compare(std.fk* p0, char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]

@@ -212,15 +212,15 @@ internal partial class Module1
 		// copy.
 		if (a != _Right)
 		{
-			lni(a, true, 0UL);
-			lne(a, _Right);
+			_Tidy(a, true, 0UL);
+			_Assign_rv(a, _Right);
 		}
 		return a;
 	}
 
 	internal static unsafe void Release(std.bu* a)
 	{
-		lni(a, true, 0UL);
+		_Tidy(a, true, 0UL);
 	}
 
 	internal static unsafe std.bu* lhl(std.bu* a, std.bu* _Right)
@@ -260,15 +260,15 @@ internal partial class Module1
 		// differ from it.
 		if (a != _Right)
 		{
-			lnl(a, true, 0UL);
-			lnj(a, _Right);
+			_Tidy(a, true, 0UL);
+			_Assign_rv(a, _Right);
 		}
 		return a;
 	}
 
 	internal static unsafe void Release(std.fk* a)
 	{
-		lnl(a, true, 0UL);
+		_Tidy(a, true, 0UL);
 	}
 
 	internal static unsafe std.fk* lia(std.fk* a, char* _Ptr)
@@ -303,7 +303,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(std.fu* a)
 	{
-		liw(a);
+		Destruct(a);
 	}
 
 	/// <summary>
@@ -322,7 +322,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(std.fs* a)
 	{
-		ljh(a);
+		Destruct(a);
 	}
 
 	internal static unsafe std.Tongue* Begin(std.fs* a, std.Tongue* b)
@@ -353,7 +353,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(std.fr* a)
 	{
-		ljr(a);
+		Destruct(a);
 	}
 
 	internal static unsafe std.Lug* Begin(std.fr* a, std.Lug* b)
@@ -369,7 +369,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(std.fq* a)
 	{
-		lke(a);
+		Destruct(a);
 	}
 
 	internal static unsafe std.Cowl* Begin(std.fq* a, std.Cowl* b)
@@ -391,7 +391,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(std.gr* a)
 	{
-		lkm(a);
+		Destruct(a);
 	}
 
 	internal static unsafe std.Spigot* Begin(std.gr* a, std.Spigot* b)
