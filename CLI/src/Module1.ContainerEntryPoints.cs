@@ -4,8 +4,9 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
-/// The members that 001's Module1 code calls but no part declares: its native globals and the native
-/// string, vector and set entry points. A set insert takes the node that the matching ky* call builds.
+/// The native globals and entry points that the container helpers call: string assignment, element
+/// copy and destruction, container destruction, and the set node builders (_Buynode) and inserts
+/// (_Linsert). A set insert links the node that the matching _Buynode call builds.
 /// </summary>
 internal partial class Module1
 {

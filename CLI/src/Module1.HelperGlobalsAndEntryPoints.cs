@@ -4,9 +4,10 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
-/// The members that Module1.StringAndIteratorHelpers.cs and Module1.AllocationAndState.cs call but no part declares: the native globals
-/// of the initializers (AssignFirstGlobal, AssignSecondGlobal, ResetState*, SyncState*; 001's InitializeFirstGlobal shares afi)
-/// and the native string, vector and kbool entry points.
+/// The native globals and entry points that the string and iterator helpers and the allocation and
+/// state helpers call: the globals their initializers copy (AssignFirstGlobal, AssignSecondGlobal,
+/// ResetState*, SyncState*; InitializeFirstGlobal of the container helpers also writes afi) and the
+/// native string, vector and kbool entry points.
 /// </summary>
 internal partial class Module1
 {

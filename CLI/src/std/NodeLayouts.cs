@@ -1,7 +1,8 @@
-// Opaque layouts of the obfuscated standard-library types of 001's and 004's Module1 code. Sizes
-// follow the offsets and strides that code uses (strings, vectors, tree nodes); a type it only
-// passes on or reads through its first pointer takes 8 bytes, an empty one (allocator) 1 byte.
-// 001 and 004 are two builds that give some names different meanings: one size covers both.
+// Opaque layouts of the standard-library types that Module1 and its container, string and
+// iterator helpers walk. Sizes follow the offsets and strides that code uses (strings, vectors,
+// tree nodes); a type it only passes on or reads through its first pointer takes 8 bytes, an empty
+// one (allocator) 1 byte. The container helpers come from another build of the library, which gives
+// some names different meanings: one size covers both.
 namespace std
 {
     using System.Runtime.InteropServices;
@@ -68,7 +69,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fh { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fi { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fj { }
-    /// <summary>A wstring in 004 (32 bytes); an 8-byte set iterator in 001.</summary>
+    /// <summary>A wstring (32 bytes) in most of Module1; an 8-byte set iterator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fk { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct fl { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Flange { }
@@ -78,16 +79,16 @@ namespace std
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fp { }
-    /// <summary>A vector&lt;Point&gt; in 004 (24 bytes); a set in 001, whose containers take 32 bytes.</summary>
+    /// <summary>A vector&lt;Point&gt; (24 bytes) in most of Module1; a set in the container helpers, whose containers take 32 bytes.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fq { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fr { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Frame { }
-    /// <summary>A vector&lt;IfcRootEntity*&gt; in 004; an allocator in 001.</summary>
+    /// <summary>A vector&lt;IfcRootEntity*&gt; in most of Module1; an allocator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fs { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fu { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Fuse { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fv { }
-    /// <summary>A stream buffer in 004; an allocator in 001.</summary>
+    /// <summary>A stream buffer in most of Module1; an allocator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fx { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fy { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fz { }
@@ -109,7 +110,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct go { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gp { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gq { }
-    /// <summary>A vector&lt;vector&lt;Point&gt;&gt; in 004; an allocator in 001.</summary>
+    /// <summary>A vector&lt;vector&lt;Point&gt;&gt; in most of Module1; an allocator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct gr { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Grommet { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct gs { }
@@ -156,7 +157,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iv { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iw
     {
@@ -167,7 +168,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iz { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ja
     {
@@ -179,7 +180,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jd { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct je
     {
@@ -190,7 +191,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jh { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ji
     {
@@ -201,7 +202,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jl { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Joint { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct jp { }
