@@ -180,15 +180,15 @@ internal partial class Module1 {
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqual(std.Cursor* self, std.Cursor* _Right) {
+    internal static unsafe bool NotEqual(std.string_const_iterator* self, std.string_const_iterator* _Right) {
         return *(long*)(self) != (*(long*)(_Right));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqual(std.Marker* self, std.Marker* _Right) {
+    internal static unsafe bool NotEqual(std.wstring_const_iterator* self, std.wstring_const_iterator* _Right) {
         return *(long*)(self) != (*(long*)(_Right));
     }
     
-    internal static unsafe char* Dereference(std.Marker* self) {
+    internal static unsafe char* Dereference(std.wstring_const_iterator* self) {
         return (char*)(*(long*)(self));
     }
     
@@ -207,27 +207,27 @@ internal partial class Module1 {
     /// self so calls can be chained. The step is in bytes, so it must equal the element size the
     /// stored address points into.
     /// </summary>
-    internal static unsafe std.Cursor* Increment(std.Cursor* self) {
+    internal static unsafe std.string_const_iterator* Increment(std.string_const_iterator* self) {
         *((long*)(self)) += 1;
         return self;
     }
-    internal static unsafe std.Marker* Increment(std.Marker* self) {
+    internal static unsafe std.wstring_const_iterator* Increment(std.wstring_const_iterator* self) {
         *((long*)(self)) += 2;
         return self;
     }
     internal static unsafe long* NullLongPointer(Native.IfcRootInstance** ignored) {
         return null;
     }
-    internal static unsafe long Distance(std.Grommet* self, std.Washer* _Right) {
+    internal static unsafe long Distance(std.vector_IfcRootInstance_iterator* self, std.vector_IfcRootInstance_const_iterator* _Right) {
         // The minus binds tighter than the shift, so the byte difference of the two stored
         // addresses is shifted right by 3, which is a division by 8 that rounds toward negative
         // infinity. Example: addresses 0x1030 and 0x1000 give 48 >> 3 = 6.
         return *(long*)(self) - (*(long*)(_Right)) >> 3;
     }
-    internal static unsafe long Distance(std.Tongue* self, std.Tube* _Right) {
+    internal static unsafe long Distance(std.vector_IfcRootEntity_iterator* self, std.vector_IfcRootEntity_const_iterator* _Right) {
         return *(long*)(self) - (*(long*)(_Right)) >> 3;
     }
-    internal static unsafe std.Pin* Increment(std.Pin* self) {
+    internal static unsafe std.vector_int_const_iterator* Increment(std.vector_int_const_iterator* self) {
         *((long*)(self)) += 4;
         return self;
     }
@@ -235,30 +235,30 @@ internal partial class Module1 {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe std.Spring* Increment(std.Spring* self) {
+    internal static unsafe std.vector_Point_const_iterator* Increment(std.vector_Point_const_iterator* self) {
         *((long*)(self)) += 40;
         return self;
     }
-    internal static unsafe std.Sleeve* Increment(std.Sleeve* self) {
+    internal static unsafe std.vector_vector_Point_const_iterator* Increment(std.vector_vector_Point_const_iterator* self) {
         *((long*)(self)) += 24;
         return self;
     }
     /// <summary>
-    /// The step must match the 240 used by Distance(std.Rail*, std.Trigger*), or distances between
-    /// cursors stop being whole counts.
+    /// The step must match the 240 that the SimplifiedSpaceBoundary iterators' Distance divides by,
+    /// or distances between cursors stop being whole counts.
     /// </summary>
-    internal static unsafe std.Trigger* Increment(std.Trigger* self) {
+    internal static unsafe std.vector_SimplifiedSpaceBoundary_const_iterator* Increment(std.vector_SimplifiedSpaceBoundary_const_iterator* self) {
         *((long*)(self)) += 240;
         return self;
     }
     /// <summary>
-    /// The byte difference is divided by 240, matching the 240-byte step of the std.Trigger and
-    /// std.Rail Increment overloads. Example: a difference of 720 gives 3.
+    /// The byte difference is divided by 240, matching the 240-byte step of the Increment overloads
+    /// of both SimplifiedSpaceBoundary iterators. Example: a difference of 720 gives 3.
     /// </summary>
-    internal static unsafe long Distance(std.Rail* self, std.Trigger* _Right) {
+    internal static unsafe long Distance(std.vector_SimplifiedSpaceBoundary_iterator* self, std.vector_SimplifiedSpaceBoundary_const_iterator* _Right) {
         return (*(long*)(self) - (*(long*)(_Right))) / 240;
     }
-    internal static unsafe std.Rivet* Increment(std.Rivet* self) {
+    internal static unsafe std.vector_Clipping_const_iterator* Increment(std.vector_Clipping_const_iterator* self) {
         *((long*)(self)) += 8;
         return self;
     }
@@ -266,11 +266,11 @@ internal partial class Module1 {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe std.Screw* Increment(std.Screw* self) {
+    internal static unsafe std.vector_IfcBaseGeometricRepresentationSubContext_const_iterator* Increment(std.vector_IfcBaseGeometricRepresentationSubContext_const_iterator* self) {
         *((long*)(self)) += 8;
         return self;
     }
-    internal static unsafe long Distance(std.Tube* self, std.Tube* _Right) {
+    internal static unsafe long Distance(std.vector_IfcRootEntity_const_iterator* self, std.vector_IfcRootEntity_const_iterator* _Right) {
         return *(long*)(self) - (*(long*)(_Right)) >> 3;
     }
     /// <summary>
@@ -312,15 +312,15 @@ internal partial class Module1 {
     internal static unsafe Native.IfcRootInstance** PassThroughB(Native.IfcRootInstance** _Arg) {
         return _Arg;
     }
-    internal static unsafe std.Cowl* Increment(std.Cowl* self) {
+    internal static unsafe std.vector_Point_iterator* Increment(std.vector_Point_iterator* self) {
         *((long*)(self)) += 40;
         return self;
     }
-    internal static unsafe std.Spigot* Increment(std.Spigot* self) {
+    internal static unsafe std.vector_vector_Point_iterator* Increment(std.vector_vector_Point_iterator* self) {
         *((long*)(self)) += 24;
         return self;
     }
-    internal static unsafe std.Rail* Increment(std.Rail* self) {
+    internal static unsafe std.vector_SimplifiedSpaceBoundary_iterator* Increment(std.vector_SimplifiedSpaceBoundary_iterator* self) {
         *((long*)(self)) += 240;
         return self;
     }
@@ -348,7 +348,7 @@ internal partial class Module1 {
     /// This follows the same flag rule as ReleaseBlock(std.fq*, uint), with Release run before the
     /// optional delete.
     /// </summary>
-    internal static unsafe void* ReleaseBlock(std.bu* self, uint flags) { Release(self);
+    internal static unsafe void* ReleaseBlock(std.basic_string_char* self, uint flags) { Release(self);
         if ((1 & flags) != 0) {
             delete((void*)(self));
         }
@@ -360,7 +360,7 @@ internal partial class Module1 {
     internal static unsafe void ResetStateD() { 
         fun = fvi;
     }
-    internal static unsafe std.bu* AppendCString(std.bu* self, sbyte* _Ptr) { ulong _Count;
+    internal static unsafe std.basic_string_char* AppendCString(std.basic_string_char* self, sbyte* _Ptr) { ulong _Count;
         // An empty C string is given a count of 0 directly, which skips strlen.
         if ((*_Ptr) == '\0') {
             _Count = 0;
@@ -446,15 +446,15 @@ internal partial class Module1 {
     /// Only the 64-bit value stored at self is copied into target. Both then refer to the same
     /// place and nothing is duplicated.
     /// </summary>
-    internal static unsafe std.Cable* Begin(std.os* self, std.Cable* target) {
+    internal static unsafe std.vector_wstring_const_iterator* Begin(std.vector_wstring* self, std.vector_wstring_const_iterator* target) {
         *(long*)(target) = *(long*)(self);
         return target;
     }
-    internal static unsafe std.fk* Dereference(std.Cable* self) {
+    internal static unsafe std.fk* Dereference(std.vector_wstring_const_iterator* self) {
         return (std.fk*)(*(long*)(self));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqual(std.Cable* self, std.Cable* _Right) {
+    internal static unsafe bool NotEqual(std.vector_wstring_const_iterator* self, std.vector_wstring_const_iterator* _Right) {
         return *(long*)(self) != (*(long*)(_Right));
     }
     /// <summary>
@@ -574,17 +574,17 @@ internal partial class Module1 {
     /// reuses the less-than test with its arguments swapped.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool Less(std.bu* _Left, std.bu* _Right) {
+    internal static unsafe bool Less(std.basic_string_char* _Left, std.basic_string_char* _Right) {
         return compare(_Left,_Right) < 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool Greater(std.bu* _Left, std.bu* _Right) {
+    internal static unsafe bool Greater(std.basic_string_char* _Left, std.basic_string_char* _Right) {
         // Swapping the arguments gives "right is less than left" without needing a second
         // comparator.
         return compare(_Right,_Left) < 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool Equal(std.bu* _Left, std.bu* _Right) {
+    internal static unsafe bool Equal(std.basic_string_char* _Left, std.basic_string_char* _Right) {
         return compare(_Left,_Right) == 0;
     }
     internal static unsafe void SyncStateAU() { 
@@ -897,7 +897,7 @@ internal partial class Module1 {
         kgg = kgy;
     }
     /// <summary>
-    /// This moves the stored 64-bit value back by 4 and is the reverse of Increment(std.Pin*).
+    /// This moves the stored 64-bit value back by 4 and is the reverse of Increment(std.vector_int_const_iterator*).
     /// </summary>
     internal static unsafe std.gl* Decrement(std.gl* self) {
         *((long*)(self)) += -4;

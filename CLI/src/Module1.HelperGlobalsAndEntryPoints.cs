@@ -189,15 +189,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static ulong lht(std.bu* p0, sbyte* p1, ulong p2, ulong p3);
+    internal unsafe extern static ulong lht(std.basic_string_char* p0, sbyte* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static ulong lhu(std.bu* p0, sbyte* p1, ulong p2, ulong p3);
+    internal unsafe extern static ulong lhu(std.basic_string_char* p0, sbyte* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static ulong lhv(std.bu* p0, sbyte* p1, ulong p2, ulong p3);
+    internal unsafe extern static ulong lhv(std.basic_string_char* p0, sbyte* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -209,7 +209,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void Destruct(std.fu* p0);
+    internal unsafe extern static void Destruct(std.vector_IfcRootInstance* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -229,23 +229,23 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void _Assign_rv(std.bu* p0, std.bu* p1);
+    internal unsafe extern static void _Assign_rv(std.basic_string_char* p0, std.basic_string_char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bu* lnf(std.bu* p0, std.bu* p1, ulong p2, ulong p3);
+    internal unsafe extern static std.basic_string_char* lnf(std.basic_string_char* p0, std.basic_string_char* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bu* lnf(std.bu* p0, sbyte* p1, ulong p2);
+    internal unsafe extern static std.basic_string_char* lnf(std.basic_string_char* p0, sbyte* p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bu* lng(std.bu* p0, sbyte* p1, ulong p2);
+    internal unsafe extern static std.basic_string_char* lng(std.basic_string_char* p0, sbyte* p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void _Tidy(std.bu* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+    internal unsafe extern static void _Tidy(std.basic_string_char* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -273,7 +273,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int compare(std.bu* p0, std.bu* p1);
+    internal unsafe extern static int compare(std.basic_string_char* p0, std.basic_string_char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]

@@ -13,12 +13,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe uint* Dereference(std.Bearing* a)
+	internal static unsafe uint* Dereference(std.vector_uint_const_iterator* a)
 	{
 		return *(uint**)a;
 	}
 
-	internal static unsafe Native.ElCircuit.enumConductorFunction* Dereference(std.Bushing* a)
+	internal static unsafe Native.ElCircuit.enumConductorFunction* Dereference(std.vector_enumConductorFunction_const_iterator* a)
 	{
 		return *(Native.ElCircuit.enumConductorFunction**)a;
 	}
@@ -27,12 +27,12 @@ internal partial class Module1
 	/// Returns true when the two stored pointers differ, which is the inverse of the Equal-style
 	/// comparisons below.
 	/// </summary>
-	internal static unsafe bool NotEqual(std.Bearing* a, std.Bearing* _Right)
+	internal static unsafe bool NotEqual(std.vector_uint_const_iterator* a, std.vector_uint_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe bool NotEqual(std.Bushing* a, std.Bushing* _Right)
+	internal static unsafe bool NotEqual(std.vector_enumConductorFunction_const_iterator* a, std.vector_enumConductorFunction_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
@@ -40,13 +40,13 @@ internal partial class Module1
 	/// <summary>
 	/// Advances the stored pointer by one 4-byte element.
 	/// </summary>
-	internal static unsafe std.Bearing* Increment(std.Bearing* a)
+	internal static unsafe std.vector_uint_const_iterator* Increment(std.vector_uint_const_iterator* a)
 	{
 		*(long*)a = *(long*)a + 4L;
 		return a;
 	}
 
-	internal static unsafe std.Bushing* Increment(std.Bushing* a)
+	internal static unsafe std.vector_enumConductorFunction_const_iterator* Increment(std.vector_enumConductorFunction_const_iterator* a)
 	{
 		*(long*)a = *(long*)a + 4L;
 		return a;
@@ -206,7 +206,7 @@ internal partial class Module1
 		awh = bgy;
 	}
 
-	internal static unsafe std.bu* MoveAssign(std.bu* a, std.bu* _Right)
+	internal static unsafe std.basic_string_char* MoveAssign(std.basic_string_char* a, std.basic_string_char* _Right)
 	{
 		// Guards against self-assignment. Without it, clearing a would also wipe _Right before the
 		// copy.
@@ -218,17 +218,17 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void Release(std.bu* a)
+	internal static unsafe void Release(std.basic_string_char* a)
 	{
 		_Tidy(a, true, 0UL);
 	}
 
-	internal static unsafe std.bu* lhl(std.bu* a, std.bu* _Right)
+	internal static unsafe std.basic_string_char* lhl(std.basic_string_char* a, std.basic_string_char* _Right)
 	{
 		return lnf(a, _Right, 0UL, ulong.MaxValue);
 	}
 
-	internal static unsafe std.bu* lhl(std.bu* a, sbyte* _Ptr)
+	internal static unsafe std.basic_string_char* lhl(std.basic_string_char* a, sbyte* _Ptr)
 	{
 		// _Ptr is dereferenced, so it must not be null. An empty string skips strlen and passes a
 		// length of 0.
@@ -236,19 +236,19 @@ internal partial class Module1
 		return lnf(a, _Ptr, num);
 	}
 
-	internal static unsafe ulong lht(std.bu* a, sbyte* _Ptr, ulong _Off)
+	internal static unsafe ulong lht(std.basic_string_char* a, sbyte* _Ptr, ulong _Off)
 	{
 		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
 		return lht(a, _Ptr, _Off, num);
 	}
 
-	internal static unsafe ulong lhu(std.bu* a, sbyte* _Ptr, ulong _Off)
+	internal static unsafe ulong lhu(std.basic_string_char* a, sbyte* _Ptr, ulong _Off)
 	{
 		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
 		return lhu(a, _Ptr, _Off, num);
 	}
 
-	internal static unsafe ulong lhv(std.bu* a, sbyte* _Ptr, ulong _Off)
+	internal static unsafe ulong lhv(std.basic_string_char* a, sbyte* _Ptr, ulong _Off)
 	{
 		ulong num = (*_Ptr == 0) ? 0UL : strlen(_Ptr);
 		return lhv(a, _Ptr, _Off, num);
@@ -301,7 +301,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void Release(std.fu* a)
+	internal static unsafe void Release(std.vector_IfcRootInstance* a)
 	{
 		Destruct(a);
 	}
@@ -309,7 +309,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies only the first 8 bytes, the stored pointer, from a into b.
 	/// </summary>
-	internal static unsafe std.Grommet* Begin(std.fu* a, std.Grommet* b)
+	internal static unsafe std.vector_IfcRootInstance_iterator* Begin(std.vector_IfcRootInstance* a, std.vector_IfcRootInstance_iterator* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
@@ -325,7 +325,7 @@ internal partial class Module1
 		Destruct(a);
 	}
 
-	internal static unsafe std.Tongue* Begin(std.fs* a, std.Tongue* b)
+	internal static unsafe std.vector_IfcRootEntity_iterator* Begin(std.fs* a, std.vector_IfcRootEntity_iterator* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
@@ -372,13 +372,13 @@ internal partial class Module1
 		Destruct(a);
 	}
 
-	internal static unsafe std.Cowl* Begin(std.fq* a, std.Cowl* b)
+	internal static unsafe std.vector_Point_iterator* Begin(std.fq* a, std.vector_Point_iterator* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal static unsafe std.Spring* Begin(std.fq* a, std.Spring* b)
+	internal static unsafe std.vector_Point_const_iterator* Begin(std.fq* a, std.vector_Point_const_iterator* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
@@ -394,7 +394,7 @@ internal partial class Module1
 		Destruct(a);
 	}
 
-	internal static unsafe std.Spigot* Begin(std.gr* a, std.Spigot* b)
+	internal static unsafe std.vector_vector_Point_iterator* Begin(std.gr* a, std.vector_vector_Point_iterator* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
@@ -405,12 +405,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void Release(std.gu* a)
+	internal static unsafe void Release(std.vector_SimplifiedSpaceBoundary* a)
 	{
 		lkt(a);
 	}
 
-	internal static unsafe std.Rail* Begin(std.gu* a, std.Rail* b)
+	internal static unsafe std.vector_SimplifiedSpaceBoundary_iterator* Begin(std.vector_SimplifiedSpaceBoundary* a, std.vector_SimplifiedSpaceBoundary_iterator* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
@@ -535,7 +535,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe Native.IfcRootInstance** Dereference(std.Grommet* a)
+	internal static unsafe Native.IfcRootInstance** Dereference(std.vector_IfcRootInstance_iterator* a)
 	{
 		return *(Native.IfcRootInstance***)a;
 	}
@@ -543,40 +543,40 @@ internal partial class Module1
 	/// <summary>
 	/// Advances the stored pointer by one 8-byte pointer element.
 	/// </summary>
-	internal static unsafe std.Grommet* Increment(std.Grommet* a)
+	internal static unsafe std.vector_IfcRootInstance_iterator* Increment(std.vector_IfcRootInstance_iterator* a)
 	{
 		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
-	internal static unsafe Native.IfcRootInstance** Dereference(std.Washer* a)
+	internal static unsafe Native.IfcRootInstance** Dereference(std.vector_IfcRootInstance_const_iterator* a)
 	{
 		return *(Native.IfcRootInstance***)a;
 	}
 
-	internal static unsafe std.Washer* Increment(std.Washer* a)
+	internal static unsafe std.vector_IfcRootInstance_const_iterator* Increment(std.vector_IfcRootInstance_const_iterator* a)
 	{
 		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
-	internal static unsafe bool NotEqual(std.Washer* a, std.Washer* _Right)
+	internal static unsafe bool NotEqual(std.vector_IfcRootInstance_const_iterator* a, std.vector_IfcRootInstance_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe Native.IfcRootEntity** Dereference(std.Tongue* a)
+	internal static unsafe Native.IfcRootEntity** Dereference(std.vector_IfcRootEntity_iterator* a)
 	{
 		return *(Native.IfcRootEntity***)a;
 	}
 
-	internal static unsafe std.Tongue* Increment(std.Tongue* a)
+	internal static unsafe std.vector_IfcRootEntity_iterator* Increment(std.vector_IfcRootEntity_iterator* a)
 	{
 		*(long*)a = *(long*)a + 8L;
 		return a;
 	}
 
-	internal static unsafe bool NotEqual(std.Tube* a, std.Tube* _Right)
+	internal static unsafe bool NotEqual(std.vector_IfcRootEntity_const_iterator* a, std.vector_IfcRootEntity_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
@@ -902,12 +902,12 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe Native.IfcRootEntity** Dereference(std.Tube* a)
+	internal static unsafe Native.IfcRootEntity** Dereference(std.vector_IfcRootEntity_const_iterator* a)
 	{
 		return *(Native.IfcRootEntity***)a;
 	}
 
-	internal static unsafe std.Tube* Increment(std.Tube* a)
+	internal static unsafe std.vector_IfcRootEntity_const_iterator* Increment(std.vector_IfcRootEntity_const_iterator* a)
 	{
 		*(long*)a = *(long*)a + 8L;
 		return a;
@@ -923,12 +923,12 @@ internal partial class Module1
 		return *(sbyte**)a;
 	}
 
-	internal static unsafe int* Dereference(std.Pin* a)
+	internal static unsafe int* Dereference(std.vector_int_const_iterator* a)
 	{
 		return *(int**)a;
 	}
 
-	internal static unsafe bool NotEqual(std.Pin* a, std.Pin* _Right)
+	internal static unsafe bool NotEqual(std.vector_int_const_iterator* a, std.vector_int_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
@@ -943,7 +943,7 @@ internal partial class Module1
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe Native.Point* Dereference(std.Spring* a)
+	internal static unsafe Native.Point* Dereference(std.vector_Point_const_iterator* a)
 	{
 		return *(Native.Point**)a;
 	}
@@ -952,62 +952,62 @@ internal partial class Module1
 	/// Equal tests for equality and NotEqual for inequality over the same type, so check which one a loop
 	/// condition needs.
 	/// </summary>
-	internal static unsafe bool Equal(std.Spring* a, std.Spring* _Right)
+	internal static unsafe bool Equal(std.vector_Point_const_iterator* a, std.vector_Point_const_iterator* _Right)
 	{
 		return *(long*)a == *(long*)_Right;
 	}
 
-	internal static unsafe bool NotEqual(std.Spring* a, std.Spring* _Right)
+	internal static unsafe bool NotEqual(std.vector_Point_const_iterator* a, std.vector_Point_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe Native.Point* Dereference(std.Cowl* a)
+	internal static unsafe Native.Point* Dereference(std.vector_Point_iterator* a)
 	{
 		return *(Native.Point**)a;
 	}
 
-	internal static unsafe std.fq* Dereference(std.Sleeve* a)
+	internal static unsafe std.fq* Dereference(std.vector_vector_Point_const_iterator* a)
 	{
 		return *(std.fq**)a;
 	}
 
-	internal static unsafe bool NotEqual(std.Sleeve* a, std.Sleeve* _Right)
+	internal static unsafe bool NotEqual(std.vector_vector_Point_const_iterator* a, std.vector_vector_Point_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe std.fq* Dereference(std.Spigot* a)
+	internal static unsafe std.fq* Dereference(std.vector_vector_Point_iterator* a)
 	{
 		return *(std.fq**)a;
 	}
 
-	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.Trigger* a)
+	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.vector_SimplifiedSpaceBoundary_const_iterator* a)
 	{
 		return *(Native.SimplifiedSpaceBoundary**)a;
 	}
 
-	internal static unsafe bool NotEqual(std.Trigger* a, std.Trigger* _Right)
+	internal static unsafe bool NotEqual(std.vector_SimplifiedSpaceBoundary_const_iterator* a, std.vector_SimplifiedSpaceBoundary_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.Rail* a)
+	internal static unsafe Native.SimplifiedSpaceBoundary* Dereference(std.vector_SimplifiedSpaceBoundary_iterator* a)
 	{
 		return *(Native.SimplifiedSpaceBoundary**)a;
 	}
 
-	internal static unsafe Native.Clipping** Dereference(std.Rivet* a)
+	internal static unsafe Native.Clipping** Dereference(std.vector_Clipping_const_iterator* a)
 	{
 		return *(Native.Clipping***)a;
 	}
 
-	internal static unsafe bool NotEqual(std.Rivet* a, std.Rivet* _Right)
+	internal static unsafe bool NotEqual(std.vector_Clipping_const_iterator* a, std.vector_Clipping_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
-	internal static unsafe Native.Clipping** Dereference(std.Splice* a)
+	internal static unsafe Native.Clipping** Dereference(std.vector_Clipping_iterator* a)
 	{
 		return *(Native.Clipping***)a;
 	}
@@ -1027,12 +1027,12 @@ internal partial class Module1
 		return *(sbyte***)a;
 	}
 
-	internal static unsafe Native.IfcBaseGeometricRepresentationSubContext** Dereference(std.Screw* a)
+	internal static unsafe Native.IfcBaseGeometricRepresentationSubContext** Dereference(std.vector_IfcBaseGeometricRepresentationSubContext_const_iterator* a)
 	{
 		return *(Native.IfcBaseGeometricRepresentationSubContext***)a;
 	}
 
-	internal static unsafe bool NotEqual(std.Screw* a, std.Screw* _Right)
+	internal static unsafe bool NotEqual(std.vector_IfcBaseGeometricRepresentationSubContext_const_iterator* a, std.vector_IfcBaseGeometricRepresentationSubContext_const_iterator* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
@@ -1139,7 +1139,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static sbyte* Dereference(std.Cursor* a)
+	internal unsafe static sbyte* Dereference(std.string_const_iterator* a)
 	{
 		return *(sbyte**)a;
 	}
@@ -1149,7 +1149,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe std.bu* Allocate(std.kn* a, ulong _Count)
+	internal static unsafe std.basic_string_char* Allocate(std.kn* a, ulong _Count)
 	{
 		void* result = null;
 		if (_Count != 0UL)
@@ -1161,13 +1161,13 @@ internal partial class Module1
 				result = @new(_Count * 32UL);
 				if (result != null)
 				{
-					return (std.bu*)result;
+					return (std.basic_string_char*)result;
 				}
 			}
 			myl();
 			return null;
 		}
-		return (std.bu*)result;
+		return (std.basic_string_char*)result;
 	}
 
 	internal static unsafe char* Allocate(std.ir* a, ulong _Count)

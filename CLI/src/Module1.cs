@@ -748,7 +748,7 @@ partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int nck(Native.SimplifiedSpaceBoundary* p0, std.gu* p1);
+    internal unsafe extern static int nck(Native.SimplifiedSpaceBoundary* p0, std.vector_SimplifiedSpaceBoundary* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -898,7 +898,7 @@ partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.fu* ndv(Native.IfcRootDocument* p0, std.fu* p1);
+    internal unsafe extern static std.vector_IfcRootInstance* ndv(Native.IfcRootDocument* p0, std.vector_IfcRootInstance* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -964,7 +964,7 @@ partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nel(std.bu* p0, std.bu* p1);
+    internal unsafe extern static bool nel(std.basic_string_char* p0, std.basic_string_char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]

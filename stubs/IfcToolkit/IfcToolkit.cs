@@ -160,7 +160,7 @@ unsafe partial class Module1
     /// <summary>
     /// Simplified boundaries: the faces of one plane make one boundary.
     /// </summary>
-    internal static int ndg(Native.IfcGeometryEntity* space, std.gu* boundaries, Native.SpaceBoundary.enumNaming naming)
+    internal static int ndg(Native.IfcGeometryEntity* space, std.vector_SimplifiedSpaceBoundary* boundaries, Native.SpaceBoundary.enumNaming naming)
     {
         return MakeBoundaries((byte*)space, boundaries, 2, naming == Native.SpaceBoundary.enumNaming.Gross);
     }
@@ -168,7 +168,7 @@ unsafe partial class Module1
     /// <summary>
     /// 2nd-level boundaries: one per face, or merged per plane and building element.
     /// </summary>
-    internal static int nfe(Native.IfcBaseSpace* space, std.gu* boundaries, bool merge, Native.SpaceBoundary.enumNaming naming)
+    internal static int nfe(Native.IfcBaseSpace* space, std.vector_SimplifiedSpaceBoundary* boundaries, bool merge, Native.SpaceBoundary.enumNaming naming)
     {
         return MakeBoundaries((byte*)space, boundaries, merge ? 1 : 0, naming == Native.SpaceBoundary.enumNaming.Gross);
     }
@@ -176,7 +176,7 @@ unsafe partial class Module1
     /// <summary>
     /// Destroys a vector of simplified boundaries; the boundary entities stay with their space.
     /// </summary>
-    internal static void lkt(std.gu* boundaries)
+    internal static void lkt(std.vector_SimplifiedSpaceBoundary* boundaries)
     {
         NativeFunctions.delete(*(void**)boundaries);
         ((long*)boundaries)[0] = ((long*)boundaries)[1] = ((long*)boundaries)[2] = 0;
@@ -187,7 +187,7 @@ unsafe partial class Module1
     /// boundary entity per group and fills the vector (begin, end, capacity end) with one
     /// 240-byte record per boundary whose first field is the entity.
     /// </summary>
-    private static int MakeBoundaries(byte* space, std.gu* boundaries, int grouping, bool gross)
+    private static int MakeBoundaries(byte* space, std.vector_SimplifiedSpaceBoundary* boundaries, int grouping, bool gross)
     {
         long* vector = (long*)boundaries;
         vector[0] = vector[1] = vector[2] = 0;

@@ -45,8 +45,8 @@ namespace CLI
 		public unsafe int getSimplifiedSpaceBoundaries(ArrayList spaceboundaries, CLI.SpaceBoundary.enumNaming enNaming)
 		{
 			long* boundaries = stackalloc long[3];
-			int result = Module1.ndg((Native.IfcGeometryEntity*)m_pRootEntity, (std.gu*)boundaries, (Native.SpaceBoundary.enumNaming)enNaming);
-			addSpaceBoundaries(spaceboundaries, (std.gu*)boundaries);
+			int result = Module1.ndg((Native.IfcGeometryEntity*)m_pRootEntity, (std.vector_SimplifiedSpaceBoundary*)boundaries, (Native.SpaceBoundary.enumNaming)enNaming);
+			addSpaceBoundaries(spaceboundaries, (std.vector_SimplifiedSpaceBoundary*)boundaries);
 			return result;
 		}
 
@@ -56,8 +56,8 @@ namespace CLI
 		public unsafe int get2ndLevelSpaceboundaries(ArrayList spaceboundaries, bool merge, CLI.SpaceBoundary.enumNaming enNaming)
 		{
 			long* boundaries = stackalloc long[3];
-			int result = Module1.nfe((Native.IfcBaseSpace*)m_pRootEntity, (std.gu*)boundaries, merge, (Native.SpaceBoundary.enumNaming)enNaming);
-			addSpaceBoundaries(spaceboundaries, (std.gu*)boundaries);
+			int result = Module1.nfe((Native.IfcBaseSpace*)m_pRootEntity, (std.vector_SimplifiedSpaceBoundary*)boundaries, merge, (Native.SpaceBoundary.enumNaming)enNaming);
+			addSpaceBoundaries(spaceboundaries, (std.vector_SimplifiedSpaceBoundary*)boundaries);
 			return result;
 		}
 
@@ -65,7 +65,7 @@ namespace CLI
 		/// Walks the native vector of 240-byte simplified boundaries, wraps each one's entity and
 		/// destroys the vector.
 		/// </summary>
-		private unsafe void addSpaceBoundaries(ArrayList spaceboundaries, std.gu* boundaries)
+		private unsafe void addSpaceBoundaries(ArrayList spaceboundaries, std.vector_SimplifiedSpaceBoundary* boundaries)
 		{
 			for (byte* boundary = *(byte**)boundaries; boundary != *(byte**)((byte*)boundaries + 8); boundary += 240)
 			{
