@@ -4,9 +4,10 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
-/// The members that Module1.StringAndIteratorHelpers.cs and Module1.AllocationAndState.cs call but no part declares: the native globals
-/// of the initializers (lgm, lhh, ResetState*, SyncState*; 001's InitializeFirstGlobal shares afi)
-/// and the native string, vector and kbool entry points.
+/// The native globals and entry points that the string and iterator helpers and the allocation and
+/// state helpers call: the globals their initializers copy (AssignFirstGlobal, AssignSecondGlobal,
+/// ResetState*, SyncState*; InitializeFirstGlobal of the container helpers also writes afi) and the
+/// native string, vector and kbool entry points.
 /// </summary>
 internal partial class Module1
 {
@@ -188,15 +189,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static ulong lht(std.bu* p0, sbyte* p1, ulong p2, ulong p3);
+    internal unsafe extern static ulong lht(std.basic_string_char* p0, sbyte* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static ulong lhu(std.bu* p0, sbyte* p1, ulong p2, ulong p3);
+    internal unsafe extern static ulong lhu(std.basic_string_char* p0, sbyte* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static ulong lhv(std.bu* p0, sbyte* p1, ulong p2, ulong p3);
+    internal unsafe extern static ulong lhv(std.basic_string_char* p0, sbyte* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -208,51 +209,51 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void liw(std.fu* p0);
+    internal unsafe extern static void Destruct(std.vector_IfcRootInstance* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ljh(std.fs* p0);
+    internal unsafe extern static void Destruct(std.fs* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ljr(std.fr* p0);
+    internal unsafe extern static void Destruct(std.fr* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lke(std.fq* p0);
+    internal unsafe extern static void Destruct(std.fq* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lkm(std.gr* p0);
+    internal unsafe extern static void Destruct(std.gr* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lne(std.bu* p0, std.bu* p1);
+    internal unsafe extern static void _Assign_rv(std.basic_string_char* p0, std.basic_string_char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bu* lnf(std.bu* p0, std.bu* p1, ulong p2, ulong p3);
+    internal unsafe extern static std.basic_string_char* lnf(std.basic_string_char* p0, std.basic_string_char* p1, ulong p2, ulong p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bu* lnf(std.bu* p0, sbyte* p1, ulong p2);
+    internal unsafe extern static std.basic_string_char* lnf(std.basic_string_char* p0, sbyte* p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.bu* lng(std.bu* p0, sbyte* p1, ulong p2);
+    internal unsafe extern static std.basic_string_char* lng(std.basic_string_char* p0, sbyte* p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lni(std.bu* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+    internal unsafe extern static void _Tidy(std.basic_string_char* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lnj(std.fk* p0, std.fk* p1);
+    internal unsafe extern static void _Assign_rv(std.fk* p0, std.fk* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void lnl(std.fk* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+    internal unsafe extern static void _Tidy(std.fk* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -272,11 +273,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int mds(std.bu* p0, std.bu* p1);
+    internal unsafe extern static int compare(std.basic_string_char* p0, std.basic_string_char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int mjl(std.fk* p0, char* p1);
+    internal unsafe extern static int compare(std.fk* p0, char* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]

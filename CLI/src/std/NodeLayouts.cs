@@ -1,7 +1,8 @@
-// Opaque layouts of the obfuscated standard-library types of 001's and 004's Module1 code. Sizes
-// follow the offsets and strides that code uses (strings, vectors, tree nodes); a type it only
-// passes on or reads through its first pointer takes 8 bytes, an empty one (allocator) 1 byte.
-// 001 and 004 are two builds that give some names different meanings: one size covers both.
+// Opaque layouts of the standard-library types that Module1 and its container, string and
+// iterator helpers walk. Sizes follow the offsets and strides that code uses (strings, vectors,
+// tree nodes); a type it only passes on or reads through its first pointer takes 8 bytes, an empty
+// one (allocator) 1 byte. The container helpers come from another build of the library, which gives
+// some names different meanings: one size covers both.
 namespace std
 {
     using System.Runtime.InteropServices;
@@ -12,25 +13,25 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bad_cast { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Batch { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Beacon { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Bearing { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_uint_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Bolt { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct br { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bt { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bu { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct basic_string_char { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Bucket { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Bushing { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_enumConductorFunction_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct bv { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct bw { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct bx { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Cable { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_wstring_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Cell { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Chunk { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Clamp { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Cotter { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Cowl { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_Point_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Crate { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Cursor { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct string_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Dial { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Dowel { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ec { }
@@ -68,7 +69,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fh { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fi { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fj { }
-    /// <summary>A wstring in 004 (32 bytes); an 8-byte set iterator in 001.</summary>
+    /// <summary>A wstring (32 bytes) in most of Module1; an 8-byte set iterator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fk { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct fl { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Flange { }
@@ -78,16 +79,16 @@ namespace std
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fp { }
-    /// <summary>A vector&lt;Point&gt; in 004 (24 bytes); a set in 001, whose containers take 32 bytes.</summary>
+    /// <summary>A vector&lt;Point&gt; (24 bytes) in most of Module1; a set in the container helpers, whose containers take 32 bytes.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fq { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fr { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Frame { }
-    /// <summary>A vector&lt;IfcRootEntity*&gt; in 004; an allocator in 001.</summary>
+    /// <summary>A vector&lt;IfcRootEntity*&gt; in most of Module1; an allocator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fs { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fu { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_IfcRootInstance { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Fuse { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fv { }
-    /// <summary>A stream buffer in 004; an allocator in 001.</summary>
+    /// <summary>A stream buffer in most of Module1; an allocator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fx { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fy { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fz { }
@@ -109,12 +110,12 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct go { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gp { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gq { }
-    /// <summary>A vector&lt;vector&lt;Point&gt;&gt; in 004; an allocator in 001.</summary>
+    /// <summary>A vector&lt;vector&lt;Point&gt;&gt; in most of Module1; an allocator in the container helpers.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct gr { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Grommet { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_IfcRootInstance_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct gs { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gt { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct gu { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_SimplifiedSpaceBoundary { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gv { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct gw { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gx { }
@@ -156,7 +157,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iv { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iw
     {
@@ -167,7 +168,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iz { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ja
     {
@@ -179,7 +180,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jd { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct je
     {
@@ -190,7 +191,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jh { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ji
     {
@@ -201,7 +202,7 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct _Node { }
     }
-    /// <summary>A node allocator in 004; in 001 a set is read through it.</summary>
+    /// <summary>A node allocator in most of Module1; the container helpers read a set through it.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jl { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Joint { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct jp { }
@@ -243,18 +244,18 @@ namespace std
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Lug { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Manifold { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Marker { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wstring_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Mover { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Nib { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Node { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Nozzle { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ob { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Orbit { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct os { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_wstring { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ou { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Outlet { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Packet { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Pin { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_int_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Piston { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Pivot { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Plug { }
@@ -263,37 +264,37 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Probe { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Quill { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Quota { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Rail { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_SimplifiedSpaceBoundary_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Record { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Relay { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Ring { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Rivet { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_Clipping_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Rotor { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Route { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Sample { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Screw { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_IfcBaseGeometricRepresentationSubContext_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Seal { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Segment { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Shim { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Signal { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Sink { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Sleeve { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_Point_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Source { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Spigot { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_Point_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Spindle { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Splice { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_Clipping_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Spool { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Spring { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_Point_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Stripe { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Tag { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Tether { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Throttle { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Tongue { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Trigger { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Tube { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_IfcRootEntity_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_SimplifiedSpaceBoundary_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_IfcRootEntity_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Valve { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct Vertex { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Washer { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_IfcRootInstance_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Wedge { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Yoke { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Zipper { }
