@@ -407,7 +407,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(std.vector_SimplifiedSpaceBoundary* a)
 	{
-		lkt(a);
+		Destruct(a);
 	}
 
 	internal static unsafe std.vector_SimplifiedSpaceBoundary_iterator* Begin(std.vector_SimplifiedSpaceBoundary* a, std.vector_SimplifiedSpaceBoundary_iterator* b)

@@ -40,7 +40,7 @@ unsafe partial class Module1
         return NativeFunctions.IfcRootEntity_IsA((Native.IfcRootEntity*)entity) && NativeFunctions.IfcRootEntity_getType((Native.IfcRootEntity*)entity) == type;
     }
 
-    internal static int muf(Native.P21Item* item)
+    internal static int P21Item_count(Native.P21Item* item)
     {
         return item == null ? 0 : *(int*)((byte*)item + 56);
     }
@@ -48,26 +48,26 @@ unsafe partial class Module1
     /// <summary>
     /// Null past either end, which the wrapper turns into an empty string.
     /// </summary>
-    internal static sbyte* muj(Native.P21Item* item, int i)
+    internal static sbyte* P21Item_at(Native.P21Item* item, int i)
     {
-        if (i < 0 || i >= muf(item))
+        if (i < 0 || i >= P21Item_count(item))
         {
             return null;
         }
         return (*(sbyte***)((byte*)item + 64))[i];
     }
 
-    internal static sbyte* omx(Native.IfcRootInstance* instance)
+    internal static sbyte* IfcRootInstance_getData(Native.IfcRootInstance* instance)
     {
         return instance == null ? null : *(sbyte**)((byte*)instance + 56);
     }
 
-    internal static bool omw(Native.IfcRootInstance* instance, Native.IFC_PartInstType type)
+    internal static bool IfcRootInstance_is(Native.IfcRootInstance* instance, Native.IFC_PartInstType type)
     {
         return instance != null && *(int*)((byte*)instance + 12) == (int)type;
     }
 
-    internal static Native.P21Building* nfu(Native.P21Site* site, int index)
+    internal static Native.P21Building* P21Site_getBuilding(Native.P21Site* site, int index)
     {
         if (!IsKind(site, Native.IFC_PartInstType.IFC_Site))
         {
@@ -87,7 +87,7 @@ unsafe partial class Module1
     /// Sets the placement when the axis and the reference direction span a coordinate system;
     /// otherwise the geometry keeps its placement and gets an error text.
     /// </summary>
-    internal static bool ncv(Native.IfcGeometryEntity* geometry, Native.IfcBaseAxis2Placement3D* axis2Placement3D, Native.IfcBaseLocalPlacement* localPlacement)
+    internal static bool IfcGeometryEntity_setAxis2Placement3D(Native.IfcGeometryEntity* geometry, Native.IfcBaseAxis2Placement3D* axis2Placement3D, Native.IfcBaseLocalPlacement* localPlacement)
     {
         byte* target = (byte*)geometry, axis = (byte*)axis2Placement3D, local = (byte*)localPlacement;
         if (!NativeFunctions.IfcRootEntity_IsA((Native.IfcRootEntity*)target))
@@ -130,7 +130,7 @@ unsafe partial class Module1
     /// Stores the net volume, floor area (faces whose outward normal points down) and envelope
     /// area of the space; fails when the faces enclose no volume.
     /// </summary>
-    internal static bool rch(Native.P21Space* space)
+    internal static bool P21Space_updateThermalProperties(Native.P21Space* space)
     {
         byte* s = (byte*)space;
         if (!IsKind(s, Native.IFC_PartInstType.IFC_Space))
@@ -160,7 +160,7 @@ unsafe partial class Module1
     /// <summary>
     /// Simplified boundaries: the faces of one plane make one boundary.
     /// </summary>
-    internal static int ndg(Native.IfcGeometryEntity* space, std.vector_SimplifiedSpaceBoundary* boundaries, Native.SpaceBoundary.enumNaming naming)
+    internal static int IfcGeometryEntity_getSimplifiedSpaceBoundaries(Native.IfcGeometryEntity* space, std.vector_SimplifiedSpaceBoundary* boundaries, Native.SpaceBoundary.enumNaming naming)
     {
         return MakeBoundaries((byte*)space, boundaries, 2, naming == Native.SpaceBoundary.enumNaming.Gross);
     }
@@ -168,7 +168,7 @@ unsafe partial class Module1
     /// <summary>
     /// 2nd-level boundaries: one per face, or merged per plane and building element.
     /// </summary>
-    internal static int nfe(Native.IfcBaseSpace* space, std.vector_SimplifiedSpaceBoundary* boundaries, bool merge, Native.SpaceBoundary.enumNaming naming)
+    internal static int IfcBaseSpace_get2ndLevelSpaceBoundaries(Native.IfcBaseSpace* space, std.vector_SimplifiedSpaceBoundary* boundaries, bool merge, Native.SpaceBoundary.enumNaming naming)
     {
         return MakeBoundaries((byte*)space, boundaries, merge ? 1 : 0, naming == Native.SpaceBoundary.enumNaming.Gross);
     }
@@ -176,7 +176,7 @@ unsafe partial class Module1
     /// <summary>
     /// Destroys a vector of simplified boundaries; the boundary entities stay with their space.
     /// </summary>
-    internal static void lkt(std.vector_SimplifiedSpaceBoundary* boundaries)
+    internal static void Destruct(std.vector_SimplifiedSpaceBoundary* boundaries)
     {
         NativeFunctions.delete(*(void**)boundaries);
         ((long*)boundaries)[0] = ((long*)boundaries)[1] = ((long*)boundaries)[2] = 0;

@@ -26,7 +26,7 @@ namespace CLI {
 		public unsafe bool setAxis2Placement3D(IfcAxis2Placement3D axis2Placement3d, IfcLocalPlacement localPlacement) {
 			Native.IfcBaseAxis2Placement3D *pAxis = (axis2Placement3d == null) ? null : (Native.IfcBaseAxis2Placement3D *) axis2Placement3d.getPtr();
 			Native.IfcBaseLocalPlacement *pLocal = (localPlacement == null) ? null : (Native.IfcBaseLocalPlacement *) localPlacement.getPtr();
-			return Module1.ncv((Native.IfcGeometryEntity *) m_pRootEntity, pAxis, pLocal);
+			return Module1.IfcGeometryEntity_setAxis2Placement3D((Native.IfcGeometryEntity *) m_pRootEntity, pAxis, pLocal);
 		}
 
 		/// <summary>

@@ -39,15 +39,15 @@ namespace CLI {
         }
 
         public unsafe int count() {
-            return Module1.muf(this.m_pItem);
+            return Module1.P21Item_count(this.m_pItem);
         }
 
         /// <summary>
-        /// The native text is copied into a new string; a null pointer from muj yields an empty
+        /// The native text is copied into a new string; a null pointer from P21Item_at yields an empty
         /// string.
         /// </summary>
         public unsafe string at(int i) {
-            return new string(Module1.muj(this.m_pItem, i));
+            return new string(Module1.P21Item_at(this.m_pItem, i));
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
@@ -101,7 +101,7 @@ namespace CLI {
         }
 
         public unsafe string getData() {
-            return new string(Module1.omx(m_pRootInstance));
+            return new string(Module1.IfcRootInstance_getData(m_pRootInstance));
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace CLI {
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool @is(IFC_PartInstType enType) {
-            return Module1.omw(m_pRootInstance, (Native.IFC_PartInstType)enType);
+            return Module1.IfcRootInstance_is(m_pRootInstance, (Native.IFC_PartInstType)enType);
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -47,7 +47,7 @@ namespace CLI
 		/// </summary>
 		public unsafe IfcBuilding getBuilding(int index)
 		{
-			return new IfcBuilding((Native.IfcBaseBuilding*)Module1.nfu((Native.P21Site*)m_pRootEntity, index));
+			return new IfcBuilding((Native.IfcBaseBuilding*)Module1.P21Site_getBuilding((Native.P21Site*)m_pRootEntity, index));
 		}
 
 		protected override void Dispose(bool disposing)

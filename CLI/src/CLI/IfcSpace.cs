@@ -25,7 +25,7 @@ namespace CLI
 		/// </summary>
 		public unsafe bool updateThermalProperties()
 		{
-			return Module1.rch((Native.P21Space*)m_pRootEntity);
+			return Module1.P21Space_updateThermalProperties((Native.P21Space*)m_pRootEntity);
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace CLI
 		public unsafe int getSimplifiedSpaceBoundaries(ArrayList spaceboundaries, CLI.SpaceBoundary.enumNaming enNaming)
 		{
 			long* boundaries = stackalloc long[3];
-			int result = Module1.ndg((Native.IfcGeometryEntity*)m_pRootEntity, (std.vector_SimplifiedSpaceBoundary*)boundaries, (Native.SpaceBoundary.enumNaming)enNaming);
+			int result = Module1.IfcGeometryEntity_getSimplifiedSpaceBoundaries((Native.IfcGeometryEntity*)m_pRootEntity, (std.vector_SimplifiedSpaceBoundary*)boundaries, (Native.SpaceBoundary.enumNaming)enNaming);
 			addSpaceBoundaries(spaceboundaries, (std.vector_SimplifiedSpaceBoundary*)boundaries);
 			return result;
 		}
@@ -55,7 +55,7 @@ namespace CLI
 		public unsafe int get2ndLevelSpaceboundaries(ArrayList spaceboundaries, bool merge, CLI.SpaceBoundary.enumNaming enNaming)
 		{
 			long* boundaries = stackalloc long[3];
-			int result = Module1.nfe((Native.IfcBaseSpace*)m_pRootEntity, (std.vector_SimplifiedSpaceBoundary*)boundaries, merge, (Native.SpaceBoundary.enumNaming)enNaming);
+			int result = Module1.IfcBaseSpace_get2ndLevelSpaceBoundaries((Native.IfcBaseSpace*)m_pRootEntity, (std.vector_SimplifiedSpaceBoundary*)boundaries, merge, (Native.SpaceBoundary.enumNaming)enNaming);
 			addSpaceBoundaries(spaceboundaries, (std.vector_SimplifiedSpaceBoundary*)boundaries);
 			return result;
 		}
