@@ -1,5 +1,5 @@
 // Opaque layouts of the polygon Boolean engine (kbool) objects that the Module1 sorters and list
-// helpers walk; an LPoint holds its X and Y as two 8-byte integers (GetPointX, nku).
+// helpers walk; an LPoint holds its X and Y as two 8-byte integers (GetPointX, GetPointY).
 using System.Runtime.InteropServices;
 
 internal enum BOOL_OP : int { BOOL_NON, BOOL_OR, BOOL_AND, BOOL_EXOR, BOOL_A_SUB_B, BOOL_B_SUB_A, BOOL_CORRECTION, BOOL_SMOOTHEN, BOOL_MAKERING }

@@ -1362,27 +1362,27 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Looks only at the head of _LI. While that head link fails nis, nfg is applied to the list
-    /// and the loop tries again. For the first link that passes, the endpoint with the larger nku
-    /// is returned. Equal values return niv. The result is null once nfb reports true.
+    /// Looks only at the head of _LI. While that head link reports BeenHere, nfg is applied to the
+    /// list and the loop tries again. For the first link not BeenHere, the endpoint with the larger Y
+    /// is returned; equal Y returns the begin node. The result is null once nfb reports true.
     /// </summary>
     internal static unsafe Node* GetNextActiveNode(Graph* @this, LinkList* _LI)
     {
         KBoolLink* link;
         while (!nfb((ListBase*)_LI))
         {
-            if (!nis(GetFirstLink(_LI)))
+            if (!BeenHere(GetFirstLink(_LI)))
             {
                 link = GetFirstLink(_LI);
-                if (nku((LPoint*)niv(link)) > nku((LPoint*)niw(link)))
+                if (GetPointY((LPoint*)GetBeginNode(link)) > GetPointY((LPoint*)GetEndNode(link)))
                 {
-                    return niv(link);
+                    return GetBeginNode(link);
                 }
-                if (nku((LPoint*)niv(link)) < nku((LPoint*)niw(link)))
+                if (GetPointY((LPoint*)GetBeginNode(link)) < GetPointY((LPoint*)GetEndNode(link)))
                 {
-                    return niw(link);
+                    return GetEndNode(link);
                 }
-                return niv(link);
+                return GetBeginNode(link);
             }
             nfg((ListBase*)_LI, 0);
         }
@@ -1401,26 +1401,26 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Primary key is the X of each link's niv endpoint, where the smaller X gives 1. Ties fall to
-    /// nku, where the smaller value gives -1, so the two keys run in opposite directions. For X 5
-    /// against 7 the result is 1. For equal X with nku 2 against 4 it is -1.
+    /// Primary key is the X of each link's begin node, where the smaller X gives 1. Ties fall to Y,
+    /// where the smaller value gives -1, so the two keys run in opposite directions. For X 5
+    /// against 7 the result is 1. For equal X with Y 2 against 4 it is -1.
     /// </summary>
     internal static unsafe int linkXYsorter(KBoolLink* a, KBoolLink* b)
     {
         int result;
-        if (GetPointX((LPoint*)niv(a)) < GetPointX((LPoint*)niv(b)))
+        if (GetPointX((LPoint*)GetBeginNode(a)) < GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
-        else if (GetPointX((LPoint*)niv(a)) > GetPointX((LPoint*)niv(b)))
+        else if (GetPointX((LPoint*)GetBeginNode(a)) > GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (nku((LPoint*)niv(a)) < nku((LPoint*)niv(b)))
+        else if (GetPointY((LPoint*)GetBeginNode(a)) < GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (nku((LPoint*)niv(a)) > nku((LPoint*)niv(b)))
+        else if (GetPointY((LPoint*)GetBeginNode(a)) > GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
@@ -1432,25 +1432,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Primary key is nku of the niv endpoint, where the larger value gives 1. Ties fall to X,
+    /// Primary key is the Y of the begin node, where the larger value gives 1. Ties fall to X,
     /// where the larger X gives -1, so the keys again run in opposite directions.
     /// </summary>
     internal static unsafe int linkYXsorter(KBoolLink* a, KBoolLink* b)
     {
         int result;
-        if (nku((LPoint*)niv(a)) > nku((LPoint*)niv(b)))
+        if (GetPointY((LPoint*)GetBeginNode(a)) > GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
-        else if (nku((LPoint*)niv(a)) < nku((LPoint*)niv(b)))
+        else if (GetPointY((LPoint*)GetBeginNode(a)) < GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (GetPointX((LPoint*)niv(a)) > GetPointX((LPoint*)niv(b)))
+        else if (GetPointX((LPoint*)GetBeginNode(a)) > GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (GetPointX((LPoint*)niv(a)) < GetPointX((LPoint*)niv(b)))
+        else if (GetPointX((LPoint*)GetBeginNode(a)) < GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
@@ -1469,13 +1469,13 @@ internal partial class Module1
     internal static unsafe int linkLsorter(KBoolLink* _l1, KBoolLink* _l2)
     {
         int result;
-        long dx1 = GetPointX((LPoint*)niw(_l1)) - GetPointX((LPoint*)niv(_l1));
+        long dx1 = GetPointX((LPoint*)GetEndNode(_l1)) - GetPointX((LPoint*)GetBeginNode(_l1));
         dx1 *= dx1;
-        long dy1 = nku((LPoint*)niw(_l1)) - nku((LPoint*)niv(_l1));
+        long dy1 = GetPointY((LPoint*)GetEndNode(_l1)) - GetPointY((LPoint*)GetBeginNode(_l1));
         dy1 *= dy1;
-        var dx2 = GetPointX((LPoint*)niw(_l2)) - GetPointX((LPoint*)niv(_l2));
+        var dx2 = GetPointX((LPoint*)GetEndNode(_l2)) - GetPointX((LPoint*)GetBeginNode(_l2));
         dx2 *= dx2;
-        var dy2 = nku((LPoint*)niw(_l2)) - nku((LPoint*)niv(_l2));
+        var dy2 = GetPointY((LPoint*)GetEndNode(_l2)) - GetPointY((LPoint*)GetBeginNode(_l2));
         dy2 *= dy2;
         dx1 += dy1;
         dx2 += dy2;
@@ -1495,25 +1495,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Compares the larger nku of each link's two endpoints, where the lower top gives -1. Ties
+    /// Compares the larger Y of each link's two endpoints, where the lower top gives -1. Ties
     /// fall to the smaller X of each link, where the smaller gives -1.
     /// </summary>
     internal static unsafe int linkYXtopsorter(KBoolLink* a, KBoolLink* b)
     {
         int result;
-        if (MaximumLong(nku((LPoint*)niv(a)), nku((LPoint*)niw(a))) < MaximumLong(nku((LPoint*)niv(b)), nku((LPoint*)niw(b))))
+        if (MaximumLong(GetPointY((LPoint*)GetBeginNode(a)), GetPointY((LPoint*)GetEndNode(a))) < MaximumLong(GetPointY((LPoint*)GetBeginNode(b)), GetPointY((LPoint*)GetEndNode(b))))
         {
             result = -1;
         }
-        else if (MaximumLong(nku((LPoint*)niv(a)), nku((LPoint*)niw(a))) > MaximumLong(nku((LPoint*)niv(b)), nku((LPoint*)niw(b))))
+        else if (MaximumLong(GetPointY((LPoint*)GetBeginNode(a)), GetPointY((LPoint*)GetEndNode(a))) > MaximumLong(GetPointY((LPoint*)GetBeginNode(b)), GetPointY((LPoint*)GetEndNode(b))))
         {
             result = 1;
         }
-        else if (MinimumLong(GetPointX((LPoint*)niv(a)), GetPointX((LPoint*)niw(a))) < MinimumLong(GetPointX((LPoint*)niv(b)), GetPointX((LPoint*)niw(b))))
+        else if (MinimumLong(GetPointX((LPoint*)GetBeginNode(a)), GetPointX((LPoint*)GetEndNode(a))) < MinimumLong(GetPointX((LPoint*)GetBeginNode(b)), GetPointX((LPoint*)GetEndNode(b))))
         {
             result = -1;
         }
-        else if (MinimumLong(GetPointX((LPoint*)niv(a)), GetPointX((LPoint*)niw(a))) > MinimumLong(GetPointX((LPoint*)niv(b)), GetPointX((LPoint*)niw(b))))
+        else if (MinimumLong(GetPointX((LPoint*)GetBeginNode(a)), GetPointX((LPoint*)GetEndNode(a))) > MinimumLong(GetPointX((LPoint*)GetBeginNode(b)), GetPointX((LPoint*)GetEndNode(b))))
         {
             result = 1;
         }
@@ -1525,16 +1525,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The larger niz value sorts first, returning -1.
+    /// The larger graph number sorts first, returning -1.
     /// </summary>
     internal static unsafe int linkGraphNumsorter(KBoolLink* _l1, KBoolLink* _l2)
     {
         int result;
-        if (niz(_l1) > niz(_l2))
+        if (GetGraphNum(_l1) > GetGraphNum(_l2))
         {
             result = -1;
         }
-        else if (niz(_l1) < niz(_l2))
+        else if (GetGraphNum(_l1) < GetGraphNum(_l2))
         {
             result = 1;
         }

@@ -36,14 +36,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same shape as CompareNodesXReversed but keyed on the nku value, giving descending order of
+    /// Same shape as CompareNodesXReversed but keyed on Y (GetPointY), giving descending order of
     /// that value.
     /// </summary>
     internal unsafe static int CompareNodesYReversed(Node* a, Node* b) {
         int num;
-        if (Module1.nku((LPoint*)b) > Module1.nku((LPoint*)a)) {
+        if (Module1.GetPointY((LPoint*)b) > Module1.GetPointY((LPoint*)a)) {
             num = 1;
-        } else if (Module1.nku((LPoint*)b) == Module1.nku((LPoint*)a)) {
+        } else if (Module1.GetPointY((LPoint*)b) == Module1.GetPointY((LPoint*)a)) {
             num = 0;
         } else {
             num = -1;
@@ -52,13 +52,13 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Ascending order of the nku value; equal values return 0.
+    /// Ascending order of Y; equal values return 0.
     /// </summary>
     internal unsafe static int CompareNodesY(Node* a, Node* b) {
         int num;
-        if (Module1.nku((LPoint*)a) > Module1.nku((LPoint*)b)) {
+        if (Module1.GetPointY((LPoint*)a) > Module1.GetPointY((LPoint*)b)) {
             num = 1;
-        } else if (Module1.nku((LPoint*)a) == Module1.nku((LPoint*)b)) {
+        } else if (Module1.GetPointY((LPoint*)a) == Module1.GetPointY((LPoint*)b)) {
             num = 0;
         } else {
             num = -1;
@@ -151,15 +151,15 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Combines the pairwise statuses of a–b, a–c and b–c into one result. All three njw calls use
-    /// the engine stored in a's first field.
+    /// Combines the pairwise statuses of a–b, a–c and b–c into one result. All three OutProduct
+    /// calls take their accuracy from the engine stored in a's first field.
     /// </summary>
     internal unsafe static LinkStatus ComputeLinkStatus(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
 
         LinkStatus result;
-        LinkStatus linkStatus = Module1.njw(a, b, Module1.nau(*(long*)a));
-        LinkStatus linkStatus2 = Module1.njw(a, c, Module1.nau(*(long*)a));
-        LinkStatus linkStatus3 = Module1.njw(b, c, Module1.nau(*(long*)a));
+        LinkStatus linkStatus = Module1.OutProduct(a, b, Module1.GetAccur(*(long*)a));
+        LinkStatus linkStatus2 = Module1.OutProduct(a, c, Module1.GetAccur(*(long*)a));
+        LinkStatus linkStatus3 = Module1.OutProduct(b, c, Module1.GetAccur(*(long*)a));
 
         // For the b–c pair only, LS_INPUT and LS_ON are exchanged before the cases below read it;
         // other values pass through unchanged.
@@ -240,24 +240,24 @@ internal partial class Module1 {
 
     /// <summary>
     /// Orients both links against node a before comparing their two flags for the operation. prev
-    /// is read as meeting a at its niw end and link at its niv end; otherwise njm and njn are read
-    /// in swapped order. Returns true only when both flags match.
+    /// is read as meeting a at its end node and link at its begin node; otherwise IsMarkedLeft and
+    /// IsMarkedRight are read in swapped order. Returns true only when both flags match.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool CheckLinkOperation(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
         bool first;
         bool second;
-        if ((long)Module1.niw(prev) == (long)a) {
-            first = Module1.njm(prev, operation);
-            second = Module1.njn(prev, operation);
+        if ((long)Module1.GetEndNode(prev) == (long)a) {
+            first = Module1.IsMarkedLeft(prev, operation);
+            second = Module1.IsMarkedRight(prev, operation);
         } else {
-            first = Module1.njn(prev, operation);
-            second = Module1.njm(prev, operation);
+            first = Module1.IsMarkedRight(prev, operation);
+            second = Module1.IsMarkedLeft(prev, operation);
         }
-        if ((long)Module1.niv(link) == (long)a) {
-            return first == Module1.njm(link, operation) && second == Module1.njn(link, operation);
+        if ((long)Module1.GetBeginNode(link) == (long)a) {
+            return first == Module1.IsMarkedLeft(link, operation) && second == Module1.IsMarkedRight(link, operation);
         }
-        return first == Module1.njn(link, operation) && second == Module1.njm(link, operation);
+        return first == Module1.IsMarkedRight(link, operation) && second == Module1.IsMarkedLeft(link, operation);
     }
 
     internal unsafe static void CopyIterator(LinkList* a, LinkList* otheriter) {
@@ -273,27 +273,27 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Sorts by nmm first. Ties are broken by the nku value of the link end chosen by direction:
-    /// the niv end for RT_IN, the niw end otherwise.
+    /// Sorts by Ysp first. Ties are broken by the Y of the link end chosen by direction: the begin
+    /// node for RT_IN, the end node otherwise.
     /// </summary>
     internal unsafe static int recordsorter_ysp_angle(Record* rec1, Record* rec2) {
-        if (Module1.nmm(rec1) > Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) > Module1.Ysp(rec2)) {
             return 1;
         }
-        if (Module1.nmm(rec1) < Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) < Module1.Ysp(rec2)) {
             return -1;
         }
         long num;
-        if (Module1.nmo(rec1) == DIRECTION.RT_IN) {
-            num = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec1)));
+        if (Module1.Direction(rec1) == DIRECTION.RT_IN) {
+            num = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec1)));
         } else {
-            num = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec1)));
+            num = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec1)));
         }
         long num2;
-        if (Module1.nmo(rec2) == DIRECTION.RT_IN) {
-            num2 = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec2)));
+        if (Module1.Direction(rec2) == DIRECTION.RT_IN) {
+            num2 = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec2)));
         } else {
-            num2 = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec2)));
+            num2 = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec2)));
         }
         if (num > num2) {
             return 1;
@@ -306,26 +306,26 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Mirror of recordsorter_ysp_angle; here RT_OUT is the direction that picks the niv end.
+    /// Mirror of recordsorter_ysp_angle; here RT_OUT is the direction that picks the begin node.
     /// </summary>
     internal unsafe static int recordsorter_ysp_angle_back(Record* rec1, Record* rec2) {
-        if (Module1.nmm(rec1) > Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) > Module1.Ysp(rec2)) {
             return 1;
         }
-        if (Module1.nmm(rec1) < Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) < Module1.Ysp(rec2)) {
             return -1;
         }
         long num;
-        if (Module1.nmo(rec1) == DIRECTION.RT_OUT) {
-            num = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec1)));
+        if (Module1.Direction(rec1) == DIRECTION.RT_OUT) {
+            num = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec1)));
         } else {
-            num = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec1)));
+            num = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec1)));
         }
         long num2;
-        if (Module1.nmo(rec2) == DIRECTION.RT_OUT) {
-            num2 = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec2)));
+        if (Module1.Direction(rec2) == DIRECTION.RT_OUT) {
+            num2 = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec2)));
         } else {
-            num2 = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec2)));
+            num2 = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec2)));
         }
         if (num > num2) {
             return 1;
@@ -337,15 +337,15 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Returns false without calling nhj when nmq reports true. A true result means nhj ran on the
-    /// two nmr values.
+    /// Returns false without calling Intersect_simple when Equal reports true. A true result means
+    /// Intersect_simple ran on the two records' lines.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool swap_crossing_normal(Record* a, Record* b) {
-        if (Module1.nmq(a, b)) {
+        if (Module1.Equal(a, b)) {
             return false;
         }
-        Module1.nhj(Module1.nmr(a), Module1.nmr(b));
+        Module1.Intersect_simple(Module1.GetLine(a), Module1.GetLine(b));
         return true;
     }
 

@@ -290,7 +290,7 @@ internal partial class Module1
     /// <summary>
     /// The Y of a kbool point, the 8 bytes after its X (GetPointX).
     /// </summary>
-    internal static unsafe long nku(LPoint* a)
+    internal static unsafe long GetPointY(LPoint* a)
     {
         return *(long*)((byte*)a + 8);
     }
@@ -550,7 +550,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nhj(KBoolLine* p0, KBoolLine* p1);
+    internal unsafe extern static void Intersect_simple(KBoolLine* p0, KBoolLine* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -572,37 +572,37 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nis(KBoolLink* p0);
+    internal unsafe extern static bool BeenHere(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Node* niv(KBoolLink* p0);
+    internal unsafe extern static Node* GetBeginNode(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Node* niw(KBoolLink* p0);
+    internal unsafe extern static Node* GetEndNode(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int niz(KBoolLink* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool njm(KBoolLink* p0, BOOL_OP p1);
+    internal unsafe extern static int GetGraphNum(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool njn(KBoolLink* p0, BOOL_OP p1);
+    internal unsafe extern static bool IsMarkedLeft(KBoolLink* p0, BOOL_OP p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static LinkStatus njw(KBoolLink* p0, KBoolLink* p1, double p2);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe extern static bool IsMarkedRight(KBoolLink* p0, BOOL_OP p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal extern static double nau(long p0);
+    internal unsafe extern static LinkStatus OutProduct(KBoolLink* p0, KBoolLink* p1, double p2);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
+    [SuppressUnmanagedCodeSecurity]
+    internal extern static double GetAccur(long p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -626,24 +626,24 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static KBoolLink* nml(Record* p0);
+    internal unsafe extern static KBoolLink* GetLink(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static double nmm(Record* p0);
+    internal unsafe extern static double Ysp(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static DIRECTION nmo(Record* p0);
+    internal unsafe extern static DIRECTION Direction(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nmq(Record* p0, Record* p1);
+    internal unsafe extern static bool Equal(Record* p0, Record* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static KBoolLine* nmr(Record* p0);
+    internal unsafe extern static KBoolLine* GetLine(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
