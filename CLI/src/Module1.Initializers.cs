@@ -1362,18 +1362,18 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Looks only at the head of _LI. While that head link reports BeenHere, nfg is applied to the
-    /// list and the loop tries again. For the first link not BeenHere, the endpoint with the larger Y
-    /// is returned; equal Y returns the begin node. The result is null once nfb reports true.
+    /// Looks only at the current link of _LI. While that link reports BeenHere, the iterator moves
+    /// on and the loop tries again. For the first link not BeenHere, the endpoint with the larger Y
+    /// is returned; equal Y returns the begin node. The result is null once hitroot reports true.
     /// </summary>
     internal static unsafe Node* GetNextActiveNode(Graph* @this, LinkList* _LI)
     {
         KBoolLink* link;
-        while (!nfb((ListBase*)_LI))
+        while (!hitroot((ListBase*)_LI))
         {
-            if (!BeenHere(GetFirstLink(_LI)))
+            if (!BeenHere(GetCurrentLink(_LI)))
             {
-                link = GetFirstLink(_LI);
+                link = GetCurrentLink(_LI);
                 if (GetPointY((LPoint*)GetBeginNode(link)) > GetPointY((LPoint*)GetEndNode(link)))
                 {
                     return GetBeginNode(link);
@@ -1384,7 +1384,7 @@ internal partial class Module1
                 }
                 return GetBeginNode(link);
             }
-            nfg((ListBase*)_LI, 0);
+            IncrementIterator((ListBase*)_LI, 0);
         }
         return null;
     }
@@ -1576,19 +1576,19 @@ internal partial class Module1
 
     internal static unsafe void MergeLinkLists(LinkList* @this, LinkBucket* otherlist)
     {
-        nfz((ListBase*)@this, otherlist);
+        takeover((ListBase*)@this, otherlist);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ContainsLink(LinkList* @this, KBoolLink* data)
     {
-        var result = nga((ListBase*)@this, data);
+        var result = has((ListBase*)@this, data);
         return result;
     }
 
-    internal static unsafe KBoolLink* GetFirstLink(LinkList* @this)
+    internal static unsafe KBoolLink* GetCurrentLink(LinkList* @this)
     {
-        var result = (KBoolLink*)ngb((ListBase*)@this);
+        var result = (KBoolLink*)item((ListBase*)@this);
         return result;
     }
 
@@ -1610,12 +1610,12 @@ internal partial class Module1
 
     internal static unsafe void MergeGraphLists(GraphListHolder* @this, LinkBucket* otherlist)
     {
-        nfz((ListBase*)@this, otherlist);
+        takeover((ListBase*)@this, otherlist);
     }
 
-    internal static unsafe Graph* GetFirstGraph(GraphListHolder* @this)
+    internal static unsafe Graph* GetCurrentGraph(GraphListHolder* @this)
     {
-        var result = (Graph*)ngb((ListBase*)@this);
+        var result = (Graph*)item((ListBase*)@this);
         return result;
     }
 

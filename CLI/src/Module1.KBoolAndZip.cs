@@ -116,7 +116,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ContainsNode(ListHandle* a, Node* b) {
-        bool result = Module1.nip((ListBase*)a, b);
+        bool result = Module1.has((ListBase*)a, b);
         return result;
     }
 
@@ -261,7 +261,7 @@ internal partial class Module1 {
     }
 
     internal unsafe static void CopyIterator(LinkList* a, LinkList* otheriter) {
-        Module1.nfz((ListBase*)a, (ListBase*)otheriter);
+        Module1.takeover((ListBase*)a, (ListBase*)otheriter);
     }
 
     internal unsafe static void* DestroyRecord(Record* a, uint b) {
@@ -354,8 +354,8 @@ internal partial class Module1 {
         return true;
     }
 
-    internal unsafe static Node* GetFirstNode(ListHandle* a) {
-        Node* result = (Node*)Module1.ngb((ListBase*)a);
+    internal unsafe static Node* GetCurrentNode(ListHandle* a) {
+        Node* result = (Node*)Module1.item((ListBase*)a);
         return result;
     }
 
