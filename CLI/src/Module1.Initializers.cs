@@ -1265,7 +1265,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyGraphList(GraphList* @this, uint _Flag)
     {
-        ngh(@this);
+        GraphList_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
@@ -1281,7 +1281,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyGraph(Graph* @this, uint _Flag)
     {
-        ncw(@this);
+        Graph_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
@@ -1292,7 +1292,7 @@ internal partial class Module1
 
     internal static unsafe LinkList* ClearLinkList(LinkList* @this)
     {
-        ncq((ListBase*)@this);
+        ListBase_Construct((ListBase*)@this);
         return @this;
     }
 
@@ -1301,7 +1301,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ResetLinkList(LinkList* @this)
     {
-        ncr((ListBase*)@this);
+        ListBase_Destruct((ListBase*)@this);
     }
 
     internal static unsafe void* DestroyLinkHolder(LinkHolder* @this, uint _Flag)
@@ -1330,7 +1330,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyLinkBucket(LinkBucket* @this, uint _Flag)
     {
-        nfj(@this);
+        LinkBucket_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
@@ -1352,7 +1352,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyNode(Node* @this, uint _Flag)
     {
-        nll(@this);
+        Node_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
@@ -1391,7 +1391,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyScanBeam(ScanBeam* @this, uint _Flag)
     {
-        nmv(@this);
+        ScanBeam_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
@@ -1565,7 +1565,7 @@ internal partial class Module1
 
     internal static unsafe LinkList* AppendLinkBucket(LinkList* @this, LinkBucket* list)
     {
-        ncq((ListBase*)@this, list);
+        ListBase_Construct((ListBase*)@this, list);
         return @this;
     }
 
@@ -1594,13 +1594,13 @@ internal partial class Module1
 
     internal static unsafe GraphListHolder* InitializeGraphList(GraphListHolder* @this, LinkBucket* list)
     {
-        ncq((ListBase*)@this, list);
+        ListBase_Construct((ListBase*)@this, list);
         return @this;
     }
 
     internal static unsafe void ClearGraphList(GraphListHolder* @this)
     {
-        ncr((ListBase*)@this);
+        ListBase_Destruct((ListBase*)@this);
     }
 
     internal static unsafe void InsertGraphToList(GraphListHolder* @this, Graph* n)

@@ -102,12 +102,12 @@ internal partial class Module1 {
     }
 
     internal unsafe static ListHandle* AttachList(ListHandle* a, LinkBucket* list) {
-        Module1.ncq((ListBase*)a, list);
+        Module1.ListBase_Construct((ListBase*)a, list);
         return a;
     }
 
     internal unsafe static void DisposeList(ListHandle* a) {
-        Module1.ncr((ListBase*)a);
+        Module1.ListBase_Destruct((ListBase*)a);
     }
 
     internal unsafe static void RemoveNode(ListHandle* a, Node* n) {
@@ -131,7 +131,7 @@ internal partial class Module1 {
     }
 
     internal unsafe static void ReleaseLink(KBoolLink* a) {
-        Module1.nkl(a);
+        Module1.KBoolLink_Destruct(a);
     }
 
     internal unsafe static KBoolLink* CreateLinkForNode(KBoolLink* a, Node* b) {
@@ -139,11 +139,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// After ngx, bit 0 of b decides whether the storage is also freed; with it clear, only the
-    /// cleanup runs. a is returned either way and must not be dereferenced after a free.
+    /// After KBoolLine_Destruct, bit 0 of b decides whether the storage is also freed; with it
+    /// clear, only the cleanup runs. a is returned either way and must not be dereferenced after a free.
     /// </summary>
     internal unsafe static void* DestroyLine(KBoolLine* a, uint b) {
-        Module1.ngx(a);
+        Module1.KBoolLine_Destruct(a);
         if ((b & 1U) != 0U) {
             delete(a);
         }
@@ -265,7 +265,7 @@ internal partial class Module1 {
     }
 
     internal unsafe static void* DestroyRecord(Record* a, uint b) {
-        Module1.nmg(a);
+        Module1.Record_Destruct(a);
         if ((b & 1U) != 0U) {
             delete((void*)a);
         }
@@ -459,7 +459,7 @@ internal partial class Module1 {
     }
 
     internal unsafe static void* DestroyUnzip(TUnzip* a, uint b) {
-        Module1.non(a);
+        Module1.TUnzip_Destruct(a);
         if ((b & 1U) != 0U) {
             delete((void*)a);
         }
@@ -576,10 +576,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same rule as DestroyLine, after noz: bit 0 of b frees the storage.
+    /// Same rule as DestroyLine, after TZip_Destruct: bit 0 of b frees the storage.
     /// </summary>
     internal unsafe static void* DestroyZip(TZip* a, uint b) {
-        Module1.noz(a);
+        Module1.TZip_Destruct(a);
         if ((b & 1U) != 0U) {
             delete((void*)a);
         }
