@@ -434,7 +434,7 @@ internal partial class Module1 {
     /// <summary>
     /// opaque is ignored, and free on a null ptr does nothing.
     /// </summary>
-    internal unsafe static void FreeZipMemory(void* opaque, void* ptr) {
+    internal unsafe static void zcfree(void* opaque, void* ptr) {
         Module1.free(ptr);
     }
 
@@ -543,13 +543,13 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// A zero *size returns 0 without calling npd. A nonzero result from npd clears *size.
+    /// A zero *size returns 0 without calling write. A nonzero result from write clears *size.
     /// </summary>
-    internal unsafe static uint ReadZipSized(void* param, sbyte* buf, uint* size) {
+    internal unsafe static uint sflush(void* param, sbyte* buf, uint* size) {
         if (*(int*)size == 0) {
             return 0U;
         }
-        uint result = Module1.npd((TZip*)param, buf, (uint)(*(int*)size));
+        uint result = Module1.write((TZip*)param, buf, (uint)(*(int*)size));
         if (result != 0U) {
             *(int*)size = 0;
         }
@@ -557,21 +557,21 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// A size of zero returns 0 without reaching npd.
+    /// A size of zero returns 0 without reaching write.
     /// </summary>
-    internal unsafe static uint ReadZipBuffer(void* param, sbyte* buf, uint size) {
+    internal unsafe static uint swrite(void* param, sbyte* buf, uint size) {
         if (size == 0U) {
             return 0U;
         }
-        return Module1.npd((TZip*)param, buf, size);
+        return Module1.write((TZip*)param, buf, size);
     }
 
     /// <summary>
     /// The first field of TState holds its TZip pointer.
     /// </summary>
-    internal unsafe static uint ReadZipState(TState* s, sbyte* buf, uint size) {
+    internal unsafe static uint sread(TState* s, sbyte* buf, uint size) {
         TZip* zip = (TZip*)(*(long*)s);
-        uint result = Module1.npm(zip, buf, size);
+        uint result = Module1.read(zip, buf, size);
         return result;
     }
 
