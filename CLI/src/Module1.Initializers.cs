@@ -108,13 +108,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Inverse of mpt on the same two pointers.
+    /// Inverse of IsEqualPointer on the same two pointers.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualPointer(PointerBase* @this, PointerBase* _Right)
     {
         int result;
-        if (!mpt(@this, _Right))
+        if (!IsEqualPointer(@this, _Right))
         {
             result = 1;
         }
@@ -144,7 +144,7 @@ internal partial class Module1
 
     internal static unsafe ElementPointer* AllocateBuffer(AllocatorRef* @this, ulong _Count)
     {
-        var result = mql(_Count, 0uL);
+        var result = _Allocate(_Count, 0uL);
         return result;
     }
 
@@ -206,7 +206,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructAt(AllocatorRef* @this, ElementPointer* _Ptr, ElementPointer* _Val)
     {
-        mqy(_Ptr, _Val);
+        _Construct(_Ptr, _Val);
     }
 
     internal static unsafe void DestroyAt(AllocatorRef* @this, ElementPointer* _Ptr)

@@ -641,8 +641,8 @@ internal partial class Module1 {
 
 namespace std {
     /// <summary>
-    /// The layout is 40 bytes although only one field is declared; here only npz and nqa touch the
-    /// contents.
+    /// The layout is 40 bytes although only one field is declared; here only CopyValueBlock and
+    /// ReleaseValueBlock touch the contents.
     /// </summary>
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 40)]
@@ -654,12 +654,12 @@ namespace std {
 
         [SpecialName]
         public unsafe static void CopyFrom(CppValueBlock* a, CppValueBlock* b) {
-            Module1.npz(a, b);
+            Module1.CopyValueBlock(a, b);
         }
 
         [SpecialName]
         public unsafe static void Release(CppValueBlock* a) {
-            Module1.nqa(a);
+            Module1.ReleaseValueBlock(a);
         }
     }
 
@@ -669,7 +669,7 @@ namespace std {
     internal struct CppValueRef {
         [SpecialName]
         public unsafe static void Assign(CppValueRef* a, CppValueRef* b) {
-            Module1.kwr(a, b);
+            Module1.AssignValueRef(a, b);
         }
     }
 }

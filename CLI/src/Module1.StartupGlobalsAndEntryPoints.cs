@@ -423,7 +423,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool mpt(std.PointerBase* p0, std.PointerBase* p1);
+    internal unsafe extern static bool IsEqualPointer(std.PointerBase* p0, std.PointerBase* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -439,11 +439,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.ElementPointer* mql(ulong p0, ulong p1);
+    internal unsafe extern static std.ElementPointer* _Allocate(ulong p0, ulong p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void mqy(std.ElementPointer* p0, std.ElementPointer* p1);
+    internal unsafe extern static void _Construct(std.ElementPointer* p0, std.ElementPointer* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -667,15 +667,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void npz(std.CppValueBlock* p0, std.CppValueBlock* p1);
+    internal unsafe extern static void CopyValueBlock(std.CppValueBlock* p0, std.CppValueBlock* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nqa(std.CppValueBlock* p0);
+    internal unsafe extern static void ReleaseValueBlock(std.CppValueBlock* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kwr(std.CppValueRef* p0, std.CppValueRef* p1);
+    internal unsafe extern static void AssignValueRef(std.CppValueRef* p0, std.CppValueRef* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
