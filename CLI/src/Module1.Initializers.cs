@@ -11,8 +11,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* FindSubstring(sbyte* _s1, sbyte* _s2)
     {
-        var result = (sbyte*)_mbsstr((byte*)_s1, (byte*)_s2);
-        return result;
+        return (sbyte*)_mbsstr((byte*)_s1, (byte*)_s2);
     }
 
     /// <summary>
@@ -34,7 +33,7 @@ internal partial class Module1
 
     internal static unsafe void removeLeadingSpaces(sbyte* pszData)
     {
-        removeLeadingChar(unchecked((sbyte)32), pszData, false);
+        removeLeadingChar((sbyte)32, pszData, false);
     }
 
     internal static unsafe void AssignSlot01()
@@ -113,16 +112,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualPointer(PointerBase* @this, PointerBase* _Right)
     {
-        int result;
-        if (!IsEqualPointer(@this, _Right))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return result != 0;
+        return !IsEqualPointer(@this, _Right);
     }
 
     internal static unsafe HeaderBlock* FinalizeHeader(HeaderBlock* @this)
@@ -144,8 +134,7 @@ internal partial class Module1
 
     internal static unsafe ElementPointer* AllocateBuffer(AllocatorRef* @this, ulong _Count)
     {
-        var result = _Allocate(_Count, 0uL);
-        return result;
+        return _Allocate(_Count, 0uL);
     }
 
     internal static unsafe VectorRef* AdvanceVectorRef(VectorRef* @this, long _Off)
@@ -160,48 +149,38 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong GetMaxAllocationCount(AllocatorRef* @this)
     {
-        ulong result;
         var sz = 461168601842738790uL;
-        ulong result2;
+        ulong result;
         if (0uL < sz)
         {
-            result2 = sz;
+            result = sz;
         }
         else
         {
-            result2 = 1uL;
+            result = 1uL;
         }
-        result = result2;
         return result;
     }
 
     internal static unsafe _Nonscalar_ptr_iterator_tag GetIteratorTag(ElementPointer** first, ElementPointer** last)
     {
-        _Nonscalar_ptr_iterator_tag result;
-        _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-        result = tag;
-        return result;
+        return default(_Nonscalar_ptr_iterator_tag);
     }
 
     internal static unsafe ElementPointer* DereferenceIterator(ElementPointer** _It)
     {
         _Unchanged_checked_iterator_base_type_tag tag = default(_Unchanged_checked_iterator_base_type_tag);
-        var result = DereferenceIteratorChecked(_It, tag);
-        return result;
+        return DereferenceIteratorChecked(_It, tag);
     }
 
     internal static unsafe random_access_iterator_tag* AdvanceRandomAccessTag(random_access_iterator_tag* _UIt3, ElementPointer** first, ElementPointer** last)
     {
-        var result = _UIt3;
-        return result;
+        return _UIt3;
     }
 
     internal static unsafe _Swap_move_tag GetSwapMoveTag(ElementPointer** iterator)
     {
-        _Swap_move_tag result;
-        _Swap_move_tag tag = default(_Swap_move_tag);
-        result = tag;
-        return result;
+        return default(_Swap_move_tag);
     }
 
     internal static unsafe void ConstructAt(AllocatorRef* @this, ElementPointer* _Ptr, ElementPointer* _Val)
@@ -219,8 +198,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ElementPointer* DereferenceIteratorChecked(ElementPointer** _It, _Unchanged_checked_iterator_base_type_tag tag)
     {
-        var result = (ElementPointer*)*(long*)_It;
-        return result;
+        return (ElementPointer*)*(long*)_It;
     }
 
     internal static unsafe void DestroyElement(ElementPointer* _Ptr)
@@ -400,20 +378,17 @@ internal partial class Module1
 
     internal static unsafe long GetIteratorDistance(IteratorLeft* @this, IteratorRight* _Right)
     {
-        var result = lkw((IteratorRight*)@this, _Right);
-        return result;
+        return lkw((IteratorRight*)@this, _Right);
     }
 
     internal static unsafe long* GetNullInstancePointer(IfcRootInstance** _St2)
     {
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe IfcRootInstance** GetNullInstanceArray(IfcRootInstance** _St1)
     {
-        IfcRootInstance** result = null;
-        return result;
+        return null;
     }
 
     /// <summary>
@@ -422,7 +397,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SwapInstancePointers(IfcRootInstance** _Left, IfcRootInstance** _Right)
     {
-        if ((long)_Left != (long)_Right)
+        if (_Left != _Right)
         {
             var swaptmp = *(long*)_Left;
             *(long*)_Left = *(long*)_Right;
@@ -687,20 +662,17 @@ internal partial class Module1
 
     internal static unsafe long GetIteratorDistanceBeta(IteratorAlpha* @this, IteratorBeta* _Right)
     {
-        var result = llc((IteratorBeta*)@this, _Right);
-        return result;
+        return llc((IteratorBeta*)@this, _Right);
     }
 
     internal static unsafe random_access_iterator_tag* ReturnRandomAccessTag(random_access_iterator_tag* _UIt2, IteratorAlpha* iterator)
     {
-        var result = _UIt2;
-        return result;
+        return _UIt2;
     }
 
     internal static unsafe random_access_iterator_tag* CopyRandomAccessTag(random_access_iterator_tag* _UIt1, IteratorBeta* first, IteratorBeta* last)
     {
-        var result = _UIt1;
-        return result;
+        return _UIt1;
     }
 
     internal static unsafe void AssignEntityPointer(IteratorBeta* _Dest, IfcRootEntity*** _Src)
@@ -715,14 +687,12 @@ internal partial class Module1
 
     internal static unsafe long* GetNullEntityPointer(IfcRootEntity** _St2)
     {
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe IfcRootEntity** GetNullEntityArray(IfcRootEntity** _St1)
     {
-        IfcRootEntity** result = null;
-        return result;
+        return null;
     }
 
     /// <summary>
@@ -730,7 +700,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SwapEntityPointers(IfcRootEntity** _Left, IfcRootEntity** _Right)
     {
-        if ((long)_Left != (long)_Right)
+        if (_Left != _Right)
         {
             var swaptmp = *(long*)_Left;
             *(long*)_Left = *(long*)_Right;
@@ -753,8 +723,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe long GetCurrentTime64(long* _Time)
     {
-        var result = _time64(_Time);
-        return result;
+        return _time64(_Time);
     }
 
     internal static unsafe void AssignSlot100()
@@ -1014,8 +983,7 @@ internal partial class Module1
 
     internal static unsafe long GetIteratorGammaDistance(IteratorGamma* @this, IteratorDelta* _Right)
     {
-        var result = llq((IteratorDelta*)@this, _Right);
-        return result;
+        return llq((IteratorDelta*)@this, _Right);
     }
 
     internal static unsafe PairNodeHead* CleanupPairNode(PairNodeHead* @this)
@@ -1052,23 +1020,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualPair(PairNodeHead* _Left, PairNodeHead* _Right)
     {
-        int result;
-        if (!IsEqualPair(_Left, _Right))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return result != 0;
+        return !IsEqualPair(_Left, _Right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualPair(PairNodeHead* _Left, PairNodeHead* _Right)
     {
-        var result = mzf((PairNodeBase*)_Left, (PairNodeBase*)_Right);
-        return result;
+        return mzf((PairNodeBase*)_Left, (PairNodeBase*)_Right);
     }
 
     internal static unsafe void AssignSlot151()
@@ -1172,8 +1130,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* FormatCTime(long* _Time)
     {
-        var result = _ctime64(_Time);
-        return result;
+        return _ctime64(_Time);
     }
 
     /// <summary>
@@ -1182,8 +1139,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe tm* GetLocalTime64(long* _Time)
     {
-        var result = _localtime64(_Time);
-        return result;
+        return _localtime64(_Time);
     }
 
     /// <summary>
@@ -1191,8 +1147,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe long GetTime64(long* _Time)
     {
-        var result = _time64(_Time);
-        return result;
+        return _time64(_Time);
     }
 
     internal static long MinimumLong(long value1, long value2)
@@ -1242,8 +1197,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* GetErrorMessage(Bool_Engine_Error* @this)
     {
-        var result = (sbyte*)*(long*)@this;
-        return result;
+        return (sbyte*)*(long*)@this;
     }
 
     /// <summary>
@@ -1259,8 +1213,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* DestroyGraphList(GraphList* @this, uint _Flag)
@@ -1270,8 +1223,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void SetEngineName(Bool_Engine* @this, sbyte* LispString)
@@ -1286,8 +1238,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe LinkList* ClearLinkList(LinkList* @this)
@@ -1311,8 +1262,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -1335,8 +1285,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* DestroyKBoolLink(KBoolLink* @this, uint _Flag)
@@ -1346,8 +1295,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* DestroyNode(Node* @this, uint _Flag)
@@ -1357,8 +1305,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -1396,8 +1343,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -1548,15 +1494,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGraphLinked(Graph* @this, [MarshalAs(UnmanagedType.U1)] bool linked)
     {
-        var result = true;
-        return result;
+        return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGraphValid(Graph* @this)
     {
-        var result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe void ReleaseGraphEngine(Graph* @this, Bool_Engine* GC)
@@ -1582,14 +1526,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ContainsLink(LinkList* @this, KBoolLink* data)
     {
-        var result = has((ListBase*)@this, data);
-        return result;
+        return has((ListBase*)@this, data);
     }
 
     internal static unsafe KBoolLink* GetCurrentLink(LinkList* @this)
     {
-        var result = (KBoolLink*)item((ListBase*)@this);
-        return result;
+        return (KBoolLink*)item((ListBase*)@this);
     }
 
     internal static unsafe GraphListHolder* InitializeGraphList(GraphListHolder* @this, LinkBucket* list)
@@ -1615,8 +1557,7 @@ internal partial class Module1
 
     internal static unsafe Graph* GetCurrentGraph(GraphListHolder* @this)
     {
-        var result = (Graph*)item((ListBase*)@this);
-        return result;
+        return (Graph*)item((ListBase*)@this);
     }
 
     /// <summary>
@@ -1633,8 +1574,7 @@ internal partial class Module1
     /// </summary>
     internal static double pow(double _X, int _Y)
     {
-        double result = PowInt(_X, _Y);
-        return result;
+        return PowInt(_X, _Y);
     }
 
     /// <summary>

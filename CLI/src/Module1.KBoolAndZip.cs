@@ -81,7 +81,7 @@ internal partial class Module1 {
             num = (uint)(-(uint)_Y);
         }
         double num2 = 1.0;
-        while ((num != 0U)) {
+        while (num != 0U) {
             if ((num & 1U) != 0U) {
                 num2 *= _X;
             }
@@ -116,8 +116,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ContainsNode(ListHandle* a, Node* b) {
-        bool result = Module1.has((ListBase*)a, b);
-        return result;
+        return Module1.has((ListBase*)a, b);
     }
 
     /// <summary>
@@ -156,7 +155,6 @@ internal partial class Module1 {
     /// </summary>
     internal unsafe static LinkStatus ComputeLinkStatus(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
 
-        LinkStatus result;
         LinkStatus linkStatus = Module1.OutProduct(a, b, Module1.GetAccur(*(long*)a));
         LinkStatus linkStatus2 = Module1.OutProduct(a, c, Module1.GetAccur(*(long*)a));
         LinkStatus linkStatus3 = Module1.OutProduct(b, c, Module1.GetAccur(*(long*)a));
@@ -174,55 +172,45 @@ internal partial class Module1 {
             // LS_ON only if both are LS_ON.
             case LinkStatus.LS_OUTPUT: {
                 if (linkStatus2 == LinkStatus.LS_INPUT && linkStatus3 == LinkStatus.LS_INPUT) {
-                    result = LinkStatus.LS_INPUT;
-                    return result;
+                    return LinkStatus.LS_INPUT;
                 }
                 if (linkStatus2 == LinkStatus.LS_ON && linkStatus3 == LinkStatus.LS_ON) {
-                    result = LinkStatus.LS_ON;
-                    return result;
+                    return LinkStatus.LS_ON;
                 }
 
-                result = LinkStatus.LS_OUTPUT;
-                return result;
+                return LinkStatus.LS_OUTPUT;
             }
 
             case LinkStatus.LS_INPUT: {
                 if (linkStatus2 == LinkStatus.LS_INPUT && linkStatus3 == LinkStatus.LS_INPUT) {
-                    result = LinkStatus.LS_INPUT;
-                    return result;
+                    return LinkStatus.LS_INPUT;
                 }
                 // Here a single LS_ON in either other status is enough, unlike the LS_OUTPUT case,
                 // which needs both.
                 if (linkStatus2 == LinkStatus.LS_ON || linkStatus3 == LinkStatus.LS_ON) {
-                    result = LinkStatus.LS_ON;
-                    return result;
+                    return LinkStatus.LS_ON;
                 }
 
-                result = LinkStatus.LS_OUTPUT;
-                return result;
+                return LinkStatus.LS_OUTPUT;
             }
 
             case LinkStatus.LS_ON: {
                 // A single LS_INPUT in either other status takes precedence over LS_ON.
                 if (linkStatus2 == LinkStatus.LS_INPUT || linkStatus3 == LinkStatus.LS_INPUT) {
-                    result = LinkStatus.LS_INPUT;
-                    return result;
+                    return LinkStatus.LS_INPUT;
                 }
                 if (linkStatus2 == LinkStatus.LS_ON && linkStatus3 == LinkStatus.LS_ON) {
-                    result = LinkStatus.LS_ON;
-                    return result;
+                    return LinkStatus.LS_ON;
                 }
 
-                result = LinkStatus.LS_OUTPUT;
-                return result;
+                return LinkStatus.LS_OUTPUT;
             }
             // Any first status outside these three ends as LS_OUTPUT.
             default:
                 break;
         }
 
-        result = LinkStatus.LS_OUTPUT;
-        return result;
+        return LinkStatus.LS_OUTPUT;
     }
 
     /// <summary>
@@ -230,8 +218,7 @@ internal partial class Module1 {
     /// must begin with its point.
     /// </summary>
     internal unsafe static long GetPointX(LPoint* a) {
-        long result = *(long*)a;
-        return result;
+        return *(long*)a;
     }
 
     internal unsafe static void SetPointX(LPoint* a, long b) {
@@ -247,14 +234,14 @@ internal partial class Module1 {
     internal unsafe static bool CheckLinkOperation(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
         bool first;
         bool second;
-        if ((long)Module1.GetEndNode(prev) == (long)a) {
+        if (Module1.GetEndNode(prev) == a) {
             first = Module1.IsMarkedLeft(prev, operation);
             second = Module1.IsMarkedRight(prev, operation);
         } else {
             first = Module1.IsMarkedRight(prev, operation);
             second = Module1.IsMarkedLeft(prev, operation);
         }
-        if ((long)Module1.GetBeginNode(link) == (long)a) {
+        if (Module1.GetBeginNode(link) == a) {
             return first == Module1.IsMarkedLeft(link, operation) && second == Module1.IsMarkedRight(link, operation);
         }
         return first == Module1.IsMarkedRight(link, operation) && second == Module1.IsMarkedLeft(link, operation);
@@ -267,7 +254,7 @@ internal partial class Module1 {
     internal unsafe static void* DestroyRecord(Record* a, uint b) {
         Module1.Record_Destruct(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -355,8 +342,7 @@ internal partial class Module1 {
     }
 
     internal unsafe static Node* GetCurrentNode(ListHandle* a) {
-        Node* result = (Node*)Module1.item((ListBase*)a);
-        return result;
+        return (Node*)Module1.item((ListBase*)a);
     }
 
     /// <summary>
@@ -365,7 +351,7 @@ internal partial class Module1 {
     internal unsafe static void* DestroyCursor(ListCursor* a, uint b) {
         Module1.FreeCursor(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -391,21 +377,18 @@ internal partial class Module1 {
     /// means success.
     /// </summary>
     internal unsafe static int CreateDirectory(sbyte* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes) {
-        int result = Module1.CreateDirectoryA(lpPathName, lpSecurityAttributes);
-        return result;
+        return Module1.CreateDirectoryA(lpPathName, lpSecurityAttributes);
     }
 
     /// <summary>
     /// _Count limits bytes, not characters.
     /// </summary>
     internal unsafe static sbyte* _tcsncpy(sbyte* _Dst, sbyte* _Source, ulong _Count) {
-        sbyte* result = (sbyte*)Module1._mbsnbcpy((byte*)_Dst, (byte*)_Source, _Count);
-        return result;
+        return (sbyte*)Module1._mbsnbcpy((byte*)_Dst, (byte*)_Source, _Count);
     }
 
     internal unsafe static sbyte* _tcsstr(sbyte* _s1, sbyte* _s2) {
-        sbyte* result = (sbyte*)Module1._mbsstr((byte*)_s1, (byte*)_s2);
-        return result;
+        return (sbyte*)Module1._mbsstr((byte*)_s1, (byte*)_s2);
     }
 
     /// <summary>
@@ -427,8 +410,7 @@ internal partial class Module1 {
         if (opaque != null) {
             items += size - size;
         }
-        void* result = Module1.calloc(items, size);
-        return result;
+        return Module1.calloc(items, size);
     }
 
     /// <summary>
@@ -454,14 +436,13 @@ internal partial class Module1 {
     /// filled.
     /// </summary>
     internal unsafe static int unzGetCurrentFileInfo(ZipArchiveState* @file, unz_file_info_s* pfile_info, sbyte* szFileName, uint fileNameBufferSize, void* extraField, uint extraFieldBufferSize, sbyte* szComment, uint commentBufferSize) {
-        int result = Module1.unzlocal_GetCurrentFileInfoInternal(@file, pfile_info, null, szFileName, fileNameBufferSize, extraField, extraFieldBufferSize, szComment, commentBufferSize);
-        return result;
+        return Module1.unzlocal_GetCurrentFileInfoInternal(@file, pfile_info, null, szFileName, fileNameBufferSize, extraField, extraFieldBufferSize, szComment, commentBufferSize);
     }
 
     internal unsafe static void* DestroyUnzip(TUnzip* a, uint b) {
         Module1.TUnzip_Destruct(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -472,33 +453,27 @@ internal partial class Module1 {
     /// with a memory block.
     /// </summary>
     internal unsafe static ZipHandle* OpenZipHandle(void* h, sbyte* password) {
-        ZipHandle* result = Module1.OpenZipInternal(h, 0U, 1U, password);
-        return result;
+        return Module1.OpenZipInternal(h, 0U, 1U, password);
     }
 
     internal unsafe static ZipHandle* OpenZip(sbyte* fn, sbyte* password) {
-        ZipHandle* result = Module1.OpenZipInternal(fn, 0U, 2U, password);
-        return result;
+        return Module1.OpenZipInternal(fn, 0U, 2U, password);
     }
 
     internal unsafe static ZipHandle* OpenZip(void* z, uint len, sbyte* password) {
-        ZipHandle* result = Module1.OpenZipInternal(z, len, 3U, password);
-        return result;
+        return Module1.OpenZipInternal(z, len, 3U, password);
     }
 
     internal unsafe static uint UnzipItemHandle(ZipHandle* hz, int index, void* h) {
-        uint result = Module1.UnzipItemInternal(hz, index, h, 0U, 1U);
-        return result;
+        return Module1.UnzipItemInternal(hz, index, h, 0U, 1U);
     }
 
     internal unsafe static uint UnzipItem(ZipHandle* hz, int index, sbyte* fn) {
-        uint result = Module1.UnzipItemInternal(hz, index, fn, 0U, 2U);
-        return result;
+        return Module1.UnzipItemInternal(hz, index, fn, 0U, 2U);
     }
 
     internal unsafe static uint UnzipItem(ZipHandle* hz, int index, void* z, uint len) {
-        uint result = Module1.UnzipItemInternal(hz, index, z, len, 3U);
-        return result;
+        return Module1.UnzipItemInternal(hz, index, z, len, 3U);
     }
 
     /// <summary>
@@ -507,12 +482,11 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsZipHandleU(ZipHandle* hz) {
-        return hz != null && *(int*)((void*)hz) == 1;
+        return hz != null && *(int*)hz == 1;
     }
 
     internal unsafe static int _tcsicmp(sbyte* _String1, sbyte* _String2) {
-        int result = Module1._mbsicmp((byte*)_String1, (byte*)_String2);
-        return result;
+        return Module1._mbsicmp((byte*)_String1, (byte*)_String2);
     }
 
     /// <summary>
@@ -526,7 +500,7 @@ internal partial class Module1 {
             num |= (code & 1U);
             code >>= 1;
             num <<= 1;
-        } while ((--len > 0));
+        } while (--len > 0);
         // Each step shifts once after taking its bit, one shift more than needed, so the result is
         // shifted back.
         return num >> 1;
@@ -546,12 +520,12 @@ internal partial class Module1 {
     /// A zero *size returns 0 without calling write. A nonzero result from write clears *size.
     /// </summary>
     internal unsafe static uint sflush(void* param, sbyte* buf, uint* size) {
-        if (*(int*)size == 0) {
+        if (*size == 0U) {
             return 0U;
         }
-        uint result = Module1.write((TZip*)param, buf, (uint)(*(int*)size));
+        uint result = Module1.write((TZip*)param, buf, *size);
         if (result != 0U) {
-            *(int*)size = 0;
+            *size = 0U;
         }
         return result;
     }
@@ -570,9 +544,7 @@ internal partial class Module1 {
     /// The first field of TState holds its TZip pointer.
     /// </summary>
     internal unsafe static uint sread(TState* s, sbyte* buf, uint size) {
-        TZip* zip = (TZip*)(*(long*)s);
-        uint result = Module1.read(zip, buf, size);
-        return result;
+        return Module1.read((TZip*)*(long*)s, buf, size);
     }
 
     /// <summary>
@@ -581,53 +553,45 @@ internal partial class Module1 {
     internal unsafe static void* DestroyZip(TZip* a, uint b) {
         Module1.TZip_Destruct(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
 
     internal unsafe static ZipHandle* CreateZipHandle(void* h, sbyte* password) {
-        ZipHandle* result = Module1.CreateZipInternal(h, 0U, 1U, password);
-        return result;
+        return Module1.CreateZipInternal(h, 0U, 1U, password);
     }
 
     internal unsafe static ZipHandle* CreateZip(sbyte* fn, sbyte* password) {
-        ZipHandle* result = Module1.CreateZipInternal(fn, 0U, 2U, password);
-        return result;
+        return Module1.CreateZipInternal(fn, 0U, 2U, password);
     }
 
     internal unsafe static ZipHandle* CreateZip(void* z, uint len, sbyte* password) {
-        ZipHandle* result = Module1.CreateZipInternal(z, len, 3U, password);
-        return result;
+        return Module1.CreateZipInternal(z, len, 3U, password);
     }
 
     internal unsafe static uint ZipAdd(ZipHandle* hz, sbyte* dstzn, sbyte* fn) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, fn, 0U, 2U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, fn, 0U, 2U);
     }
 
     internal unsafe static uint ZipAdd(ZipHandle* hz, sbyte* dstzn, void* src, uint len) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, src, len, 3U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, src, len, 3U);
     }
 
     internal unsafe static uint ZipAddHandle(ZipHandle* hz, sbyte* dstzn, void* h) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, h, 0U, 1U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, h, 0U, 1U);
     }
 
     internal unsafe static uint ZipAddHandle(ZipHandle* hz, sbyte* dstzn, void* h, uint len) {
         // This handle form also forwards len, while the shorter handle form passes 0.
-        uint result = Module1.ZipAddInternal(hz, dstzn, h, len, 1U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, h, len, 1U);
     }
 
     /// <summary>
     /// Kind 4 adds a folder entry; with no source, null and 0 are passed.
     /// </summary>
     internal unsafe static uint ZipAddFolder(ZipHandle* hz, sbyte* dstzn) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, null, 0U, 4U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, null, 0U, 4U);
     }
 
     /// <summary>
@@ -635,7 +599,7 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsZipHandleZ(ZipHandle* hz) {
-        return hz != null && *(int*)((void*)hz) == 2;
+        return hz != null && *(int*)hz == 2;
     }
 }
 

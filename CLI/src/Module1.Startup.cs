@@ -427,12 +427,12 @@ internal partial class Module1
     internal static unsafe void FreeLPCTSTR(sbyte* lpszString)
     {
         // Only pointers returned by StringToLPCTSTR may be passed here, and each one only once.
-        Marshal.FreeHGlobal(new IntPtr((void*)lpszString));
+        Marshal.FreeHGlobal(new IntPtr(lpszString));
     }
 
     internal static unsafe void FreeLPCTWSTR(char* lpwszString)
     {
-        Marshal.FreeHGlobal(new IntPtr((void*)lpwszString));
+        Marshal.FreeHGlobal(new IntPtr(lpwszString));
     }
 
     internal static unsafe void ForwardToNativeLayout(std.LayoutLevel4I* layout)
@@ -1042,9 +1042,9 @@ internal partial class Module1
         // dereferenced.
         if ((flags & 1u) != 0u)
         {
-            delete((void*)buffer);
+            delete(buffer);
         }
-        return (void*)buffer;
+        return buffer;
     }
 
     internal static unsafe void* DestroyAndFree(std.EwBuffer* buffer, uint flags)
@@ -1052,9 +1052,9 @@ internal partial class Module1
         DestroyEwBuffer(buffer);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)buffer);
+            delete(buffer);
         }
-        return (void*)buffer;
+        return buffer;
     }
 
     internal static unsafe void* DestroyAndFree(std.CppValueBlock* block, uint flags)
@@ -1062,9 +1062,9 @@ internal partial class Module1
         DestroyValueBlock(block);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)block);
+            delete(block);
         }
-        return (void*)block;
+        return block;
     }
 
     /// <summary>
@@ -1364,7 +1364,7 @@ internal partial class Module1
     internal static unsafe void DeallocateBuffer(std.BufferAllocator* allocator, std._Aux_cont* _Ptr, ulong count)
     {
         // The count is not used; the whole block goes back through delete in one call.
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std._Aux_cont* AllocateBuffer(std.BufferAllocator* allocator, ulong _Count)
