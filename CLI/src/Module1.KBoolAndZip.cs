@@ -139,7 +139,8 @@ internal partial class Module1 {
 
     /// <summary>
     /// After KBoolLine_Destruct, bit 0 of b decides whether the storage is also freed; with it
-    /// clear, only the cleanup runs. a is returned either way and must not be dereferenced after a free.
+    /// clear, only the cleanup runs. a is returned either way and must not be dereferenced after a
+    /// free.
     /// </summary>
     internal unsafe static void* DestroyLine(KBoolLine* a, uint b) {
         Module1.KBoolLine_Destruct(a);

@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
-/// The members that 003's Module1 code and Module1.KBoolAndZip.cs call but no part declares: the C++/CLI
-/// start-up state, the native globals of the AssignSlot initializers, the geometry helpers behind
-/// gm_cs_check_axis, and the native entry points of the containers, kbool and zip code.
+/// The C++/CLI start-up state, the native globals of the AssignSlot initializers, the geometry
+/// helpers behind gm_cs_check_axis, and the native entry points of the standard-library containers
+/// and of the kbool polygon engine and zip code.
 /// </summary>
 internal partial class Module1
 {

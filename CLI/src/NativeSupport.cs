@@ -1,4 +1,4 @@
-// The C++/CLI runtime's start-up details (<CrtImplementationDetails>) that 003's Module1.cs uses.
+// The C++/CLI runtime's start-up details (<CrtImplementationDetails>) that Module1 uses.
 using System;
 using System.Runtime.InteropServices;
 

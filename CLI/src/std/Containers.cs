@@ -1,4 +1,4 @@
-// Opaque layouts of the standard-library containers, iterators and allocators that 003's Module1
+// Opaque layouts of the standard-library containers, iterators and allocators that the Module1
 // code walks. Sizes follow the offsets and strides that code uses; a type it only passes on or reads
 // through its first pointer takes 8 bytes, an empty one (allocator, tag) 1 byte.
 namespace std
