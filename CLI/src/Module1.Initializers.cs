@@ -139,7 +139,7 @@ internal partial class Module1
 
     internal static unsafe VectorRef* AdvanceVectorRef(VectorRef* @this, long _Off)
     {
-        mqf((PointerBase*)@this, _Off);
+        AdvanceVectorRef((PointerBase*)@this, _Off);
         return @this;
     }
 
@@ -378,7 +378,7 @@ internal partial class Module1
 
     internal static unsafe long GetIteratorDistance(IteratorLeft* @this, IteratorRight* _Right)
     {
-        return lkw((IteratorRight*)@this, _Right);
+        return GetIteratorDistance((IteratorRight*)@this, _Right);
     }
 
     internal static unsafe long* GetNullInstancePointer(IfcRootInstance** _St2)
@@ -660,9 +660,9 @@ internal partial class Module1
         itu = itx;
     }
 
-    internal static unsafe long GetIteratorDistanceBeta(IteratorAlpha* @this, IteratorBeta* _Right)
+    internal static unsafe long GetIteratorDistance(IteratorAlpha* @this, IteratorBeta* _Right)
     {
-        return llc((IteratorBeta*)@this, _Right);
+        return GetIteratorDistance((IteratorBeta*)@this, _Right);
     }
 
     internal static unsafe random_access_iterator_tag* ReturnRandomAccessTag(random_access_iterator_tag* _UIt2, IteratorAlpha* iterator)
@@ -981,9 +981,9 @@ internal partial class Module1
         jwq = jxg;
     }
 
-    internal static unsafe long GetIteratorGammaDistance(IteratorGamma* @this, IteratorDelta* _Right)
+    internal static unsafe long GetIteratorDistance(IteratorGamma* @this, IteratorDelta* _Right)
     {
-        return llq((IteratorDelta*)@this, _Right);
+        return GetIteratorDistance((IteratorDelta*)@this, _Right);
     }
 
     internal static unsafe PairNodeHead* CleanupPairNode(PairNodeHead* @this)
@@ -1026,7 +1026,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualPair(PairNodeHead* _Left, PairNodeHead* _Right)
     {
-        return mzf((PairNodeBase*)_Left, (PairNodeBase*)_Right);
+        return IsEqualPair((PairNodeBase*)_Left, (PairNodeBase*)_Right);
     }
 
     internal static unsafe void AssignSlot151()

@@ -435,7 +435,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void mqf(std.PointerBase* p0, long p1);
+    internal unsafe extern static void AdvanceVectorRef(std.PointerBase* p0, long p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -455,15 +455,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static long lkw(std.IteratorRight* p0, std.IteratorRight* p1);
+    internal unsafe extern static long GetIteratorDistance(std.IteratorRight* p0, std.IteratorRight* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static long llc(std.IteratorBeta* p0, std.IteratorBeta* p1);
+    internal unsafe extern static long GetIteratorDistance(std.IteratorBeta* p0, std.IteratorBeta* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static long llq(std.IteratorDelta* p0, std.IteratorDelta* p1);
+    internal unsafe extern static long GetIteratorDistance(std.IteratorDelta* p0, std.IteratorDelta* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -484,7 +484,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool mzf(std.PairNodeBase* p0, std.PairNodeBase* p1);
+    internal unsafe extern static bool IsEqualPair(std.PairNodeBase* p0, std.PairNodeBase* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
