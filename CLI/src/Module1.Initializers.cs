@@ -1584,7 +1584,7 @@ internal partial class Module1
     /// gives 6. Every pair of these four statuses is covered, so -1 appears only for any other
     /// status value.
     /// </summary>
-    internal static unsafe int ClassifyLinePointsAlpha(KBoolLine* a, PointStatus s1, PointStatus s2)
+    internal static unsafe int ActionOnTable1(KBoolLine* a, PointStatus s1, PointStatus s2)
     {
         int result;
         if (s1 == PointStatus.IS_INSIDE && s2 == PointStatus.IS_INSIDE)
@@ -1625,11 +1625,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unlike the Alpha variant, a cutpoint paired with outside or on gives 0 here, not 1. A
+    /// Unlike ActionOnTable1, a cutpoint paired with outside or on gives 0 here, not 1. A
     /// cutpoint paired with inside folds into 2 or 3 rather than 5 or 6. As before, -1 is reached
     /// only by a status outside the four listed.
     /// </summary>
-    internal static unsafe int ClassifyLinePointsBeta(KBoolLine* a, PointStatus s1, PointStatus s2)
+    internal static unsafe int ActionOnTable2(KBoolLine* a, PointStatus s1, PointStatus s2)
     {
         int result;
         if (s1 == PointStatus.IS_INSIDE && s2 == PointStatus.IS_INSIDE)
