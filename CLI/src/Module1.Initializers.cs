@@ -1313,7 +1313,7 @@ internal partial class Module1
     /// on and the loop tries again. For the first link not BeenHere, the endpoint with the larger Y
     /// is returned; equal Y returns the begin node. The result is null once hitroot reports true.
     /// </summary>
-    internal static unsafe Node* GetNextActiveNode(Graph* @this, LinkList* _LI)
+    internal static unsafe Node* GetMostTopLeft(Graph* @this, LinkList* _LI)
     {
         KBoolLink* link;
         while (!hitroot((ListBase*)_LI))

@@ -120,7 +120,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The link's first 8 bytes hold the engine pointer. ComputeLinkStatus reads it back from there
+    /// The link's first 8 bytes hold the engine pointer. PointOnCorner reads it back from there
     /// with *(long*)a, so it must stay valid while the link is in use.
     /// </summary>
     internal unsafe static KBoolLink* InitLink(KBoolLink* a, Bool_Engine* GC) {
@@ -154,7 +154,7 @@ internal partial class Module1 {
     /// Combines the pairwise statuses of a–b, a–c and b–c into one result. All three OutProduct
     /// calls take their accuracy from the engine stored in a's first field.
     /// </summary>
-    internal unsafe static LinkStatus ComputeLinkStatus(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
+    internal unsafe static LinkStatus PointOnCorner(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
 
         LinkStatus linkStatus = Module1.OutProduct(a, b, Module1.GetAccur(*(long*)a));
         LinkStatus linkStatus2 = Module1.OutProduct(a, c, Module1.GetAccur(*(long*)a));
@@ -232,7 +232,7 @@ internal partial class Module1 {
     /// IsMarkedRight are read in swapped order. Returns true only when both flags match.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool CheckLinkOperation(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
+    internal unsafe static bool SameSides(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
         bool first;
         bool second;
         if (Module1.GetEndNode(prev) == a) {
