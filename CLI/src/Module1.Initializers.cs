@@ -11,8 +11,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* FindSubstring(sbyte* _s1, sbyte* _s2)
     {
-        var result = (sbyte*)_mbsstr((byte*)_s1, (byte*)_s2);
-        return result;
+        return (sbyte*)_mbsstr((byte*)_s1, (byte*)_s2);
     }
 
     /// <summary>
@@ -34,7 +33,7 @@ internal partial class Module1
 
     internal static unsafe void removeLeadingSpaces(sbyte* pszData)
     {
-        removeLeadingChar(unchecked((sbyte)32), pszData, false);
+        removeLeadingChar((sbyte)32, pszData, false);
     }
 
     internal static unsafe void AssignSlot01()
@@ -108,21 +107,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Inverse of mpt on the same two pointers.
+    /// Inverse of IsEqualPointer on the same two pointers.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualPointer(PointerBase* @this, PointerBase* _Right)
     {
-        int result;
-        if (!mpt(@this, _Right))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return result != 0;
+        return !IsEqualPointer(@this, _Right);
     }
 
     internal static unsafe HeaderBlock* FinalizeHeader(HeaderBlock* @this)
@@ -144,13 +134,12 @@ internal partial class Module1
 
     internal static unsafe ElementPointer* AllocateBuffer(AllocatorRef* @this, ulong _Count)
     {
-        var result = mql(_Count, 0uL);
-        return result;
+        return _Allocate(_Count, 0uL);
     }
 
     internal static unsafe VectorRef* AdvanceVectorRef(VectorRef* @this, long _Off)
     {
-        mqf((PointerBase*)@this, _Off);
+        AdvanceVectorRef((PointerBase*)@this, _Off);
         return @this;
     }
 
@@ -160,53 +149,43 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong GetMaxAllocationCount(AllocatorRef* @this)
     {
-        ulong result;
         var sz = 461168601842738790uL;
-        ulong result2;
+        ulong result;
         if (0uL < sz)
         {
-            result2 = sz;
+            result = sz;
         }
         else
         {
-            result2 = 1uL;
+            result = 1uL;
         }
-        result = result2;
         return result;
     }
 
     internal static unsafe _Nonscalar_ptr_iterator_tag GetIteratorTag(ElementPointer** first, ElementPointer** last)
     {
-        _Nonscalar_ptr_iterator_tag result;
-        _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-        result = tag;
-        return result;
+        return default(_Nonscalar_ptr_iterator_tag);
     }
 
     internal static unsafe ElementPointer* DereferenceIterator(ElementPointer** _It)
     {
         _Unchanged_checked_iterator_base_type_tag tag = default(_Unchanged_checked_iterator_base_type_tag);
-        var result = DereferenceIteratorChecked(_It, tag);
-        return result;
+        return DereferenceIteratorChecked(_It, tag);
     }
 
     internal static unsafe random_access_iterator_tag* AdvanceRandomAccessTag(random_access_iterator_tag* _UIt3, ElementPointer** first, ElementPointer** last)
     {
-        var result = _UIt3;
-        return result;
+        return _UIt3;
     }
 
     internal static unsafe _Swap_move_tag GetSwapMoveTag(ElementPointer** iterator)
     {
-        _Swap_move_tag result;
-        _Swap_move_tag tag = default(_Swap_move_tag);
-        result = tag;
-        return result;
+        return default(_Swap_move_tag);
     }
 
     internal static unsafe void ConstructAt(AllocatorRef* @this, ElementPointer* _Ptr, ElementPointer* _Val)
     {
-        mqy(_Ptr, _Val);
+        _Construct(_Ptr, _Val);
     }
 
     internal static unsafe void DestroyAt(AllocatorRef* @this, ElementPointer* _Ptr)
@@ -219,8 +198,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ElementPointer* DereferenceIteratorChecked(ElementPointer** _It, _Unchanged_checked_iterator_base_type_tag tag)
     {
-        var result = (ElementPointer*)*(long*)_It;
-        return result;
+        return (ElementPointer*)*(long*)_It;
     }
 
     internal static unsafe void DestroyElement(ElementPointer* _Ptr)
@@ -400,20 +378,17 @@ internal partial class Module1
 
     internal static unsafe long GetIteratorDistance(IteratorLeft* @this, IteratorRight* _Right)
     {
-        var result = lkw((IteratorRight*)@this, _Right);
-        return result;
+        return GetIteratorDistance((IteratorRight*)@this, _Right);
     }
 
     internal static unsafe long* GetNullInstancePointer(IfcRootInstance** _St2)
     {
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe IfcRootInstance** GetNullInstanceArray(IfcRootInstance** _St1)
     {
-        IfcRootInstance** result = null;
-        return result;
+        return null;
     }
 
     /// <summary>
@@ -422,7 +397,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SwapInstancePointers(IfcRootInstance** _Left, IfcRootInstance** _Right)
     {
-        if ((long)_Left != (long)_Right)
+        if (_Left != _Right)
         {
             var swaptmp = *(long*)_Left;
             *(long*)_Left = *(long*)_Right;
@@ -685,22 +660,19 @@ internal partial class Module1
         itu = itx;
     }
 
-    internal static unsafe long GetIteratorDistanceBeta(IteratorAlpha* @this, IteratorBeta* _Right)
+    internal static unsafe long GetIteratorDistance(IteratorAlpha* @this, IteratorBeta* _Right)
     {
-        var result = llc((IteratorBeta*)@this, _Right);
-        return result;
+        return GetIteratorDistance((IteratorBeta*)@this, _Right);
     }
 
     internal static unsafe random_access_iterator_tag* ReturnRandomAccessTag(random_access_iterator_tag* _UIt2, IteratorAlpha* iterator)
     {
-        var result = _UIt2;
-        return result;
+        return _UIt2;
     }
 
     internal static unsafe random_access_iterator_tag* CopyRandomAccessTag(random_access_iterator_tag* _UIt1, IteratorBeta* first, IteratorBeta* last)
     {
-        var result = _UIt1;
-        return result;
+        return _UIt1;
     }
 
     internal static unsafe void AssignEntityPointer(IteratorBeta* _Dest, IfcRootEntity*** _Src)
@@ -715,14 +687,12 @@ internal partial class Module1
 
     internal static unsafe long* GetNullEntityPointer(IfcRootEntity** _St2)
     {
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe IfcRootEntity** GetNullEntityArray(IfcRootEntity** _St1)
     {
-        IfcRootEntity** result = null;
-        return result;
+        return null;
     }
 
     /// <summary>
@@ -730,7 +700,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SwapEntityPointers(IfcRootEntity** _Left, IfcRootEntity** _Right)
     {
-        if ((long)_Left != (long)_Right)
+        if (_Left != _Right)
         {
             var swaptmp = *(long*)_Left;
             *(long*)_Left = *(long*)_Right;
@@ -753,8 +723,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe long GetCurrentTime64(long* _Time)
     {
-        var result = _time64(_Time);
-        return result;
+        return _time64(_Time);
     }
 
     internal static unsafe void AssignSlot100()
@@ -1012,10 +981,9 @@ internal partial class Module1
         jwq = jxg;
     }
 
-    internal static unsafe long GetIteratorGammaDistance(IteratorGamma* @this, IteratorDelta* _Right)
+    internal static unsafe long GetIteratorDistance(IteratorGamma* @this, IteratorDelta* _Right)
     {
-        var result = llq((IteratorDelta*)@this, _Right);
-        return result;
+        return GetIteratorDistance((IteratorDelta*)@this, _Right);
     }
 
     internal static unsafe PairNodeHead* CleanupPairNode(PairNodeHead* @this)
@@ -1052,23 +1020,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqualPair(PairNodeHead* _Left, PairNodeHead* _Right)
     {
-        int result;
-        if (!IsEqualPair(_Left, _Right))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return result != 0;
+        return !IsEqualPair(_Left, _Right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualPair(PairNodeHead* _Left, PairNodeHead* _Right)
     {
-        var result = mzf((PairNodeBase*)_Left, (PairNodeBase*)_Right);
-        return result;
+        return IsEqualPair((PairNodeBase*)_Left, (PairNodeBase*)_Right);
     }
 
     internal static unsafe void AssignSlot151()
@@ -1172,8 +1130,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* FormatCTime(long* _Time)
     {
-        var result = _ctime64(_Time);
-        return result;
+        return _ctime64(_Time);
     }
 
     /// <summary>
@@ -1182,8 +1139,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe tm* GetLocalTime64(long* _Time)
     {
-        var result = _localtime64(_Time);
-        return result;
+        return _localtime64(_Time);
     }
 
     /// <summary>
@@ -1191,8 +1147,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe long GetTime64(long* _Time)
     {
-        var result = _time64(_Time);
-        return result;
+        return _time64(_Time);
     }
 
     internal static long MinimumLong(long value1, long value2)
@@ -1242,8 +1197,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* GetErrorMessage(Bool_Engine_Error* @this)
     {
-        var result = (sbyte*)*(long*)@this;
-        return result;
+        return (sbyte*)*(long*)@this;
     }
 
     /// <summary>
@@ -1259,19 +1213,17 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* DestroyGraphList(GraphList* @this, uint _Flag)
     {
-        ngh(@this);
+        GraphList_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void SetEngineName(Bool_Engine* @this, sbyte* LispString)
@@ -1281,18 +1233,17 @@ internal partial class Module1
 
     internal static unsafe void* DestroyGraph(Graph* @this, uint _Flag)
     {
-        ncw(@this);
+        Graph_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe LinkList* ClearLinkList(LinkList* @this)
     {
-        ncq((ListBase*)@this);
+        ListBase_Construct((ListBase*)@this);
         return @this;
     }
 
@@ -1301,7 +1252,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ResetLinkList(LinkList* @this)
     {
-        ncr((ListBase*)@this);
+        ListBase_Destruct((ListBase*)@this);
     }
 
     internal static unsafe void* DestroyLinkHolder(LinkHolder* @this, uint _Flag)
@@ -1311,8 +1262,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -1330,13 +1280,12 @@ internal partial class Module1
 
     internal static unsafe void* DestroyLinkBucket(LinkBucket* @this, uint _Flag)
     {
-        nfj(@this);
+        LinkBucket_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* DestroyKBoolLink(KBoolLink* @this, uint _Flag)
@@ -1346,81 +1295,78 @@ internal partial class Module1
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* DestroyNode(Node* @this, uint _Flag)
     {
-        nll(@this);
+        Node_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
-    /// Looks only at the head of _LI. While that head link fails nis, nfg is applied to the list
-    /// and the loop tries again. For the first link that passes, the endpoint with the larger nku
-    /// is returned. Equal values return niv. The result is null once nfb reports true.
+    /// Looks only at the current link of _LI. While that link reports BeenHere, the iterator moves
+    /// on and the loop tries again. For the first link not BeenHere, the endpoint with the larger Y
+    /// is returned; equal Y returns the begin node. The result is null once hitroot reports true.
     /// </summary>
-    internal static unsafe Node* GetNextActiveNode(Graph* @this, LinkList* _LI)
+    internal static unsafe Node* GetMostTopLeft(Graph* @this, LinkList* _LI)
     {
         KBoolLink* link;
-        while (!nfb((ListBase*)_LI))
+        while (!hitroot((ListBase*)_LI))
         {
-            if (!nis(GetFirstLink(_LI)))
+            if (!BeenHere(GetCurrentLink(_LI)))
             {
-                link = GetFirstLink(_LI);
-                if (nku((LPoint*)niv(link)) > nku((LPoint*)niw(link)))
+                link = GetCurrentLink(_LI);
+                if (GetPointY((LPoint*)GetBeginNode(link)) > GetPointY((LPoint*)GetEndNode(link)))
                 {
-                    return niv(link);
+                    return GetBeginNode(link);
                 }
-                if (nku((LPoint*)niv(link)) < nku((LPoint*)niw(link)))
+                if (GetPointY((LPoint*)GetBeginNode(link)) < GetPointY((LPoint*)GetEndNode(link)))
                 {
-                    return niw(link);
+                    return GetEndNode(link);
                 }
-                return niv(link);
+                return GetBeginNode(link);
             }
-            nfg((ListBase*)_LI, 0);
+            IncrementIterator((ListBase*)_LI, 0);
         }
         return null;
     }
 
     internal static unsafe void* DestroyScanBeam(ScanBeam* @this, uint _Flag)
     {
-        nmv(@this);
+        ScanBeam_Destruct(@this);
         if ((_Flag & 1u) != 0)
         {
             delete(@this);
         }
-        var result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
-    /// Primary key is the X of each link's niv endpoint, where the smaller X gives 1. Ties fall to
-    /// nku, where the smaller value gives -1, so the two keys run in opposite directions. For X 5
-    /// against 7 the result is 1. For equal X with nku 2 against 4 it is -1.
+    /// Primary key is the X of each link's begin node, where the smaller X gives 1. Ties fall to Y,
+    /// where the smaller value gives -1, so the two keys run in opposite directions. For X 5
+    /// against 7 the result is 1. For equal X with Y 2 against 4 it is -1.
     /// </summary>
     internal static unsafe int linkXYsorter(KBoolLink* a, KBoolLink* b)
     {
         int result;
-        if (GetPointX((LPoint*)niv(a)) < GetPointX((LPoint*)niv(b)))
+        if (GetPointX((LPoint*)GetBeginNode(a)) < GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
-        else if (GetPointX((LPoint*)niv(a)) > GetPointX((LPoint*)niv(b)))
+        else if (GetPointX((LPoint*)GetBeginNode(a)) > GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (nku((LPoint*)niv(a)) < nku((LPoint*)niv(b)))
+        else if (GetPointY((LPoint*)GetBeginNode(a)) < GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (nku((LPoint*)niv(a)) > nku((LPoint*)niv(b)))
+        else if (GetPointY((LPoint*)GetBeginNode(a)) > GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
@@ -1432,25 +1378,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Primary key is nku of the niv endpoint, where the larger value gives 1. Ties fall to X,
+    /// Primary key is the Y of the begin node, where the larger value gives 1. Ties fall to X,
     /// where the larger X gives -1, so the keys again run in opposite directions.
     /// </summary>
     internal static unsafe int linkYXsorter(KBoolLink* a, KBoolLink* b)
     {
         int result;
-        if (nku((LPoint*)niv(a)) > nku((LPoint*)niv(b)))
+        if (GetPointY((LPoint*)GetBeginNode(a)) > GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
-        else if (nku((LPoint*)niv(a)) < nku((LPoint*)niv(b)))
+        else if (GetPointY((LPoint*)GetBeginNode(a)) < GetPointY((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (GetPointX((LPoint*)niv(a)) > GetPointX((LPoint*)niv(b)))
+        else if (GetPointX((LPoint*)GetBeginNode(a)) > GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = -1;
         }
-        else if (GetPointX((LPoint*)niv(a)) < GetPointX((LPoint*)niv(b)))
+        else if (GetPointX((LPoint*)GetBeginNode(a)) < GetPointX((LPoint*)GetBeginNode(b)))
         {
             result = 1;
         }
@@ -1469,13 +1415,13 @@ internal partial class Module1
     internal static unsafe int linkLsorter(KBoolLink* _l1, KBoolLink* _l2)
     {
         int result;
-        long dx1 = GetPointX((LPoint*)niw(_l1)) - GetPointX((LPoint*)niv(_l1));
+        long dx1 = GetPointX((LPoint*)GetEndNode(_l1)) - GetPointX((LPoint*)GetBeginNode(_l1));
         dx1 *= dx1;
-        long dy1 = nku((LPoint*)niw(_l1)) - nku((LPoint*)niv(_l1));
+        long dy1 = GetPointY((LPoint*)GetEndNode(_l1)) - GetPointY((LPoint*)GetBeginNode(_l1));
         dy1 *= dy1;
-        var dx2 = GetPointX((LPoint*)niw(_l2)) - GetPointX((LPoint*)niv(_l2));
+        var dx2 = GetPointX((LPoint*)GetEndNode(_l2)) - GetPointX((LPoint*)GetBeginNode(_l2));
         dx2 *= dx2;
-        var dy2 = nku((LPoint*)niw(_l2)) - nku((LPoint*)niv(_l2));
+        var dy2 = GetPointY((LPoint*)GetEndNode(_l2)) - GetPointY((LPoint*)GetBeginNode(_l2));
         dy2 *= dy2;
         dx1 += dy1;
         dx2 += dy2;
@@ -1495,25 +1441,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Compares the larger nku of each link's two endpoints, where the lower top gives -1. Ties
+    /// Compares the larger Y of each link's two endpoints, where the lower top gives -1. Ties
     /// fall to the smaller X of each link, where the smaller gives -1.
     /// </summary>
     internal static unsafe int linkYXtopsorter(KBoolLink* a, KBoolLink* b)
     {
         int result;
-        if (MaximumLong(nku((LPoint*)niv(a)), nku((LPoint*)niw(a))) < MaximumLong(nku((LPoint*)niv(b)), nku((LPoint*)niw(b))))
+        if (MaximumLong(GetPointY((LPoint*)GetBeginNode(a)), GetPointY((LPoint*)GetEndNode(a))) < MaximumLong(GetPointY((LPoint*)GetBeginNode(b)), GetPointY((LPoint*)GetEndNode(b))))
         {
             result = -1;
         }
-        else if (MaximumLong(nku((LPoint*)niv(a)), nku((LPoint*)niw(a))) > MaximumLong(nku((LPoint*)niv(b)), nku((LPoint*)niw(b))))
+        else if (MaximumLong(GetPointY((LPoint*)GetBeginNode(a)), GetPointY((LPoint*)GetEndNode(a))) > MaximumLong(GetPointY((LPoint*)GetBeginNode(b)), GetPointY((LPoint*)GetEndNode(b))))
         {
             result = 1;
         }
-        else if (MinimumLong(GetPointX((LPoint*)niv(a)), GetPointX((LPoint*)niw(a))) < MinimumLong(GetPointX((LPoint*)niv(b)), GetPointX((LPoint*)niw(b))))
+        else if (MinimumLong(GetPointX((LPoint*)GetBeginNode(a)), GetPointX((LPoint*)GetEndNode(a))) < MinimumLong(GetPointX((LPoint*)GetBeginNode(b)), GetPointX((LPoint*)GetEndNode(b))))
         {
             result = -1;
         }
-        else if (MinimumLong(GetPointX((LPoint*)niv(a)), GetPointX((LPoint*)niw(a))) > MinimumLong(GetPointX((LPoint*)niv(b)), GetPointX((LPoint*)niw(b))))
+        else if (MinimumLong(GetPointX((LPoint*)GetBeginNode(a)), GetPointX((LPoint*)GetEndNode(a))) > MinimumLong(GetPointX((LPoint*)GetBeginNode(b)), GetPointX((LPoint*)GetEndNode(b))))
         {
             result = 1;
         }
@@ -1525,16 +1471,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The larger niz value sorts first, returning -1.
+    /// The larger graph number sorts first, returning -1.
     /// </summary>
     internal static unsafe int linkGraphNumsorter(KBoolLink* _l1, KBoolLink* _l2)
     {
         int result;
-        if (niz(_l1) > niz(_l2))
+        if (GetGraphNum(_l1) > GetGraphNum(_l2))
         {
             result = -1;
         }
-        else if (niz(_l1) < niz(_l2))
+        else if (GetGraphNum(_l1) < GetGraphNum(_l2))
         {
             result = 1;
         }
@@ -1548,15 +1494,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGraphLinked(Graph* @this, [MarshalAs(UnmanagedType.U1)] bool linked)
     {
-        var result = true;
-        return result;
+        return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGraphValid(Graph* @this)
     {
-        var result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe void ReleaseGraphEngine(Graph* @this, Bool_Engine* GC)
@@ -1565,7 +1509,7 @@ internal partial class Module1
 
     internal static unsafe LinkList* AppendLinkBucket(LinkList* @this, LinkBucket* list)
     {
-        ncq((ListBase*)@this, list);
+        ListBase_Construct((ListBase*)@this, list);
         return @this;
     }
 
@@ -1576,31 +1520,29 @@ internal partial class Module1
 
     internal static unsafe void MergeLinkLists(LinkList* @this, LinkBucket* otherlist)
     {
-        nfz((ListBase*)@this, otherlist);
+        takeover((ListBase*)@this, otherlist);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ContainsLink(LinkList* @this, KBoolLink* data)
     {
-        var result = nga((ListBase*)@this, data);
-        return result;
+        return has((ListBase*)@this, data);
     }
 
-    internal static unsafe KBoolLink* GetFirstLink(LinkList* @this)
+    internal static unsafe KBoolLink* GetCurrentLink(LinkList* @this)
     {
-        var result = (KBoolLink*)ngb((ListBase*)@this);
-        return result;
+        return (KBoolLink*)item((ListBase*)@this);
     }
 
     internal static unsafe GraphListHolder* InitializeGraphList(GraphListHolder* @this, LinkBucket* list)
     {
-        ncq((ListBase*)@this, list);
+        ListBase_Construct((ListBase*)@this, list);
         return @this;
     }
 
     internal static unsafe void ClearGraphList(GraphListHolder* @this)
     {
-        ncr((ListBase*)@this);
+        ListBase_Destruct((ListBase*)@this);
     }
 
     internal static unsafe void InsertGraphToList(GraphListHolder* @this, Graph* n)
@@ -1610,13 +1552,12 @@ internal partial class Module1
 
     internal static unsafe void MergeGraphLists(GraphListHolder* @this, LinkBucket* otherlist)
     {
-        nfz((ListBase*)@this, otherlist);
+        takeover((ListBase*)@this, otherlist);
     }
 
-    internal static unsafe Graph* GetFirstGraph(GraphListHolder* @this)
+    internal static unsafe Graph* GetCurrentGraph(GraphListHolder* @this)
     {
-        var result = (Graph*)ngb((ListBase*)@this);
-        return result;
+        return (Graph*)item((ListBase*)@this);
     }
 
     /// <summary>
@@ -1633,8 +1574,7 @@ internal partial class Module1
     /// </summary>
     internal static double pow(double _X, int _Y)
     {
-        double result = PowInt(_X, _Y);
-        return result;
+        return PowInt(_X, _Y);
     }
 
     /// <summary>
@@ -1644,7 +1584,7 @@ internal partial class Module1
     /// gives 6. Every pair of these four statuses is covered, so -1 appears only for any other
     /// status value.
     /// </summary>
-    internal static unsafe int ClassifyLinePointsAlpha(KBoolLine* a, PointStatus s1, PointStatus s2)
+    internal static unsafe int ActionOnTable1(KBoolLine* a, PointStatus s1, PointStatus s2)
     {
         int result;
         if (s1 == PointStatus.IS_INSIDE && s2 == PointStatus.IS_INSIDE)
@@ -1685,11 +1625,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unlike the Alpha variant, a cutpoint paired with outside or on gives 0 here, not 1. A
+    /// Unlike ActionOnTable1, a cutpoint paired with outside or on gives 0 here, not 1. A
     /// cutpoint paired with inside folds into 2 or 3 rather than 5 or 6. As before, -1 is reached
     /// only by a status outside the four listed.
     /// </summary>
-    internal static unsafe int ClassifyLinePointsBeta(KBoolLine* a, PointStatus s1, PointStatus s2)
+    internal static unsafe int ActionOnTable2(KBoolLine* a, PointStatus s1, PointStatus s2)
     {
         int result;
         if (s1 == PointStatus.IS_INSIDE && s2 == PointStatus.IS_INSIDE)

@@ -36,14 +36,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same shape as CompareNodesXReversed but keyed on the nku value, giving descending order of
+    /// Same shape as CompareNodesXReversed but keyed on Y (GetPointY), giving descending order of
     /// that value.
     /// </summary>
     internal unsafe static int CompareNodesYReversed(Node* a, Node* b) {
         int num;
-        if (Module1.nku((LPoint*)b) > Module1.nku((LPoint*)a)) {
+        if (Module1.GetPointY((LPoint*)b) > Module1.GetPointY((LPoint*)a)) {
             num = 1;
-        } else if (Module1.nku((LPoint*)b) == Module1.nku((LPoint*)a)) {
+        } else if (Module1.GetPointY((LPoint*)b) == Module1.GetPointY((LPoint*)a)) {
             num = 0;
         } else {
             num = -1;
@@ -52,13 +52,13 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Ascending order of the nku value; equal values return 0.
+    /// Ascending order of Y; equal values return 0.
     /// </summary>
     internal unsafe static int CompareNodesY(Node* a, Node* b) {
         int num;
-        if (Module1.nku((LPoint*)a) > Module1.nku((LPoint*)b)) {
+        if (Module1.GetPointY((LPoint*)a) > Module1.GetPointY((LPoint*)b)) {
             num = 1;
-        } else if (Module1.nku((LPoint*)a) == Module1.nku((LPoint*)b)) {
+        } else if (Module1.GetPointY((LPoint*)a) == Module1.GetPointY((LPoint*)b)) {
             num = 0;
         } else {
             num = -1;
@@ -81,7 +81,7 @@ internal partial class Module1 {
             num = (uint)(-(uint)_Y);
         }
         double num2 = 1.0;
-        while ((num != 0U)) {
+        while (num != 0U) {
             if ((num & 1U) != 0U) {
                 num2 *= _X;
             }
@@ -102,12 +102,12 @@ internal partial class Module1 {
     }
 
     internal unsafe static ListHandle* AttachList(ListHandle* a, LinkBucket* list) {
-        Module1.ncq((ListBase*)a, list);
+        Module1.ListBase_Construct((ListBase*)a, list);
         return a;
     }
 
     internal unsafe static void DisposeList(ListHandle* a) {
-        Module1.ncr((ListBase*)a);
+        Module1.ListBase_Destruct((ListBase*)a);
     }
 
     internal unsafe static void RemoveNode(ListHandle* a, Node* n) {
@@ -116,12 +116,11 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool ContainsNode(ListHandle* a, Node* b) {
-        bool result = Module1.nip((ListBase*)a, b);
-        return result;
+        return Module1.has((ListBase*)a, b);
     }
 
     /// <summary>
-    /// The link's first 8 bytes hold the engine pointer. ComputeLinkStatus reads it back from there
+    /// The link's first 8 bytes hold the engine pointer. PointOnCorner reads it back from there
     /// with *(long*)a, so it must stay valid while the link is in use.
     /// </summary>
     internal unsafe static KBoolLink* InitLink(KBoolLink* a, Bool_Engine* GC) {
@@ -131,7 +130,7 @@ internal partial class Module1 {
     }
 
     internal unsafe static void ReleaseLink(KBoolLink* a) {
-        Module1.nkl(a);
+        Module1.KBoolLink_Destruct(a);
     }
 
     internal unsafe static KBoolLink* CreateLinkForNode(KBoolLink* a, Node* b) {
@@ -139,11 +138,12 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// After ngx, bit 0 of b decides whether the storage is also freed; with it clear, only the
-    /// cleanup runs. a is returned either way and must not be dereferenced after a free.
+    /// After KBoolLine_Destruct, bit 0 of b decides whether the storage is also freed; with it
+    /// clear, only the cleanup runs. a is returned either way and must not be dereferenced after a
+    /// free.
     /// </summary>
     internal unsafe static void* DestroyLine(KBoolLine* a, uint b) {
-        Module1.ngx(a);
+        Module1.KBoolLine_Destruct(a);
         if ((b & 1U) != 0U) {
             delete(a);
         }
@@ -151,15 +151,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Combines the pairwise statuses of a–b, a–c and b–c into one result. All three njw calls use
-    /// the engine stored in a's first field.
+    /// Combines the pairwise statuses of a–b, a–c and b–c into one result. All three OutProduct
+    /// calls take their accuracy from the engine stored in a's first field.
     /// </summary>
-    internal unsafe static LinkStatus ComputeLinkStatus(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
+    internal unsafe static LinkStatus PointOnCorner(KBoolLink* a, KBoolLink* b, KBoolLink* c) {
 
-        LinkStatus result;
-        LinkStatus linkStatus = Module1.njw(a, b, Module1.nau(*(long*)a));
-        LinkStatus linkStatus2 = Module1.njw(a, c, Module1.nau(*(long*)a));
-        LinkStatus linkStatus3 = Module1.njw(b, c, Module1.nau(*(long*)a));
+        LinkStatus linkStatus = Module1.OutProduct(a, b, Module1.GetAccur(*(long*)a));
+        LinkStatus linkStatus2 = Module1.OutProduct(a, c, Module1.GetAccur(*(long*)a));
+        LinkStatus linkStatus3 = Module1.OutProduct(b, c, Module1.GetAccur(*(long*)a));
 
         // For the b–c pair only, LS_INPUT and LS_ON are exchanged before the cases below read it;
         // other values pass through unchanged.
@@ -174,55 +173,45 @@ internal partial class Module1 {
             // LS_ON only if both are LS_ON.
             case LinkStatus.LS_OUTPUT: {
                 if (linkStatus2 == LinkStatus.LS_INPUT && linkStatus3 == LinkStatus.LS_INPUT) {
-                    result = LinkStatus.LS_INPUT;
-                    return result;
+                    return LinkStatus.LS_INPUT;
                 }
                 if (linkStatus2 == LinkStatus.LS_ON && linkStatus3 == LinkStatus.LS_ON) {
-                    result = LinkStatus.LS_ON;
-                    return result;
+                    return LinkStatus.LS_ON;
                 }
 
-                result = LinkStatus.LS_OUTPUT;
-                return result;
+                return LinkStatus.LS_OUTPUT;
             }
 
             case LinkStatus.LS_INPUT: {
                 if (linkStatus2 == LinkStatus.LS_INPUT && linkStatus3 == LinkStatus.LS_INPUT) {
-                    result = LinkStatus.LS_INPUT;
-                    return result;
+                    return LinkStatus.LS_INPUT;
                 }
                 // Here a single LS_ON in either other status is enough, unlike the LS_OUTPUT case,
                 // which needs both.
                 if (linkStatus2 == LinkStatus.LS_ON || linkStatus3 == LinkStatus.LS_ON) {
-                    result = LinkStatus.LS_ON;
-                    return result;
+                    return LinkStatus.LS_ON;
                 }
 
-                result = LinkStatus.LS_OUTPUT;
-                return result;
+                return LinkStatus.LS_OUTPUT;
             }
 
             case LinkStatus.LS_ON: {
                 // A single LS_INPUT in either other status takes precedence over LS_ON.
                 if (linkStatus2 == LinkStatus.LS_INPUT || linkStatus3 == LinkStatus.LS_INPUT) {
-                    result = LinkStatus.LS_INPUT;
-                    return result;
+                    return LinkStatus.LS_INPUT;
                 }
                 if (linkStatus2 == LinkStatus.LS_ON && linkStatus3 == LinkStatus.LS_ON) {
-                    result = LinkStatus.LS_ON;
-                    return result;
+                    return LinkStatus.LS_ON;
                 }
 
-                result = LinkStatus.LS_OUTPUT;
-                return result;
+                return LinkStatus.LS_OUTPUT;
             }
             // Any first status outside these three ends as LS_OUTPUT.
             default:
                 break;
         }
 
-        result = LinkStatus.LS_OUTPUT;
-        return result;
+        return LinkStatus.LS_OUTPUT;
     }
 
     /// <summary>
@@ -230,8 +219,7 @@ internal partial class Module1 {
     /// must begin with its point.
     /// </summary>
     internal unsafe static long GetPointX(LPoint* a) {
-        long result = *(long*)a;
-        return result;
+        return *(long*)a;
     }
 
     internal unsafe static void SetPointX(LPoint* a, long b) {
@@ -240,60 +228,60 @@ internal partial class Module1 {
 
     /// <summary>
     /// Orients both links against node a before comparing their two flags for the operation. prev
-    /// is read as meeting a at its niw end and link at its niv end; otherwise njm and njn are read
-    /// in swapped order. Returns true only when both flags match.
+    /// is read as meeting a at its end node and link at its begin node; otherwise IsMarkedLeft and
+    /// IsMarkedRight are read in swapped order. Returns true only when both flags match.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool CheckLinkOperation(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
+    internal unsafe static bool SameSides(Node* a, KBoolLink* prev, KBoolLink* link, BOOL_OP operation) {
         bool first;
         bool second;
-        if ((long)Module1.niw(prev) == (long)a) {
-            first = Module1.njm(prev, operation);
-            second = Module1.njn(prev, operation);
+        if (Module1.GetEndNode(prev) == a) {
+            first = Module1.IsMarkedLeft(prev, operation);
+            second = Module1.IsMarkedRight(prev, operation);
         } else {
-            first = Module1.njn(prev, operation);
-            second = Module1.njm(prev, operation);
+            first = Module1.IsMarkedRight(prev, operation);
+            second = Module1.IsMarkedLeft(prev, operation);
         }
-        if ((long)Module1.niv(link) == (long)a) {
-            return first == Module1.njm(link, operation) && second == Module1.njn(link, operation);
+        if (Module1.GetBeginNode(link) == a) {
+            return first == Module1.IsMarkedLeft(link, operation) && second == Module1.IsMarkedRight(link, operation);
         }
-        return first == Module1.njn(link, operation) && second == Module1.njm(link, operation);
+        return first == Module1.IsMarkedRight(link, operation) && second == Module1.IsMarkedLeft(link, operation);
     }
 
     internal unsafe static void CopyIterator(LinkList* a, LinkList* otheriter) {
-        Module1.nfz((ListBase*)a, (ListBase*)otheriter);
+        Module1.takeover((ListBase*)a, (ListBase*)otheriter);
     }
 
     internal unsafe static void* DestroyRecord(Record* a, uint b) {
-        Module1.nmg(a);
+        Module1.Record_Destruct(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
 
     /// <summary>
-    /// Sorts by nmm first. Ties are broken by the nku value of the link end chosen by direction:
-    /// the niv end for RT_IN, the niw end otherwise.
+    /// Sorts by Ysp first. Ties are broken by the Y of the link end chosen by direction: the begin
+    /// node for RT_IN, the end node otherwise.
     /// </summary>
     internal unsafe static int recordsorter_ysp_angle(Record* rec1, Record* rec2) {
-        if (Module1.nmm(rec1) > Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) > Module1.Ysp(rec2)) {
             return 1;
         }
-        if (Module1.nmm(rec1) < Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) < Module1.Ysp(rec2)) {
             return -1;
         }
         long num;
-        if (Module1.nmo(rec1) == DIRECTION.RT_IN) {
-            num = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec1)));
+        if (Module1.Direction(rec1) == DIRECTION.RT_IN) {
+            num = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec1)));
         } else {
-            num = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec1)));
+            num = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec1)));
         }
         long num2;
-        if (Module1.nmo(rec2) == DIRECTION.RT_IN) {
-            num2 = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec2)));
+        if (Module1.Direction(rec2) == DIRECTION.RT_IN) {
+            num2 = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec2)));
         } else {
-            num2 = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec2)));
+            num2 = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec2)));
         }
         if (num > num2) {
             return 1;
@@ -306,26 +294,26 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Mirror of recordsorter_ysp_angle; here RT_OUT is the direction that picks the niv end.
+    /// Mirror of recordsorter_ysp_angle; here RT_OUT is the direction that picks the begin node.
     /// </summary>
     internal unsafe static int recordsorter_ysp_angle_back(Record* rec1, Record* rec2) {
-        if (Module1.nmm(rec1) > Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) > Module1.Ysp(rec2)) {
             return 1;
         }
-        if (Module1.nmm(rec1) < Module1.nmm(rec2)) {
+        if (Module1.Ysp(rec1) < Module1.Ysp(rec2)) {
             return -1;
         }
         long num;
-        if (Module1.nmo(rec1) == DIRECTION.RT_OUT) {
-            num = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec1)));
+        if (Module1.Direction(rec1) == DIRECTION.RT_OUT) {
+            num = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec1)));
         } else {
-            num = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec1)));
+            num = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec1)));
         }
         long num2;
-        if (Module1.nmo(rec2) == DIRECTION.RT_OUT) {
-            num2 = Module1.nku((LPoint*)Module1.niv(Module1.nml(rec2)));
+        if (Module1.Direction(rec2) == DIRECTION.RT_OUT) {
+            num2 = Module1.GetPointY((LPoint*)Module1.GetBeginNode(Module1.GetLink(rec2)));
         } else {
-            num2 = Module1.nku((LPoint*)Module1.niw(Module1.nml(rec2)));
+            num2 = Module1.GetPointY((LPoint*)Module1.GetEndNode(Module1.GetLink(rec2)));
         }
         if (num > num2) {
             return 1;
@@ -337,15 +325,15 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Returns false without calling nhj when nmq reports true. A true result means nhj ran on the
-    /// two nmr values.
+    /// Returns false without calling Intersect_simple when Equal reports true. A true result means
+    /// Intersect_simple ran on the two records' lines.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool swap_crossing_normal(Record* a, Record* b) {
-        if (Module1.nmq(a, b)) {
+        if (Module1.Equal(a, b)) {
             return false;
         }
-        Module1.nhj(Module1.nmr(a), Module1.nmr(b));
+        Module1.Intersect_simple(Module1.GetLine(a), Module1.GetLine(b));
         return true;
     }
 
@@ -354,9 +342,8 @@ internal partial class Module1 {
         return true;
     }
 
-    internal unsafe static Node* GetFirstNode(ListHandle* a) {
-        Node* result = (Node*)Module1.ngb((ListBase*)a);
-        return result;
+    internal unsafe static Node* GetCurrentNode(ListHandle* a) {
+        return (Node*)Module1.item((ListBase*)a);
     }
 
     /// <summary>
@@ -365,7 +352,7 @@ internal partial class Module1 {
     internal unsafe static void* DestroyCursor(ListCursor* a, uint b) {
         Module1.FreeCursor(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -391,21 +378,18 @@ internal partial class Module1 {
     /// means success.
     /// </summary>
     internal unsafe static int CreateDirectory(sbyte* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes) {
-        int result = Module1.CreateDirectoryA(lpPathName, lpSecurityAttributes);
-        return result;
+        return Module1.CreateDirectoryA(lpPathName, lpSecurityAttributes);
     }
 
     /// <summary>
     /// _Count limits bytes, not characters.
     /// </summary>
     internal unsafe static sbyte* _tcsncpy(sbyte* _Dst, sbyte* _Source, ulong _Count) {
-        sbyte* result = (sbyte*)Module1._mbsnbcpy((byte*)_Dst, (byte*)_Source, _Count);
-        return result;
+        return (sbyte*)Module1._mbsnbcpy((byte*)_Dst, (byte*)_Source, _Count);
     }
 
     internal unsafe static sbyte* _tcsstr(sbyte* _s1, sbyte* _s2) {
-        sbyte* result = (sbyte*)Module1._mbsstr((byte*)_s1, (byte*)_s2);
-        return result;
+        return (sbyte*)Module1._mbsstr((byte*)_s1, (byte*)_s2);
     }
 
     /// <summary>
@@ -427,14 +411,13 @@ internal partial class Module1 {
         if (opaque != null) {
             items += size - size;
         }
-        void* result = Module1.calloc(items, size);
-        return result;
+        return Module1.calloc(items, size);
     }
 
     /// <summary>
     /// opaque is ignored, and free on a null ptr does nothing.
     /// </summary>
-    internal unsafe static void FreeZipMemory(void* opaque, void* ptr) {
+    internal unsafe static void zcfree(void* opaque, void* ptr) {
         Module1.free(ptr);
     }
 
@@ -454,14 +437,13 @@ internal partial class Module1 {
     /// filled.
     /// </summary>
     internal unsafe static int unzGetCurrentFileInfo(ZipArchiveState* @file, unz_file_info_s* pfile_info, sbyte* szFileName, uint fileNameBufferSize, void* extraField, uint extraFieldBufferSize, sbyte* szComment, uint commentBufferSize) {
-        int result = Module1.unzlocal_GetCurrentFileInfoInternal(@file, pfile_info, null, szFileName, fileNameBufferSize, extraField, extraFieldBufferSize, szComment, commentBufferSize);
-        return result;
+        return Module1.unzlocal_GetCurrentFileInfoInternal(@file, pfile_info, null, szFileName, fileNameBufferSize, extraField, extraFieldBufferSize, szComment, commentBufferSize);
     }
 
     internal unsafe static void* DestroyUnzip(TUnzip* a, uint b) {
-        Module1.non(a);
+        Module1.TUnzip_Destruct(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -472,33 +454,27 @@ internal partial class Module1 {
     /// with a memory block.
     /// </summary>
     internal unsafe static ZipHandle* OpenZipHandle(void* h, sbyte* password) {
-        ZipHandle* result = Module1.OpenZipInternal(h, 0U, 1U, password);
-        return result;
+        return Module1.OpenZipInternal(h, 0U, 1U, password);
     }
 
     internal unsafe static ZipHandle* OpenZip(sbyte* fn, sbyte* password) {
-        ZipHandle* result = Module1.OpenZipInternal(fn, 0U, 2U, password);
-        return result;
+        return Module1.OpenZipInternal(fn, 0U, 2U, password);
     }
 
     internal unsafe static ZipHandle* OpenZip(void* z, uint len, sbyte* password) {
-        ZipHandle* result = Module1.OpenZipInternal(z, len, 3U, password);
-        return result;
+        return Module1.OpenZipInternal(z, len, 3U, password);
     }
 
     internal unsafe static uint UnzipItemHandle(ZipHandle* hz, int index, void* h) {
-        uint result = Module1.UnzipItemInternal(hz, index, h, 0U, 1U);
-        return result;
+        return Module1.UnzipItemInternal(hz, index, h, 0U, 1U);
     }
 
     internal unsafe static uint UnzipItem(ZipHandle* hz, int index, sbyte* fn) {
-        uint result = Module1.UnzipItemInternal(hz, index, fn, 0U, 2U);
-        return result;
+        return Module1.UnzipItemInternal(hz, index, fn, 0U, 2U);
     }
 
     internal unsafe static uint UnzipItem(ZipHandle* hz, int index, void* z, uint len) {
-        uint result = Module1.UnzipItemInternal(hz, index, z, len, 3U);
-        return result;
+        return Module1.UnzipItemInternal(hz, index, z, len, 3U);
     }
 
     /// <summary>
@@ -507,12 +483,11 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsZipHandleU(ZipHandle* hz) {
-        return hz != null && *(int*)((void*)hz) == 1;
+        return hz != null && *(int*)hz == 1;
     }
 
     internal unsafe static int _tcsicmp(sbyte* _String1, sbyte* _String2) {
-        int result = Module1._mbsicmp((byte*)_String1, (byte*)_String2);
-        return result;
+        return Module1._mbsicmp((byte*)_String1, (byte*)_String2);
     }
 
     /// <summary>
@@ -526,7 +501,7 @@ internal partial class Module1 {
             num |= (code & 1U);
             code >>= 1;
             num <<= 1;
-        } while ((--len > 0));
+        } while (--len > 0);
         // Each step shifts once after taking its bit, one shift more than needed, so the result is
         // shifted back.
         return num >> 1;
@@ -543,91 +518,81 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// A zero *size returns 0 without calling npd. A nonzero result from npd clears *size.
+    /// A zero *size returns 0 without calling write. A nonzero result from write clears *size.
     /// </summary>
-    internal unsafe static uint ReadZipSized(void* param, sbyte* buf, uint* size) {
-        if (*(int*)size == 0) {
+    internal unsafe static uint sflush(void* param, sbyte* buf, uint* size) {
+        if (*size == 0U) {
             return 0U;
         }
-        uint result = Module1.npd((TZip*)param, buf, (uint)(*(int*)size));
+        uint result = Module1.write((TZip*)param, buf, *size);
         if (result != 0U) {
-            *(int*)size = 0;
+            *size = 0U;
         }
         return result;
     }
 
     /// <summary>
-    /// A size of zero returns 0 without reaching npd.
+    /// A size of zero returns 0 without reaching write.
     /// </summary>
-    internal unsafe static uint ReadZipBuffer(void* param, sbyte* buf, uint size) {
+    internal unsafe static uint swrite(void* param, sbyte* buf, uint size) {
         if (size == 0U) {
             return 0U;
         }
-        return Module1.npd((TZip*)param, buf, size);
+        return Module1.write((TZip*)param, buf, size);
     }
 
     /// <summary>
     /// The first field of TState holds its TZip pointer.
     /// </summary>
-    internal unsafe static uint ReadZipState(TState* s, sbyte* buf, uint size) {
-        TZip* zip = (TZip*)(*(long*)s);
-        uint result = Module1.npm(zip, buf, size);
-        return result;
+    internal unsafe static uint sread(TState* s, sbyte* buf, uint size) {
+        return Module1.read((TZip*)*(long*)s, buf, size);
     }
 
     /// <summary>
-    /// Same rule as DestroyLine, after noz: bit 0 of b frees the storage.
+    /// Same rule as DestroyLine, after TZip_Destruct: bit 0 of b frees the storage.
     /// </summary>
     internal unsafe static void* DestroyZip(TZip* a, uint b) {
-        Module1.noz(a);
+        Module1.TZip_Destruct(a);
         if ((b & 1U) != 0U) {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
 
     internal unsafe static ZipHandle* CreateZipHandle(void* h, sbyte* password) {
-        ZipHandle* result = Module1.CreateZipInternal(h, 0U, 1U, password);
-        return result;
+        return Module1.CreateZipInternal(h, 0U, 1U, password);
     }
 
     internal unsafe static ZipHandle* CreateZip(sbyte* fn, sbyte* password) {
-        ZipHandle* result = Module1.CreateZipInternal(fn, 0U, 2U, password);
-        return result;
+        return Module1.CreateZipInternal(fn, 0U, 2U, password);
     }
 
     internal unsafe static ZipHandle* CreateZip(void* z, uint len, sbyte* password) {
-        ZipHandle* result = Module1.CreateZipInternal(z, len, 3U, password);
-        return result;
+        return Module1.CreateZipInternal(z, len, 3U, password);
     }
 
     internal unsafe static uint ZipAdd(ZipHandle* hz, sbyte* dstzn, sbyte* fn) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, fn, 0U, 2U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, fn, 0U, 2U);
     }
 
     internal unsafe static uint ZipAdd(ZipHandle* hz, sbyte* dstzn, void* src, uint len) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, src, len, 3U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, src, len, 3U);
     }
 
     internal unsafe static uint ZipAddHandle(ZipHandle* hz, sbyte* dstzn, void* h) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, h, 0U, 1U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, h, 0U, 1U);
     }
 
     internal unsafe static uint ZipAddHandle(ZipHandle* hz, sbyte* dstzn, void* h, uint len) {
         // This handle form also forwards len, while the shorter handle form passes 0.
-        uint result = Module1.ZipAddInternal(hz, dstzn, h, len, 1U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, h, len, 1U);
     }
 
     /// <summary>
     /// Kind 4 adds a folder entry; with no source, null and 0 are passed.
     /// </summary>
     internal unsafe static uint ZipAddFolder(ZipHandle* hz, sbyte* dstzn) {
-        uint result = Module1.ZipAddInternal(hz, dstzn, null, 0U, 4U);
-        return result;
+        return Module1.ZipAddInternal(hz, dstzn, null, 0U, 4U);
     }
 
     /// <summary>
@@ -635,14 +600,14 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsZipHandleZ(ZipHandle* hz) {
-        return hz != null && *(int*)((void*)hz) == 2;
+        return hz != null && *(int*)hz == 2;
     }
 }
 
 namespace std {
     /// <summary>
-    /// The layout is 40 bytes although only one field is declared; here only npz and nqa touch the
-    /// contents.
+    /// The layout is 40 bytes although only one field is declared; here only CopyValueBlock and
+    /// ReleaseValueBlock touch the contents.
     /// </summary>
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 40)]
@@ -654,12 +619,12 @@ namespace std {
 
         [SpecialName]
         public unsafe static void CopyFrom(CppValueBlock* a, CppValueBlock* b) {
-            Module1.npz(a, b);
+            Module1.CopyValueBlock(a, b);
         }
 
         [SpecialName]
         public unsafe static void Release(CppValueBlock* a) {
-            Module1.nqa(a);
+            Module1.ReleaseValueBlock(a);
         }
     }
 
@@ -669,7 +634,7 @@ namespace std {
     internal struct CppValueRef {
         [SpecialName]
         public unsafe static void Assign(CppValueRef* a, CppValueRef* b) {
-            Module1.kwr(a, b);
+            Module1.AssignValueRef(a, b);
         }
     }
 }

@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 /// <summary>
-/// The members that 003's Module1 code and Module1.KBoolAndZip.cs call but no part declares: the C++/CLI
-/// start-up state, the native globals of the AssignSlot initializers, the geometry helpers behind
-/// gm_cs_check_axis, and the native entry points of the containers, kbool and zip code.
+/// The C++/CLI start-up state, the native globals of the AssignSlot initializers, the geometry
+/// helpers behind gm_cs_check_axis, and the native entry points of the standard-library containers
+/// and of the kbool polygon engine and zip code.
 /// </summary>
 internal partial class Module1
 {
@@ -290,7 +290,7 @@ internal partial class Module1
     /// <summary>
     /// The Y of a kbool point, the 8 bytes after its X (GetPointX).
     /// </summary>
-    internal static unsafe long nku(LPoint* a)
+    internal static unsafe long GetPointY(LPoint* a)
     {
         return *(long*)((byte*)a + 8);
     }
@@ -423,7 +423,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool mpt(std.PointerBase* p0, std.PointerBase* p1);
+    internal unsafe extern static bool IsEqualPointer(std.PointerBase* p0, std.PointerBase* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -435,15 +435,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void mqf(std.PointerBase* p0, long p1);
+    internal unsafe extern static void AdvanceVectorRef(std.PointerBase* p0, long p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static std.ElementPointer* mql(ulong p0, ulong p1);
+    internal unsafe extern static std.ElementPointer* _Allocate(ulong p0, ulong p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void mqy(std.ElementPointer* p0, std.ElementPointer* p1);
+    internal unsafe extern static void _Construct(std.ElementPointer* p0, std.ElementPointer* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -455,15 +455,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static long lkw(std.IteratorRight* p0, std.IteratorRight* p1);
+    internal unsafe extern static long GetIteratorDistance(std.IteratorRight* p0, std.IteratorRight* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static long llc(std.IteratorBeta* p0, std.IteratorBeta* p1);
+    internal unsafe extern static long GetIteratorDistance(std.IteratorBeta* p0, std.IteratorBeta* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static long llq(std.IteratorDelta* p0, std.IteratorDelta* p1);
+    internal unsafe extern static long GetIteratorDistance(std.IteratorDelta* p0, std.IteratorDelta* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -484,11 +484,11 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool mzf(std.PairNodeBase* p0, std.PairNodeBase* p1);
+    internal unsafe extern static bool IsEqualPair(std.PairNodeBase* p0, std.PairNodeBase* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ngh(GraphList* p0);
+    internal unsafe extern static void GraphList_Destruct(GraphList* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -496,32 +496,32 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ncw(Graph* p0);
+    internal unsafe extern static void Graph_Destruct(Graph* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ncq(ListBase* p0);
+    internal unsafe extern static void ListBase_Construct(ListBase* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ncq(ListBase* p0, LinkBucket* p1);
+    internal unsafe extern static void ListBase_Construct(ListBase* p0, LinkBucket* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ncr(ListBase* p0);
+    internal unsafe extern static void ListBase_Destruct(ListBase* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nfb(ListBase* p0);
+    internal unsafe extern static bool hitroot(ListBase* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nfg(ListBase* p0, int p1);
+    internal unsafe extern static void IncrementIterator(ListBase* p0, int p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nfj(LinkBucket* p0);
+    internal unsafe extern static void LinkBucket_Destruct(LinkBucket* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -529,28 +529,28 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nfz(ListBase* p0, LinkBucket* p1);
+    internal unsafe extern static void takeover(ListBase* p0, LinkBucket* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nfz(ListBase* p0, ListBase* p1);
+    internal unsafe extern static void takeover(ListBase* p0, ListBase* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nga(ListBase* p0, KBoolLink* p1);
+    internal unsafe extern static bool has(ListBase* p0, KBoolLink* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void* ngb(ListBase* p0);
+    internal unsafe extern static void* item(ListBase* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void ngx(KBoolLine* p0);
+    internal unsafe extern static void KBoolLine_Destruct(KBoolLine* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nhj(KBoolLine* p0, KBoolLine* p1);
+    internal unsafe extern static void Intersect_simple(KBoolLine* p0, KBoolLine* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -567,42 +567,42 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nip(ListBase* p0, Node* p1);
+    internal unsafe extern static bool has(ListBase* p0, Node* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nis(KBoolLink* p0);
+    internal unsafe extern static bool BeenHere(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Node* niv(KBoolLink* p0);
+    internal unsafe extern static Node* GetBeginNode(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static Node* niw(KBoolLink* p0);
+    internal unsafe extern static Node* GetEndNode(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static int niz(KBoolLink* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
-    [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool njm(KBoolLink* p0, BOOL_OP p1);
+    internal unsafe extern static int GetGraphNum(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool njn(KBoolLink* p0, BOOL_OP p1);
+    internal unsafe extern static bool IsMarkedLeft(KBoolLink* p0, BOOL_OP p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static LinkStatus njw(KBoolLink* p0, KBoolLink* p1, double p2);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe extern static bool IsMarkedRight(KBoolLink* p0, BOOL_OP p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal extern static double nau(long p0);
+    internal unsafe extern static LinkStatus OutProduct(KBoolLink* p0, KBoolLink* p1, double p2);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
+    [SuppressUnmanagedCodeSecurity]
+    internal extern static double GetAccur(long p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -610,11 +610,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nkl(KBoolLink* p0);
+    internal unsafe extern static void KBoolLink_Destruct(KBoolLink* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nll(Node* p0);
+    internal unsafe extern static void Node_Destruct(Node* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
@@ -622,60 +622,60 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nmg(Record* p0);
+    internal unsafe extern static void Record_Destruct(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static KBoolLink* nml(Record* p0);
+    internal unsafe extern static KBoolLink* GetLink(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static double nmm(Record* p0);
+    internal unsafe extern static double Ysp(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static DIRECTION nmo(Record* p0);
+    internal unsafe extern static DIRECTION Direction(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe extern static bool nmq(Record* p0, Record* p1);
+    internal unsafe extern static bool Equal(Record* p0, Record* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static KBoolLine* nmr(Record* p0);
+    internal unsafe extern static KBoolLine* GetLine(Record* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nmv(ScanBeam* p0);
+    internal unsafe extern static void ScanBeam_Destruct(ScanBeam* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void non(TUnzip* p0);
+    internal unsafe extern static void TUnzip_Destruct(TUnzip* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void noz(TZip* p0);
+    internal unsafe extern static void TZip_Destruct(TZip* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static uint npd(TZip* p0, sbyte* p1, uint p2);
+    internal unsafe extern static uint write(TZip* p0, sbyte* p1, uint p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static uint npm(TZip* p0, sbyte* p1, uint p2);
+    internal unsafe extern static uint read(TZip* p0, sbyte* p1, uint p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void npz(std.CppValueBlock* p0, std.CppValueBlock* p1);
+    internal unsafe extern static void CopyValueBlock(std.CppValueBlock* p0, std.CppValueBlock* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void nqa(std.CppValueBlock* p0);
+    internal unsafe extern static void ReleaseValueBlock(std.CppValueBlock* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe extern static void kwr(std.CppValueRef* p0, std.CppValueRef* p1);
+    internal unsafe extern static void AssignValueRef(std.CppValueRef* p0, std.CppValueRef* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Native)]
     [SuppressUnmanagedCodeSecurity]
